@@ -1,0 +1,27 @@
+namespace LT.Library.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.8.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=dbserver.example\\sqlinstance;Initial Catalog=zenmerio_liveticker_data_TEST;Persist Secu" +
+            "rity Info=True;User ID=<user>;Password=<password>")]
+        public string zenmerio_liveticker_data_TESTConnectionString {
+            get {
+                return ((string)(this["zenmerio_liveticker_data_TESTConnectionString"]));
+            }
+        }
+    }
+}
