@@ -1,5 +1,3 @@
-using LT.Client.Enums;
-using LT.Client.Import;
 using LT.Client.Interface;
 using LT.Client.SyncServer;
 using LT.Library;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
-using LT.Library.Helper;
+using static LT.Library.Helper;
 using LT.Client.SyncClient;
 using LT.Client.LiveTicker;
 using System.Data;
@@ -590,7 +590,7 @@ namespace LT.Client
             e.Result = 0;
         }
 
-        internal void SendSpielStatus(Boolean? SendSpielStatus, Int32 ClockDelay)
+        internal void SendSpielStatus(Boolean? SendSpielStatus, Int32 ClockDelay = 0)
         {
             // Null keeps the current flag, so the worker loop can call this without changing the
             // setting.

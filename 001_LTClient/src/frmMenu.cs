@@ -7,8 +7,7 @@ using System.Drawing;
 using System.IO;
 using System.Resources;
 using LT.Client.Data;
-using LT.Library.LcInterface;
-using System.LTExtensions;
+using static System.LTExtensions;
 using System.Diagnostics;
 using LT.Library.Events;
 
@@ -449,24 +448,24 @@ namespace LT.Client
 
         private void tSReportMedien_Click(object sender, EventArgs e)
         {
-            saveAndOpenReport(Reports.PDF.ReportType.Medienreport);
+            saveAndOpenReport(ReportType.Medienreport);
         }
 
         private void tSReportSpielbericht_Click(object sender, EventArgs e)
         {
-            saveAndOpenReport(Reports.PDF.ReportType.Spielbericht);
+            saveAndOpenReport(ReportType.Spielbericht);
 
         }
 
         private void tSReportMatchblatt_Click(object sender, EventArgs e)
         {
-            saveAndOpenReport(Reports.PDF.ReportType.Matchblatt);
+            saveAndOpenReport(ReportType.Matchblatt);
         }
         /// <summary>
         /// Requires a selected game; the proposed file name is the localised report name plus the
         /// game number, for example "&lt;txt0348&gt;_1234.pdf".
         /// </summary>
-        private void saveAndOpenReport(Reports.PDF.ReportType type)
+        private void saveAndOpenReport(ReportType type)
         {
 
             //Saveas:
@@ -477,15 +476,15 @@ namespace LT.Client
 
             switch (type)
             {
-                case Reports.PDF.ReportType.Medienreport:
+                case ReportType.Medienreport:
                     sfd.FileName = $"{ResManager.Instance.GetText("txt0348")}_{m_oModel.SelectedGame.SpielNummer.ToString()}.pdf";
                     sfd.Title = ResManager.Instance.GetText("txt0352");
                     break;
-                case Reports.PDF.ReportType.Spielbericht:
+                case ReportType.Spielbericht:
                     sfd.FileName = $"{ResManager.Instance.GetText("txt0349")}_{m_oModel.SelectedGame.SpielNummer.ToString()}.pdf";
                     sfd.Title = ResManager.Instance.GetText("txt0353");
                     break;
-                case Reports.PDF.ReportType.Matchblatt:
+                case ReportType.Matchblatt:
                     sfd.FileName = $"{ResManager.Instance.GetText("txt0350")}_{m_oModel.SelectedGame.SpielNummer.ToString()}.pdf";
                     sfd.Title = ResManager.Instance.GetText("txt0351");
                     break;

@@ -10,7 +10,7 @@ namespace LT.Library
 {
     public static class Linq
     {
-        public static DataTable ToDataTable<T>(IList<T> list)
+        public static DataTable ToDataTable<T>(this IList<T> list)
         {
             PropertyDescriptorCollection propertyDescriptorCollection =
                 TypeDescriptor.GetProperties(typeof(T));

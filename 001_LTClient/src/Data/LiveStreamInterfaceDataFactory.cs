@@ -3,7 +3,6 @@ using System;
 using LT.Client.Interface;
 using System.Linq;
 using System.Data.SqlClient;
-using LT.DBAccess;
 using LT.Interface.LiveStream.Model;
 
 namespace LT.Client.Data

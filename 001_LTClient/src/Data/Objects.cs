@@ -8,16 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using LT.Client.Controls;
-using LT.Client.Helper;
 using LT.Client.SyncClient;
-using LT.Commons;
-using LT.Library.Logs;
-using LT.Library.Models;
-using LT.Library.Report;
-using LT.Library.Utils;
-using LT.Services;
-using Sync = LT.Library.Sync;
 using Net = System.Net;
 
 namespace LT.Client.Data
@@ -207,7 +198,7 @@ namespace LT.Client.Data
                 // The whole cleanup is written through a separate SQL CE connection instead of the
                 // entity context. Any error from opening or deleting is swallowed, so the caller
                 // always gets the synchronized list back.
-                using (SqlCeConnection cn = new SqlCeConnection(Library.Utils._LTObjectModel.ClientCacheSqlCeConnectionString))
+                using (SqlCeConnection cn = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
                 {
                     using (SqlCeCommand cm = new SqlCeCommand("Delete from lc_CurrentSpielFunktionaere where DORLERIXSpielId = @DORLERIXSpielId", cn))
                     {
@@ -227,7 +218,7 @@ namespace LT.Client.Data
 
         internal static List<vFunktionaere> GetSyncFunktionaereForSpiel(int DORLERIXSpielId)
         {
-            using (SyncClient.LTClientEntities context = new SyncClient.LTClientEntities(Library.Utils._LTObjectModel.ClientCacheDataModelConnectionString))
+            using (SyncClient.LTClientEntities context = new SyncClient.LTClientEntities(_LTObjectModel.ClientCacheDataModelConnectionString))
             {
                 // Each slot joins tblEinsatzFunktionaer on its own id column and also requires a
                 // matching DORLERIXFunktion code. The slots are SR1→1, SR2→2, Insp1→3, Insp2→4, Del1→5,
@@ -395,7 +386,7 @@ namespace LT.Client.Data
 
         internal static System.Collections.Generic.Dictionary<int, string> GetSpielPositions()
         {
-            SyncClient.LTClientEntities spp = new SyncClient.LTClientEntities(Library.Utils._LTObjectModel.ClientCacheDataModelConnectionString);
+            SyncClient.LTClientEntities spp = new SyncClient.LTClientEntities(_LTObjectModel.ClientCacheDataModelConnectionString);
 
             if (ResManager.Instance.Language == Language.FR)
             {
@@ -415,7 +406,7 @@ namespace LT.Client.Data
 
         internal static System.Collections.Generic.List<vActionTextImageEntry> GetActionLogTextImageEntries(int LanguageId)
         {
-            using (SyncClient.LTClientEntities context = new SyncClient.LTClientEntities(Library.Utils._LTObjectModel.ClientCacheDataModelConnectionString))
+            using (SyncClient.LTClientEntities context = new SyncClient.LTClientEntities(_LTObjectModel.ClientCacheDataModelConnectionString))
             {
                 // Inner join: an action appears only if it has both a text in the requested
                 // language and an image.
@@ -439,7 +430,7 @@ namespace LT.Client.Data
 
         internal static void UnSelectGames(int? ExceptDORLERIXSpielId)
         {
-            using (SqlCeConnection cn = new SqlCeConnection(Library.Utils._LTObjectModel.ClientCacheSqlCeConnectionString))
+            using (SqlCeConnection cn = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
             {
                 using (var cm = new SqlCeCommand())
                 {
@@ -478,7 +469,7 @@ namespace LT.Client.Data
         {
             if (PerUser)
             {
-                using (SqlCeConnection cn = new SqlCeConnection(Library.Utils._LTObjectModel.ClientCacheSqlCeConnectionString))
+                using (SqlCeConnection cn = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
                 {
                     using (SqlCeCommand cm = new SqlCeCommand())
                     {
@@ -529,7 +520,7 @@ namespace LT.Client.Data
 
         internal static void ClearSqlCeTable(string TableName, string Condition)
         {
-            using (SqlCeConnection cn = new SqlCeConnection(Library.Utils._LTObjectModel.ClientCacheSqlCeConnectionString))
+            using (SqlCeConnection cn = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
             {
                 // Condition is appended verbatim as raw SQL after WHERE. A null or empty Condition
                 // deletes every row of the table.
@@ -551,7 +542,7 @@ namespace LT.Client.Data
 
         internal static void RemoveOldGames()
         {
-            using (SqlCeConnection cn = new SqlCeConnection(Library.Utils._LTObjectModel.ClientCacheSqlCeConnectionString))
+            using (SqlCeConnection cn = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
             {
                 using (var cm = new SqlCeCommand())
                 {
@@ -685,12 +676,12 @@ namespace LT.Client.Data
 
         internal static LTClientContext GetNewDataContext()
         {
-            return new LTClientContext(Library.Utils._LTObjectModel.ClientCacheDataModelConnectionString);
+            return new LTClientContext(_LTObjectModel.ClientCacheDataModelConnectionString);
         }
 
         internal static LT.Client.SyncClient.LTClientEntities GetNewDataEntities()
         {
-            return new LT.Client.SyncClient.LTClientEntities(Library.Utils._LTObjectModel.ClientCacheDataModelConnectionString);
+            return new LT.Client.SyncClient.LTClientEntities(_LTObjectModel.ClientCacheDataModelConnectionString);
         }
 
         /// <summary>

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Linq;
-using System.LTExtensions;
+using static System.LTExtensions;
 using System.Windows.Forms;
-using System.LTLogger;
 using LT.Client.SyncClient;
-using System.LTLibraryClientInterface;
 using System.ServiceModel;
 using System.Collections.Concurrent;
 

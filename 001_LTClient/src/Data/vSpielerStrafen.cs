@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using LT.Library;
 using System.Linq;
-using LT.Library.LinqAdditional;
 
 namespace LT.Client.Data
 {
@@ -288,7 +287,7 @@ namespace LT.Client.Data
             this.TeamId = TeamId;
             this.Zeit2min = new v2minCollection<v2min>();
             Zeit2min.On2minAfterLeaveAdded += new PlayerOrStaffOn2minForTeamEventHandler(Zeit2min_On2minAfterLeaveAdded);
-            if(type == SpielerOrStaffStrafenType.Player)
+            if(type == SpielerOrStaffStrafenType.spieler)
             {
                 Max2Min = 2;
             }

@@ -4,7 +4,7 @@ using System.Linq;
 using LT.Client.Data;
 using LT.Interface.LiveStream;
 using LT.Interface.LiveStream.Model;
-using System.LTExtensions;
+using static System.LTExtensions;
 using LT.Library;
 
 namespace LT.Client.Interface

@@ -7,7 +7,6 @@ using LT.Client.Windows.Forms;
 using LT.Client.SyncClient;
 using LT.Client;
 using LT.Client.LTSettings;
-using LT.Library.Extensions;
 using System.ServiceModel;
 using System.Data;
 using LT.Client.Data;

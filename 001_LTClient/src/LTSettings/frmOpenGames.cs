@@ -370,7 +370,7 @@ namespace LT.Client.LTSettings
 
                     lv.Text = game.DatumZeit.Value.ToString("dd.MM.yyyy HH:mm");
                     lv.SubItems.Add(game.SplNr.ToString());
-                    lv.SubItems.Add(ResManager.Instance.Language == Library.Language.FR ? game.LigaF : game.LigaD);
+                    lv.SubItems.Add(ResManager.Instance.Language == Language.FR ? game.LigaF : game.LigaD);
                     lv.SubItems.Add(game.Heim);
                     lv.SubItems.Add(game.Gast);
                     lv.Tag = game.DORLERIXSpielId;

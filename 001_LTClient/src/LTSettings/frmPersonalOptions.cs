@@ -11,7 +11,6 @@ namespace LT.Client.LTSettings
     using LT.Client.Properties;
     using LT.Library;
     using LT.Library.Events;
-    using ResourceManager;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -20,7 +19,6 @@ namespace LT.Client.LTSettings
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
-    using LT.Client.Data.LS;
     using LT.Client.Interface;
 
     /// <summary>

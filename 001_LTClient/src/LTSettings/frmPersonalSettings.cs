@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-using LT.Interface.Model;
 
 using LT.Library;
 using LT.Library.Events;

@@ -22,7 +22,6 @@ using LT.Library;
 using LT.Library.Events;
 using LT.Library.Net;
 using LT.Library.Security;
-using LT.Library.Web;
 
 using Microsoft.Synchronization;
 using Microsoft.Synchronization.Data;

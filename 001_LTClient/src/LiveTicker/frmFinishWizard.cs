@@ -1,5 +1,5 @@
 using LT.Client.Data;
-using LT.Library.Helper;
+using static LT.Library.Helper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,13 +13,13 @@ namespace LT.Client.LiveTicker {
         public SpielPhase SelectedPhase {
             get {
                 // Any state other than the first two radio buttons counts as the 7-metre shootout.
-                // If no button is checked, the result is still SiebenMeter.
+                // If no button is checked, the result is still Penalty.
                 if (this.radSpiel.Checked)
-                    return SpielPhase.Spielzeit;
+                    return SpielPhase.Regulaere_Spielzeit;
                 else if (this.radVerlaengerung.Checked)
-                    return SpielPhase.Verlaengerung;
+                    return SpielPhase.Verlaegerung;
                 else
-                    return SpielPhase.SiebenMeter;
+                    return SpielPhase.Penalty;
             }
         }
         public int AnzVerlaengerungen {
@@ -60,7 +60,7 @@ namespace LT.Client.LiveTicker {
             vSpiel oLocal = Program.ObjectModel.SelectedGame;
             // Any other phase keeps the designer default, which is "game over" (radSpiel).
             switch ((SpielPhase)oLocal.LC_ActiveSpielPhase.PhaseTypeId) {
-                case SpielPhase.Spielzeit:
+                case SpielPhase.Regulaere_Spielzeit:
 
                     // This is the regular-time phase. If the game is already flagged for extra
                     // time, that outcome is preselected.
@@ -71,7 +71,7 @@ namespace LT.Client.LiveTicker {
 
                     break;
 
-                case SpielPhase.Verlaengerung:
+                case SpielPhase.Verlaegerung:
                     if (oLocal.Spiel.b7m.GetValueOrDefault()) {
                         this.rad7m.Checked = true;
                     } else {

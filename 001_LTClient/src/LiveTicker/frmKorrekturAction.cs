@@ -6,7 +6,6 @@ using System.Data.Objects;
 using System.Data;
 using LT.Client.Data;
 using LT.Library;
-using LT.Client.LiveStream;
 using LT.Client.SyncClient;
 
 namespace LT.Client.LiveTicker

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LT.Client.Data;
 using LT.Client.SyncClient;
-using LT.Client.UiService.Objects;
 using LT.Controls.Form;
 using LT.Library;
 #endregion using

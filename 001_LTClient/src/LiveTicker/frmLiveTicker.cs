@@ -494,9 +494,9 @@ namespace LT.Client.LiveTicker
         private void ucClock1_OnClockStartStop(object sender, EventArgs e)
         {
             this.ucClock1.LastStartStop = DateTime.Now;
-            // The status sent to the server follows the clock: running means Laueft, stopped means
+            // The status sent to the server follows the clock: running means Läuft, stopped means
             // Pause.
-            this.ucClock1.ClockSpielStatus = ucClock1.TimeRunning == true ? SpielStatus.Laueft : SpielStatus.Pause;
+            this.ucClock1.ClockSpielStatus = ucClock1.TimeRunning == true ? SpielStatus.Läuft : SpielStatus.Pause;
 
             try
             {
@@ -672,8 +672,8 @@ namespace LT.Client.LiveTicker
                             // overtimes of 2 segments with 5 minutes each.
                             if (needsNextPhase == false)
                             {
-                                SpielPhase nextPhase = SpielPhase.Verlaengerung;
-                                if (m_SelectedSpiel.LC_ActiveSpielPhase.PhaseTypeId == (int)SpielPhase.Verlaengerung)
+                                SpielPhase nextPhase = SpielPhase.Verlaegerung;
+                                if (m_SelectedSpiel.LC_ActiveSpielPhase.PhaseTypeId == (int)SpielPhase.Verlaegerung)
                                     nextPhase = SpielPhase.Penalty;
 
                                 m_SelectedSpiel.CreateNextPhasen(nextPhase, (m_SelectedSpiel.Spiel.iAnzVerlaengerung ?? 2)

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LT.Library.Events;
 using LT.Client.LiveTicker;
-using LT.Library.Helper;
+using static LT.Library.Helper;
 
 namespace LT.Client.LiveTicker
 {
@@ -284,7 +284,7 @@ namespace LT.Client.LiveTicker
                     
                     // Failures here are swallowed so that the status and statistics are still sent
                     // even when the tick upload fails.
-                    m_oModel.LiveTickerController.SendMissingTicks(HZMode ? TicksInSegmentType.CurrentSegment : TicksInSegmentType.All, fastSending);
+                    m_oModel.LiveTickerController.SendMissingTicks(HZMode ? TicksInSegmentType.Current_Segment : TicksInSegmentType.All_Segments, fastSending);
                 }
             }
             catch
@@ -344,7 +344,7 @@ namespace LT.Client.LiveTicker
                     {
                         // A failed status send is ignored. Only the result of SyncGame decides
                         // success.
-                        m_oModel.SendSpielStatus(HZMode ? SpielStatus.HZ1 : SpielStatus.SpielBeendet, oCurrentSpielPhase.PhaseTypeId,
+                        m_oModel.SendSpielStatus(HZMode ? SpielStatus.Pause : SpielStatus.Beendet, oCurrentSpielPhase.PhaseTypeId,
                                                    oCurrentSpielPhase.iCurrentSegment, TotalSeconds, null, null);
                     }
                     catch

@@ -75,7 +75,7 @@ namespace LT.Client.LiveTicker
             this.btnChangeTeams.Size = new System.Drawing.Size(44, 42);
             this.btnChangeTeams.TabIndex = 20;
             this.btnChangeTeams.UseVisualStyleBackColor = false;
-            this.btnChangeTeams.ActionButtonType = LT.Library.ActionButtonTyp.ChangeTeams;
+            this.btnChangeTeams.ActionButtonType = ActionButtonTyp.ChangeTeams;
             this.btnChangeTeams.Click += new System.EventHandler(this.btnChangeTeams_Click);
             // 
             // timerTWButton
@@ -87,7 +87,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnTor7m.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnTor7m.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnTor7m.ButtonType = LT.Library.ActionButtonTyp.Tor7m;
+            this.btnTor7m.ButtonType = ActionButtonTyp.Tor7m;
             this.btnTor7m.CheckedBackcolor = System.Drawing.Color.LemonChiffon;
             this.btnTor7m.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTor7m.Image = ((System.Drawing.Image)(resources.GetObject("btnTor7m.Image")));
@@ -109,7 +109,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnMTO.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnMTO.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnMTO.ButtonType = LT.Library.ActionButtonTyp.MedicalTO;
+            this.btnMTO.ButtonType = ActionButtonTyp.MedicalTO;
             this.btnMTO.CheckedBackcolor = System.Drawing.Color.White;
             this.btnMTO.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnMTO.Image = ((System.Drawing.Image)(resources.GetObject("btnMTO.Image")));
@@ -129,7 +129,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnDmB.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnDmB.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnDmB.ButtonType = LT.Library.ActionButtonTyp.DmB;
+            this.btnDmB.ButtonType = ActionButtonTyp.DmB;
             this.btnDmB.CheckedBackcolor = System.Drawing.Color.Blue;
             this.btnDmB.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDmB.Image = ((System.Drawing.Image)(resources.GetObject("btnDmB.Image")));
@@ -149,7 +149,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btn2min2.Appearance = System.Windows.Forms.Appearance.Button;
             this.btn2min2.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btn2min2.ButtonType = LT.Library.ActionButtonTyp.Zeitstrafe2p2;
+            this.btn2min2.ButtonType = ActionButtonTyp.Zeitstrafe2p2;
             this.btn2min2.CheckedBackcolor = System.Drawing.Color.LemonChiffon;
             this.btn2min2.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btn2min2.Image = ((System.Drawing.Image)(resources.GetObject("btn2min2.Image")));
@@ -169,7 +169,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnTopScorer.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnTopScorer.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnTopScorer.ButtonType = LT.Library.ActionButtonTyp.TopScorer;
+            this.btnTopScorer.ButtonType = ActionButtonTyp.TopScorer;
             this.btnTopScorer.CheckedBackcolor = System.Drawing.Color.Cyan;
             this.btnTopScorer.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTopScorer.Image = ((System.Drawing.Image)(resources.GetObject("btnTopScorer.Image")));
@@ -189,7 +189,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnTorWart.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnTorWart.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnTorWart.ButtonType = LT.Library.ActionButtonTyp.Torwart;
+            this.btnTorWart.ButtonType = ActionButtonTyp.Torwart;
             this.btnTorWart.CheckedBackcolor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.btnTorWart.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTorWart.Image = ((System.Drawing.Image)(resources.GetObject("btnTorWart.Image")));
@@ -209,7 +209,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnDoB.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnDoB.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnDoB.ButtonType = LT.Library.ActionButtonTyp.DoB;
+            this.btnDoB.ButtonType = ActionButtonTyp.DoB;
             this.btnDoB.CheckedBackcolor = System.Drawing.Color.Red;
             this.btnDoB.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDoB.Image = ((System.Drawing.Image)(resources.GetObject("btnDoB.Image")));
@@ -229,7 +229,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btn2min.Appearance = System.Windows.Forms.Appearance.Button;
             this.btn2min.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btn2min.ButtonType = LT.Library.ActionButtonTyp.Zeitstrafe;
+            this.btn2min.ButtonType = ActionButtonTyp.Zeitstrafe;
             this.btn2min.CheckedBackcolor = System.Drawing.Color.LemonChiffon;
             this.btn2min.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btn2min.Image = ((System.Drawing.Image)(resources.GetObject("btn2min.Image")));
@@ -249,7 +249,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnV.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnV.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnV.ButtonType = LT.Library.ActionButtonTyp.Verwarnung;
+            this.btnV.ButtonType = ActionButtonTyp.Verwarnung;
             this.btnV.CheckedBackcolor = System.Drawing.Color.Yellow;
             this.btnV.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnV.Image = ((System.Drawing.Image)(resources.GetObject("btnV.Image")));
@@ -271,7 +271,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnTor.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnTor.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnTor.ButtonType = LT.Library.ActionButtonTyp.Tor;
+            this.btnTor.ButtonType = ActionButtonTyp.Tor;
             this.btnTor.CheckedBackcolor = System.Drawing.Color.LemonChiffon;
             this.btnTor.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTor.Image = ((System.Drawing.Image)(resources.GetObject("btnTor.Image")));
@@ -293,7 +293,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnParade.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnParade.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnParade.ButtonType = LT.Library.ActionButtonTyp.Parade;
+            this.btnParade.ButtonType = ActionButtonTyp.Parade;
             this.btnParade.CheckedBackcolor = System.Drawing.Color.LemonChiffon;
             this.btnParade.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnParade.Location = new System.Drawing.Point(3, 99);
@@ -313,7 +313,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnFehler.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnFehler.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnFehler.ButtonType = LT.Library.ActionButtonTyp.Fehler;
+            this.btnFehler.ButtonType = ActionButtonTyp.Fehler;
             this.btnFehler.CheckedBackcolor = System.Drawing.Color.LemonChiffon;
             this.btnFehler.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnFehler.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -334,7 +334,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btn7m.Appearance = System.Windows.Forms.Appearance.Button;
             this.btn7m.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btn7m.ButtonType = LT.Library.ActionButtonTyp.Penalty;
+            this.btn7m.ButtonType = ActionButtonTyp.Penalty;
             this.btn7m.CheckedBackcolor = System.Drawing.Color.LemonChiffon;
             this.btn7m.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btn7m.Location = new System.Drawing.Point(3, 3);
@@ -354,7 +354,7 @@ namespace LT.Client.LiveTicker
             // 
             this.btnTF.Appearance = System.Windows.Forms.Appearance.Button;
             this.btnTF.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnTF.ButtonType = LT.Library.ActionButtonTyp.Technischer_Fehler;
+            this.btnTF.ButtonType = ActionButtonTyp.Technischer_Fehler;
             this.btnTF.CheckedBackcolor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.btnTF.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTF.Image = ((System.Drawing.Image)(resources.GetObject("btnTF.Image")));

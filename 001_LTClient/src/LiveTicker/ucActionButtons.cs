@@ -1,6 +1,6 @@
 using LT.Library;
 using LT.Library.Events;
-using LT.Library.Helper;
+using static LT.Library.Helper;
 using LT.Client.Data;
 using System;
 using System.Collections.Generic;

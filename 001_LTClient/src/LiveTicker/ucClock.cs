@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LT.Client.Data;
-using LT.Library.Helper;
+using static LT.Library.Helper;
 using LT.Controls.Form;
 
 namespace LT.Client.LiveTicker
@@ -91,7 +91,7 @@ namespace LT.Client.LiveTicker
            
             // A game that has not started is NotStarted whether or not time is running. Otherwise
             // TimeRunning decides between Running and Stopped.
-            ClockSpielStatus = (m_SelectedGame.Started) ? (TimeRunning) ? SpielStatus.Running : SpielStatus.Stopped : SpielStatus.NotStarted;
+            ClockSpielStatus = (m_SelectedGame.Started) ? (TimeRunning) ? SpielStatus.Läuft : SpielStatus.Pause : SpielStatus.Bereit;
         }
         protected override CreateParams CreateParams
         {
@@ -302,7 +302,7 @@ namespace LT.Client.LiveTicker
         {
             get
             {
-                return new[] { (int)ActionButtonTyp.ClockSize, (int)ActionButtonTyp.ClockMinuteDown, (int)ActionButtonTyp.ClockMinuteUp,(int)ActionButtonTyp.ClockSecondUp,(int)ActionButtonTyp.ClockSecondDown };
+                return new[] { (int)ActionButtonTyp.ClockStart, (int)ActionButtonTyp.ClockMinuteDown, (int)ActionButtonTyp.ClockMinuteUp,(int)ActionButtonTyp.ClockSecondUp,(int)ActionButtonTyp.ClockSecondDown };
             }
         }
         private LTSimpleActionButton[] m_KeyControllableButtons
@@ -315,12 +315,12 @@ namespace LT.Client.LiveTicker
 
 
         /// <summary>
-        /// The ClockSize key acts as a left click on the display, so it starts or stops exactly as
+        /// The ClockStart key acts as a left click on the display, so it starts or stops exactly as
         /// the mouse does. Other keys reach a button only if it is enabled and visible.
         /// </summary>
         internal void ProcessActionKey(int ActionId)
         {
-            if (ActionId == (int)ActionButtonTyp.ClockSize)
+            if (ActionId == (int)ActionButtonTyp.ClockStart)
             {
                 //Start und Stop
                 if (this.digitalDisplay1.Enabled)
@@ -352,8 +352,8 @@ namespace LT.Client.LiveTicker
                     TTip.SetToolTip(btn, k.ToString());
                 }
             });
-            // The ClockSize key has no button, so its tooltip goes on the display itself.
-            var hardRateButton= ConfiguredKeys.FirstOrDefault(b=>b.ActionId == (int)ActionButtonTyp.ClockSize);
+            // The ClockStart key has no button, so its tooltip goes on the display itself.
+            var hardRateButton= ConfiguredKeys.FirstOrDefault(b=>b.ActionId == (int)ActionButtonTyp.ClockStart);
             if(hardRateButton != null)
             {
                 TTip.SetToolTip(this.digitalDisplay1, hardRateButton.ToString());
@@ -488,7 +488,7 @@ namespace LT.Client.LiveTicker
                 if (this.digitalDisplay1.ElapsedTicks <= 0)
                 {
                     this.digitalDisplay1.ElapsedTicks = 0;
-                    this.ClockSpielStatus = SpielStatus.NotStarted;
+                    this.ClockSpielStatus = SpielStatus.Bereit;
                     this.digitalDisplay1.ResetStatusOnZero();
                     if (this.OnClockResetToZero != null)
                         OnClockResetToZero.Invoke(this, null);

@@ -6,14 +6,13 @@ using System.Data.Objects.DataClasses;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CYRINO.Client.Data;
-using CYRINO.Client.Data.UI;
-using CYRINO.Client.LTSettings;
-using CYRINO.Client.Properties;
-using CYRINO.Library;
-using CYRINO.Library.Events;
+using LT.Client.Data;
+using LT.Client.LTSettings;
+using LT.Client.Properties;
+using LT.Library;
+using LT.Library.Events;
 
-namespace CYRINO.Client.LTSettings
+namespace LT.Client.LTSettings
 {
     public class frmTeamSettings : Form, ILTForm
     {
@@ -1000,7 +999,7 @@ namespace CYRINO.Client.LTSettings
             // imgOnlineStatus
             // 
             this.imgOnlineStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.imgOnlineStatus.Image = global::CYRINO.Client.Properties.Resources.web_offline;
+            this.imgOnlineStatus.Image = global::LT.Client.Properties.Resources.web_offline;
             this.imgOnlineStatus.Location = new System.Drawing.Point(851, 3);
             this.imgOnlineStatus.Name = "imgOnlineStatus";
             this.imgOnlineStatus.Size = new System.Drawing.Size(24, 24);
@@ -1155,7 +1154,7 @@ namespace CYRINO.Client.LTSettings
             // 
             // btnColorTeamHeim
             // 
-            this.btnColorTeamHeim.Image = global::CYRINO.Client.Properties.Resources.color_picker24;
+            this.btnColorTeamHeim.Image = global::LT.Client.Properties.Resources.color_picker24;
             this.btnColorTeamHeim.Location = new System.Drawing.Point(298, 1);
             this.btnColorTeamHeim.Name = "btnColorTeamHeim";
             this.btnColorTeamHeim.Size = new System.Drawing.Size(24, 24);
@@ -1199,7 +1198,7 @@ namespace CYRINO.Client.LTSettings
             // 
             // btnHAddPlayerHeim
             // 
-            this.btnHAddPlayerHeim.Image = global::CYRINO.Client.Properties.Resources.addplayer;
+            this.btnHAddPlayerHeim.Image = global::LT.Client.Properties.Resources.addplayer;
             this.btnHAddPlayerHeim.Location = new System.Drawing.Point(403, 1);
             this.btnHAddPlayerHeim.Name = "btnHAddPlayerHeim";
             this.btnHAddPlayerHeim.Size = new System.Drawing.Size(24, 24);
@@ -1351,7 +1350,7 @@ namespace CYRINO.Client.LTSettings
             // 
             // btnColorTeamGast
             // 
-            this.btnColorTeamGast.Image = global::CYRINO.Client.Properties.Resources.color_picker24;
+            this.btnColorTeamGast.Image = global::LT.Client.Properties.Resources.color_picker24;
             this.btnColorTeamGast.Location = new System.Drawing.Point(298, 1);
             this.btnColorTeamGast.Name = "btnColorTeamGast";
             this.btnColorTeamGast.Size = new System.Drawing.Size(24, 24);
@@ -1394,7 +1393,7 @@ namespace CYRINO.Client.LTSettings
             // 
             // btnHAddPlayerGast
             // 
-            this.btnHAddPlayerGast.Image = global::CYRINO.Client.Properties.Resources.addplayer;
+            this.btnHAddPlayerGast.Image = global::LT.Client.Properties.Resources.addplayer;
             this.btnHAddPlayerGast.Location = new System.Drawing.Point(403, 1);
             this.btnHAddPlayerGast.Name = "btnHAddPlayerGast";
             this.btnHAddPlayerGast.Size = new System.Drawing.Size(24, 24);
@@ -1415,7 +1414,7 @@ namespace CYRINO.Client.LTSettings
             // btnSaveAndClose
             // 
             this.btnSaveAndClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSaveAndClose.Image = global::CYRINO.Client.Properties.Resources.u_OfferStatus_16x16;
+            this.btnSaveAndClose.Image = global::LT.Client.Properties.Resources.u_OfferStatus_16x16;
             this.btnSaveAndClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSaveAndClose.Location = new System.Drawing.Point(693, 6);
             this.btnSaveAndClose.Name = "btnSaveAndClose";

@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CYRINO.Client.Data;
-using CYRINO.Library;
-using CYRINO.Library.Events;
+using LT.Client.Data;
+using LT.Library;
+using LT.Library.Events;
 
-namespace CYRINO.Client.LiveTicker;
+namespace LT.Client.LiveTicker;
 
 internal class ucPlayer : Panel, IPlayerStaffControl
 {

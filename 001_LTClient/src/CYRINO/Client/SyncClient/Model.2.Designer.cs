@@ -2,7 +2,7 @@ using System;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 
-namespace CYRINO.Client.SyncClient
+namespace LT.Client.SyncClient
 {
     [EdmEntityType(NamespaceName = "Model", Name = "tblSpielInfoText")]
     [Serializable()]

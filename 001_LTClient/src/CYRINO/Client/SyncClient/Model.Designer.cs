@@ -1,4 +1,4 @@
-namespace CYRINO.Client.SyncClient {
+namespace LT.Client.SyncClient {
     using System;
     using System.Data.Objects.DataClasses;
     using System.Runtime.Serialization;

@@ -1,4 +1,4 @@
-namespace CYRINO.Client.SyncClient
+namespace LT.Client.SyncClient
 {
     /// <summary>
     /// Es stehen keine Metadatendokumentationen für '"Model".tblFunktionaer' zur Verfügung.

@@ -1,7 +1,7 @@
 using System;
 using System.Data.Objects.DataClasses;
 
-namespace CYRINO.Client.SyncClient
+namespace LT.Client.SyncClient
 {
     #region Enumerations
     #endregion

@@ -1,4 +1,4 @@
-namespace CYRINO.Client.SyncClient
+namespace LT.Client.SyncClient
 {
     /// <summary>
     /// No Metadata Documentation available.

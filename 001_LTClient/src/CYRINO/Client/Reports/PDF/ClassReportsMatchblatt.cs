@@ -5,11 +5,11 @@ using System.Drawing.Imaging;
 using System.IO;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using CYRINO.Client.Data;
-using CYRINO.Client.SyncClient;
-using CYRINO.Client.Properties;
+using LT.Client.Data;
+using LT.Client.SyncClient;
+using LT.Client.Properties;
 
-namespace CYRINO.Client.Reports.PDF
+namespace LT.Client.Reports.PDF
 {
     /// <summary>
     /// Fills a fixed one-page A4 template from the Resources folder with game data, returning the

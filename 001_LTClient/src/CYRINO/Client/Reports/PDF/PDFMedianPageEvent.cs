@@ -4,11 +4,11 @@ using System.Drawing.Imaging;
 using System.IO;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using CYRINO.Client.Data;
-using CYRINO.Client.SyncClient;
-using CYRINO.Client.Properties;
+using LT.Client.Data;
+using LT.Client.SyncClient;
+using LT.Client.Properties;
 
-namespace CYRINO.Client.Reports.PDF
+namespace LT.Client.Reports.PDF
 {
     /// <summary>
     /// Page event for the media report: draws the header table and footer on every page and fills
@@ -174,7 +174,7 @@ namespace CYRINO.Client.Reports.PDF
             _pCB.EndText();
 
             //--> Image einfügen
-            System.Drawing.Bitmap bm = CYRINO.Client.Properties.Resources.logo_medienreport;
+            System.Drawing.Bitmap bm = LT.Client.Properties.Resources.logo_medienreport;
             MemoryStream ms = new MemoryStream();
             bm.Save(ms, ImageFormat.Png);
             // GetBuffer returns the whole internal buffer, which can be longer than the PNG that
