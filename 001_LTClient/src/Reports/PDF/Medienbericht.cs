@@ -19,9 +19,9 @@ namespace LT.Client.Reports.PDF
 		  const float c_RowIncrement = 10.2f;
 		  private static vSpiel m_oGame;
 
-		  private static Font _spielVerlaufNormalFont = new Font(Font.FontFamily.HELVETICA, 6, Font.NORMAL);
-		  private static Font _spielVerlaufBoldFont = new Font(Font.FontFamily.HELVETICA, 6, Font.BOLD);
-		  private static Font _spielVerlaufTeamNameFont = new Font(Font.FontFamily.HELVETICA, 8, Font.BOLD);
+		  private static Font _spielVerlaufNormalFont = new Font(Font.HELVETICA, 6, Font.NORMAL);
+		  private static Font _spielVerlaufBoldFont = new Font(Font.HELVETICA, 6, Font.BOLD);
+		  private static Font _spielVerlaufTeamNameFont = new Font(Font.HELVETICA, 8, Font.BOLD);
 
 		  private static string[] _spielVerlaufActionLCIDS = {
 							 "b2Min", "b2Min2", "bDmB", "bDoB", "bMTO", "b7mTor", "bFeldTor", "bVerwarnung"};
@@ -550,7 +550,7 @@ namespace LT.Client.Reports.PDF
 				// Cp1252 with no embedding uses the standard PDF font, so characters outside that
 				// code page are not shown.
 				cb.SetFontAndSize(BaseFont.CreateFont(FontName, "Cp1252", false), Size);
-				cb.SetColorFill(BaseColor.BLACK);
+				cb.SetColorFill(BaseColor.Black);
 				cb.SetTextMatrix(x, y);
 				cb.ShowText(Value);
 				cb.EndText();

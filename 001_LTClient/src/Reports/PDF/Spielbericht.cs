@@ -19,8 +19,8 @@ namespace LT.Client.Reports.PDF
     {
         private static string m_sTempFileNameAndPath;
         private static vSpiel m_oGame;
-        private static BaseColor cTeamActive = BaseColor.BLACK;
-        private static BaseColor cTeamInactive = BaseColor.WHITE;
+        private static BaseColor cTeamActive = BaseColor.Black;
+        private static BaseColor cTeamInactive = BaseColor.White;
 
         /// <summary>
         /// Player label rows step 11.90 points, the same step the player and staff rows use in
@@ -204,7 +204,7 @@ namespace LT.Client.Reports.PDF
 
             // The active team's box is filled black with white text; the other box stays white
             // with black text.
-            cb.SetColorStroke(BaseColor.BLACK);
+            cb.SetColorStroke(BaseColor.Black);
             cb.Rectangle(28, 494, 172, 36);
             if (HeimTeam == true)
                 cb.Fill();
@@ -216,7 +216,7 @@ namespace LT.Client.Reports.PDF
             else
                 cb.SetColorFill(cTeamActive);
 
-            cb.SetColorStroke(BaseColor.BLACK);
+            cb.SetColorStroke(BaseColor.Black);
             cb.Rectangle(488, 494, 172, 36);
             if (HeimTeam == false)
                 cb.Fill();
@@ -468,7 +468,7 @@ namespace LT.Client.Reports.PDF
             cb.SetFontAndSize(BaseFont.CreateFont(FontName, BaseFont.CP1252, true), Size);
             // The fill colour is reset to black because drawing the team boxes leaves it set to
             // white or black.
-            cb.SetColorFill(BaseColor.BLACK);
+            cb.SetColorFill(BaseColor.Black);
             cb.SetTextMatrix(x, y);
             cb.ShowText(Value);
             cb.EndText();

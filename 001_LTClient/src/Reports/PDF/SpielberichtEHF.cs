@@ -20,8 +20,8 @@ namespace LT.Client.Reports.PDF
     {
         private static string m_sTempFileNameAndPath;
         private static LT.Client.Data.vSpiel m_oGame;
-        private static BaseColor cTeamActive = BaseColor.BLACK;
-        private static BaseColor cTeamInactive = BaseColor.WHITE;
+        private static BaseColor cTeamActive = BaseColor.Black;
+        private static BaseColor cTeamInactive = BaseColor.White;
 
         private const float c_SpielerRowIncrement = 13.7f;
         private const float c_OfficialRowIncrement = 13.7f;
@@ -332,7 +332,7 @@ namespace LT.Client.Reports.PDF
             // The font is created again on every call and encoded as CP1252. Characters outside
             // that code page cannot appear as they are in the output.
             cb.SetFontAndSize(BaseFont.CreateFont(FontName, BaseFont.CP1252, BaseFont.EMBEDDED), Size);
-            cb.SetColorFill(BaseColor.BLACK);
+            cb.SetColorFill(BaseColor.Black);
             cb.SetTextMatrix(x, y);
             cb.ShowText(Value);
             cb.EndText();

@@ -186,7 +186,7 @@ namespace LT.Client.Reports.PDF
             // A base font is created for each call; the name must be a built-in PDF font such as
             // "Helvetica" or "Helvetica-Bold".
             cb.SetFontAndSize(BaseFont.CreateFont(FontName, BaseFont.CP1252, false), Size);
-            cb.SetColorFill(iTextSharp.text.BaseColor.BLACK);
+            cb.SetColorFill(iTextSharp.text.BaseColor.Black);
             cb.SetTextMatrix(x, y);
             // ShowText does no wrapping, so long names run past their column.
             cb.ShowText(Value);
@@ -206,9 +206,9 @@ namespace LT.Client.Reports.PDF
 
         #region Spielverlauf
 
-        private static Font _spielVerlaufNormalFont = new Font(Font.FontFamily.HELVETICA, 6f, Font.NORMAL);
-        private static Font _spielVerlaufBoldFont = new Font(Font.FontFamily.HELVETICA, 6f, Font.BOLD);
-        private static Font _spielVerlaufTeamNameFont = new Font(Font.FontFamily.HELVETICA, 8f, Font.BOLD);
+        private static Font _spielVerlaufNormalFont = new Font(Font.HELVETICA, 6f, Font.NORMAL);
+        private static Font _spielVerlaufBoldFont = new Font(Font.HELVETICA, 6f, Font.BOLD);
+        private static Font _spielVerlaufTeamNameFont = new Font(Font.HELVETICA, 8f, Font.BOLD);
         #endregion //Spielverlauf
     }
 
@@ -224,9 +224,9 @@ namespace LT.Client.Reports.PDF
         private PdfContentByte _pCB;
         private BaseFont _pBF;
 
-        private Font _dFont = new Font(Font.FontFamily.HELVETICA, 6f, Font.NORMAL);
-        private Font _dFontHeaderNormal = new Font(Font.FontFamily.HELVETICA, 8f, Font.NORMAL);
-        private Font _dFontHeaderBold = new Font(Font.FontFamily.HELVETICA, 10f, Font.BOLD);
+        private Font _dFont = new Font(Font.HELVETICA, 6f, Font.NORMAL);
+        private Font _dFontHeaderNormal = new Font(Font.HELVETICA, 8f, Font.NORMAL);
+        private Font _dFontHeaderBold = new Font(Font.HELVETICA, 10f, Font.BOLD);
 
         internal PDFMatchblattPageEvent(vSpiel selectedGame)
         {
@@ -235,7 +235,7 @@ namespace LT.Client.Reports.PDF
 
         protected Font footerfont
         {
-            get { return FontFactory.GetFont(BaseFont.HELVETICA, BaseFont.CP1252, false, 6, Font.NORMAL, iTextSharp.text.BaseColor.BLACK); }
+            get { return FontFactory.GetFont(BaseFont.HELVETICA, BaseFont.CP1252, false, 6, Font.NORMAL, iTextSharp.text.BaseColor.Black); }
         }
 
         private void setHeader(PdfWriter oWriter, Document oDocument)

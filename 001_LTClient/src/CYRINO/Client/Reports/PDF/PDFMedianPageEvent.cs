@@ -22,9 +22,9 @@ namespace LT.Client.Reports.PDF
         private PdfContentByte _pCB;
         private BaseFont _pBF;
 
-        private Font _dFont = new Font(Font.FontFamily.HELVETICA, 6f, Font.NORMAL);
-        private Font _dFontHeaderNormal = new Font(Font.FontFamily.HELVETICA, 10f, Font.NORMAL);
-        private Font _dFontHeaderBold = new Font(Font.FontFamily.HELVETICA, 12f, Font.BOLD);
+        private Font _dFont = new Font(Font.HELVETICA, 6f, Font.NORMAL);
+        private Font _dFontHeaderNormal = new Font(Font.HELVETICA, 10f, Font.NORMAL);
+        private Font _dFontHeaderBold = new Font(Font.HELVETICA, 12f, Font.BOLD);
 
         internal PDFMedianPageEvent(vSpiel selectedGame)
         {
@@ -33,7 +33,7 @@ namespace LT.Client.Reports.PDF
 
         protected Font footerfont
         {
-            get { return FontFactory.GetFont(BaseFont.HELVETICA, BaseFont.CP1252, false, 6, Font.NORMAL, iTextSharp.text.BaseColor.BLACK); }
+            get { return FontFactory.GetFont(BaseFont.HELVETICA, BaseFont.CP1252, false, 6, Font.NORMAL, iTextSharp.text.BaseColor.Black); }
         }
 
         private void setHeader(PdfWriter oWriter, Document oDocument)
