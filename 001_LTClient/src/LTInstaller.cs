@@ -44,6 +44,8 @@ namespace LT.Client
         {
             // This call is required by the Designer.
             InitializeComponent();
+            // Mono's installutil hands the installer no parameters: the assembly path is this assembly's.
+            if (Context == null) { Context = new InstallContext(); Context.Parameters["assemblypath"] = Assembly.GetExecutingAssembly().Location; }
 
             //im Installationprogramm Version ist anders als im Program: 7.3.0.0 versus 7.3.240.179
             Version installVersion = Assembly.GetExecutingAssembly().GetName().Version;
@@ -111,8 +113,8 @@ namespace LT.Client
                 var sectionGroup = (ClientSettingsSection)(configFile.GetSection("applicationSettings/LT.Client.Properties.Settings"));
 
                 // Encrypts the applicationSettings section with DPAPI once; an already protected
-                // section is left as is, so a repeated install does not re-encrypt it.
-                if (!sectionGroup.SectionInformation.IsProtected)
+                // section is left as is, so a repeated install does not re-encrypt it. Mono has no DPAPI.
+                if (!sectionGroup.SectionInformation.IsProtected && Type.GetType("Mono.Runtime") == null)
                 {
                     sectionGroup.SectionInformation.ProtectSection("DataProtectionConfigurationProvider");
                     configFile.Save();
@@ -142,7 +144,7 @@ namespace LT.Client
         {
             base.OnAfterInstall(savedState);
 
-            RegistryKey regkey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ZENMERIO", true);
+            RegistryKey regkey = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ZENMERIO");
             object DBProbeValue = regkey.GetValue(Program.RegKeyDB);
             System.IO.FileInfo installationAssemblyInfo = new System.IO.FileInfo(Context.Parameters["assemblypath"].ToString());
             System.IO.FileInfo ProgramDBfile = new System.IO.FileInfo(installationAssemblyInfo.DirectoryName + @"\Resources\LTClientCache.sdf");
@@ -206,7 +208,7 @@ namespace LT.Client
             // The sync client id is created only once; an existing one survives reinstalls.
             if (!RegistryHelper.TryGetFromRegistry<Guid>(Registry.LocalMachine, Program.RegSyncClientId, out gClientID))
             {
-                RegistryHelper.SaveToRegistry(Registry.LocalMachine, Program.RegSyncClientId, Guid.NewGuid(), RegistryValueKind.String);
+                RegistryHelper.SaveToRegistry(Registry.LocalMachine, Program.RegSyncClientId, Guid.NewGuid().ToString(), RegistryValueKind.String);
             }
 
             if (this.m_SpecialCopy730Settings)

@@ -19,7 +19,10 @@ namespace LT.Updater
             if (args.Length > 2 && args[2] == "DoDBResync")
             {
                 string resources = Path.Combine(dir, "Resources");
-                File.Copy(Path.Combine(resources, "LTClientCache_Install.sdf"), Path.Combine(resources, "LTClientCache.sdf"), true);
+                string cache = Path.Combine(resources, "LTClientCache.sdf");
+                File.Copy(Path.Combine(resources, "LTClientCache_Install.sdf"), cache, true);
+                File.Delete(cache + "-wal");
+                File.Delete(cache + "-shm");
                 File.AppendAllText(log, "cache reset" + Environment.NewLine);
             }
             return 0;

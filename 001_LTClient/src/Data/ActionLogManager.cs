@@ -333,7 +333,7 @@ namespace LT.Client.Data
                 "COALESCE(sum(convert(int,bTF)),0) as AnzTF " + 
                 "from lc_CurrentActionLog with(nolock) " +
                 "where DORLERIXSpielId = " + m_DORLERIXSpielId.ToString() +
-                " Group by vvsspielerid, vvsteamid";
+                " Group by dorlerixspielerid, dorlerixteamid";
             using (SqlCeConnection _CeConnection = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
             {
                 using (SqlCeCommand aCommand = new SqlCeCommand(statement, _CeConnection))
@@ -392,7 +392,7 @@ namespace LT.Client.Data
         internal void ResetToreStatsitik()
         {
             // Both goal types are summed per team. A team with no entries keeps 0.
-            var statement = "select dorlerixTeamId, COALESCE(sum(convert(int,b7mtor)),0) as Tore7m, COALESCE(sum(convert(int,bfeldtor)),0)  as ToreFeld from lc_currentactionlog with(nolock) where dorlerixSpielId = " + m_DORLERIXSpielId.ToString() + " group by vvsteamid";
+            var statement = "select dorlerixTeamId, COALESCE(sum(convert(int,b7mtor)),0) as Tore7m, COALESCE(sum(convert(int,bfeldtor)),0)  as ToreFeld from lc_currentactionlog with(nolock) where dorlerixSpielId = " + m_DORLERIXSpielId.ToString() + " group by dorlerixteamid";
             var _CeConnection = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString);
             var aDataAdapter = new SqlCeDataAdapter(new SqlCeCommand(statement, _CeConnection));
                       
@@ -456,7 +456,7 @@ namespace LT.Client.Data
                 "COALESCE(sum(convert(int,bFeldTor)),0) as AnzFeldTore , " +
                 "COALESCE(sum(convert(int,bTF)),0) as AnzTF " +
                 "from lc_CurrentActionLog WHERE DORLERIXSpielId = " + m_DORLERIXSpielId.ToString() +
-                " Group by vvsspielerid, vvsteamid, ispielphaseid, ispielphasesegmentid";
+                " Group by dorlerixspielerid, dorlerixteamid, ispielphaseid, ispielphasesegmentid";
 
             using (SqlCeConnection _CeConnection = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
             {
@@ -944,7 +944,7 @@ namespace LT.Client.Data
         {
             // This counts all goals up to and including the given second. A team without goals
             // stays 0.
-            var statement = "select DORLERIXTeamId, COALESCE(sum(convert(int,b7mTor)),0) as i7m, COALESCE(sum(convert(int,bFeldTor)),0) as ifeld from lc_currentactionlog where vvsspielid  = " + m_ParentGame.DORLERIXSpielId.ToString() + " and isecondstotal <= " + TotalSeconds.ToString() + "group by DORLERIXTeamId";
+            var statement = "select DORLERIXTeamId, COALESCE(sum(convert(int,b7mTor)),0) as i7m, COALESCE(sum(convert(int,bFeldTor)),0) as ifeld from lc_currentactionlog where DORLERIXSpielId  = " + m_ParentGame.DORLERIXSpielId.ToString() + " and isecondstotal <= " + TotalSeconds.ToString() + " group by DORLERIXTeamId";
             using (SqlCeConnection _CeConnection = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
             {
                 using (SqlCeCommand aCommand = new SqlCeCommand(statement, _CeConnection))

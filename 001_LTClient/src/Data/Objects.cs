@@ -438,7 +438,7 @@ namespace LT.Client.Data
                     // keeps its current flag. Without one, all games of the user are deselected.
                     if (ExceptDORLERIXSpielId.HasValue)
                     {
-                        cm.CommandText = "Update lc_CurrentSpiel set bSelected = 0 where LoginId = @LoginId And VVSSPielId <> @ExceptDORLERIXSpielId";
+                        cm.CommandText = "Update lc_CurrentSpiel set bSelected = 0 where LoginId = @LoginId And DORLERIXSpielId <> @ExceptDORLERIXSpielId";
                         cm.Parameters.AddWithValue("@ExceptDORLERIXSpielId", ExceptDORLERIXSpielId.Value);
                     }
                     else

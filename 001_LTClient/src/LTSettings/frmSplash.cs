@@ -488,7 +488,7 @@ namespace LT.Client.LTSettings
             }
             else
             {
-                this.updateSyncProgress(0, ResManager.Instance.GetText("txt206") + ": " + ex.Message);
+                this.updateSyncProgress(0, ResManager.Instance.GetText("txt0206") + ": " + ex.Message);
                 Thread.Sleep(3000);
                 this.syncDB();
             }

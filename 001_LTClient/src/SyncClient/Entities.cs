@@ -6,6 +6,8 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
+[assembly: EdmRelationshipAttribute("Model", "C__syncArticles_FK", "C__syncSubscriptions", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LT.Client.SyncClient.C__syncSubscriptions), "C__syncArticles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LT.Client.SyncClient.C__syncArticles), true)]
+
 namespace LT.Client.SyncClient
 {
     /// <summary>
