@@ -109,7 +109,7 @@ namespace LT.Client.Interface
 			return retr.Distinct().ToList();
 		}
 
-		public static string GetTenantApiConfigValue(InterfaceTenant Tenant, string Environment, string Param)
+		public static string GetTenantApiConfigValue(this InterfaceTenant Tenant, string Environment, string Param)
 		{
 			return GetConfigValueForType(Tenant.ToString().ToLower(), Environment, Param);
 		}
