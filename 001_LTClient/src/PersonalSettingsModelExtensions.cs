@@ -16,7 +16,7 @@ namespace LT.Client
                 regModel = new PersonalSettingsRegistryModelCollection();
             }
 
-            var clubModel = regModel.Settings.Where(x => x.VereinId == login.DORLERIXVereinId).FirstOrDefault();
+            var clubModel = regModel.Settings.Where(x => x.VereinId == login.PersonId).FirstOrDefault();
             if (clubModel == null)
             {
                 // The flag is inverted: it ends up false only when no stored entry exists, which
@@ -24,11 +24,11 @@ namespace LT.Client
                 addNew = false;
                 clubModel = new PersonalSettingsRegistryModel()
                 {
-                    VereinId = login.DORLERIXVereinId,
-                    MatchuhrModus = login.MatchUhrModus ?? 1,
-                    LivetickerLightSetting = login.LiveTickerLightSetting ?? 1,
+                    VereinId = login.PersonId,
+                    MatchuhrModus = login.MatchUhrModus,
+                    LivetickerLightSetting = login.LiveTickerLightSetting,
                     LivestreamEnabled = false,
-                    Log_Livestream = login.LogLivestream ?? false,
+                    Log_Livestream = login.LogLivestream,
                     DisplayGoalKeeperInOwnSection = login.DisplayGoalKeeperInOwnSection,
                 };
             }
@@ -58,10 +58,10 @@ namespace LT.Client
             var setting = new PersonalSettingsRegistryModel()
             {
                 LivestreamEnabled = false,
-                MatchuhrModus = login.MatchUhrModus ?? 1,
-                LivetickerLightSetting = login.LiveTickerLightSetting ?? 1,
-                VereinId = login.DORLERIXVereinId,
-                Log_Livestream = login.LogLivestream ?? false,
+                MatchuhrModus = login.MatchUhrModus,
+                LivetickerLightSetting = login.LiveTickerLightSetting,
+                VereinId = login.PersonId,
+                Log_Livestream = login.LogLivestream,
                 DisplayGoalKeeperInOwnSection = login.DisplayGoalKeeperInOwnSection,
             };
 

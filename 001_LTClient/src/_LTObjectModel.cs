@@ -499,7 +499,9 @@ namespace LT.Client
             // without being closed here.
             if (m_SyncServiceClient == null | forceInit)
             {
-                System.ServiceModel.BasicHttpsBinding myBind = new System.ServiceModel.BasicHttpsBinding
+                // The https binding is made in a lambda of its own: Mono lacks BasicHttpsSecurity.Message and
+                // fails a method that uses it as a whole, so an http:// address (LT_SERVICE_URL) never compiles it.
+                Func<System.ServiceModel.Channels.Binding> httpsBinding = () => new System.ServiceModel.BasicHttpsBinding
                 {
                     MaxBufferPoolSize = 2000000000,
                     MaxReceivedMessageSize = 2000000000,
@@ -531,6 +533,13 @@ namespace LT.Client
                 };
 
                 System.ServiceModel.EndpointAddress targetUrl = new System.ServiceModel.EndpointAddress(new Uri(Program.LOC_ServiceUrl));
+                System.ServiceModel.Channels.Binding myBind = targetUrl.Uri.Scheme != Uri.UriSchemeHttp ? httpsBinding() : new System.ServiceModel.BasicHttpBinding
+                {
+                    MaxBufferPoolSize = 2000000000, MaxReceivedMessageSize = 2000000000, AllowCookies = true,
+                    ReaderQuotas = new System.Xml.XmlDictionaryReaderQuotas() { MaxDepth = 32, MaxStringContentLength = 20971520, MaxArrayLength = 20971520, MaxBytesPerRead = 20971520, MaxNameTableCharCount = 20971520 },
+                    SendTimeout = new TimeSpan(0, 0, Properties.Settings.Default.ServiceTimeoutSeconds), OpenTimeout = new TimeSpan(0, 0, Properties.Settings.Default.ServiceTimeoutSeconds),
+                    UseDefaultWebProxy = true, BypassProxyOnLocal = true
+                };
 
                 // This callback is process-wide on ServicePointManager, so it applies to every
                 // HTTPS request the application makes, not only this client. Each re-init replaces
@@ -1563,6 +1572,22 @@ namespace LT.Client
             catch
             {
                 return null;
+            }
+        }
+
+        /// <summary>
+        /// Every game synced into the cache, also those never selected, whose Spiel is still null.
+        /// </summary>
+        internal List<LT.Client.Data.vSpiel> getSyncedGames()
+        {
+            try
+            {
+                LTClientContext context = LT.Client.Data.Objects.GetNewDataContext();
+                return context.tblSpiel.ToList().Select(x => new LT.Client.Data.vSpiel(x, context)).ToList();
+            }
+            catch
+            {
+                return new List<LT.Client.Data.vSpiel>();
             }
         }
 

@@ -640,7 +640,7 @@ namespace LT.Client
 
         private void tSOptionsProfile_Click(object sender, EventArgs e)
         {
-            Client.LTSettings.frmPersonalProfile frm = new Client.LTSettings.frmPersonalProfile();
+            Client.LTSettings.frmPersonalSettings frm = new Client.LTSettings.frmPersonalSettings();
 
 
             frm.ShowDialog();

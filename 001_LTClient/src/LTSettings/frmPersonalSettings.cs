@@ -22,7 +22,7 @@ namespace LT.Client.LTSettings
             InitializeComponent();
             // Holds the shared LoggedInUser instance. Settings written to it in btnSave_Click
             // apply to that instance before SaveLoggedInUser persists it.
-            m_LoggedInUser = Program.ObjectModel.LoggedInUser;
+            m_LoggedInUser = Program.ObjectModel.LoggedInUser.LCLogin;
             Program.OnWebSerivceConnectionChanged += Program_OnWebSerivceConnectionChanged;
             loadLables();
             loadStaticData();
@@ -89,7 +89,7 @@ namespace LT.Client.LTSettings
             drpGoalkeeperDisplay.SelectedValue = m_LoggedInUser.DisplayGoalKeeperInOwnSection;
 
             //Load livestream loging settings
-            cbLogLivestream.Checked = m_LoggedInUser.LogLivestream.GetValueOrDefault();
+            cbLogLivestream.Checked = m_LoggedInUser.LogLivestream;
             btnShowLogFileLivestream.Enabled = Interface.LivestreamLogger.LogFileExists;
 
             //Refresh others
@@ -223,7 +223,7 @@ namespace LT.Client.LTSettings
                     string _passwHashedNew = PasswordGenerator.GetEncryptedString(txtPasswordNew1.Text, m_LoggedInUser.LoginId.ToString(), _LTObjectModel.passKey);
                     // The local hash changes only after the server accepts the new password. If
                     // SetPassword returns false, nothing changes locally and no message is shown.
-                    if (Program.ObjectModel.SyncServiceClient.SetPassword(m_LoggedInUser.LoginId, _passwHashedNew))
+                    if (Program.ObjectModel.SyncServiceClient.SetPassword(out string _message, m_LoggedInUser.LoginId, _passwHashedNew) == true)
                     {
                         // passwort für den logged in user ändern
                         m_LoggedInUser.PasswordHashed = _passwHashedNew;

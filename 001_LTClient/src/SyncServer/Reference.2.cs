@@ -153,9 +153,9 @@ namespace LT.Client.SyncServer {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="sp_LT_GetOpenGamesForLocalCacheResult", Namespace="http://schemas.datacontract.org/2004/07/LT.DataService.App_Data")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="sp_LT_GetOpenGamesByVenueForLocalCacheResult", Namespace="http://schemas.datacontract.org/2004/07/LT.DataService.App_Data")]
     [System.SerializableAttribute()]
-    public partial class sp_LT_GetOpenGamesForLocalCacheResult : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class sp_LT_GetOpenGamesByVenueForLocalCacheResult : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
