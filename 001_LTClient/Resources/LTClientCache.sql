@@ -1,6 +1,6 @@
 -- Schema of the client cache (LTClientCache.sdf, an SQLite file): the 35 tables of the
 -- LTClientEntities model (SyncClient/LTClientModel.ssdl). The build turns this script into
--- Resources/LTClientCache_Install.sdf (LTClientCache.targets); LTInstaller copies that file.
+-- Resources/LTClientCache_Install.sdf (LTClientCache.targets), which LTInstaller copies.
 
 CREATE TABLE lc_tblSysLogins (
 	LoginId uniqueidentifier NOT NULL,

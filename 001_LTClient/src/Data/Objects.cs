@@ -128,6 +128,78 @@ namespace LT.Client.Data
                     });
         }
 
+        /// <summary>
+        /// The team's squad list (tblTeamSpieler with tblSpieler) plus the players of the server's
+        /// line-up for the game (tblTeamSpielerEinsatz). Until the match roster has been saved once
+        /// (MKInitDone), the line-up players come selected, with their line-up shirt numbers.
+        /// </summary>
+        internal static List<vSpieler> GetAllDefaultKaderlisteSpielerForSpiel(int TeamId, int DORLERIXSpielId, bool MKInitDone)
+        {
+            using (LTClientContext context = GetNewDataContext())
+            {
+                var einsatz = context.tblTeamSpielerEinsatz.Where(x => x.DORLERIXSpielId == DORLERIXSpielId && x.DORLERIXTeamId == TeamId).ToList();
+                var kader = context.tblTeamSpieler.Where(x => x.DORLERIXTeamId == TeamId).ToList();
+                var spielerIds = kader.Select(x => x.DORLERIXSpielerId).Union(einsatz.Select(x => x.DORLERIXSpielerId)).ToList();
+                var spieler = context.tblSpieler.Where(x => spielerIds.Contains(x.DORLERIXSpielerId)).ToList();
+
+                return spieler.GroupBy(x => x.DORLERIXSpielerId).Select(x => x.First()).Select(s =>
+                {
+                    var k = kader.FirstOrDefault(x => x.DORLERIXSpielerId == s.DORLERIXSpielerId);
+                    var e = einsatz.FirstOrDefault(x => x.DORLERIXSpielerId == s.DORLERIXSpielerId);
+                    return new vSpieler
+                    {
+                        DORLERIXSpielerId = s.DORLERIXSpielerId,
+                        DORLERIXTeamId = TeamId,
+                        DressNr = e?.sDressNr ?? k?.sDressNr ?? 0,
+                        PositionId = k?.sPositionId ?? 0,
+                        Name = s.strName,
+                        Vorname = s.strVorname,
+                        GeburtGruendung = s.sdtGeburtGruendung ?? new DateTime(1900, 1, 1, 1, 1, 1),
+                        WurfHand = (ResManager.Instance.Language == Language.FR ? s.strWurfhand_fr : s.strWurfhand_de),
+                        DORLERIXLizenzNr = s.DORLERIXLizenzNr ?? 0,
+                        DORLERIXPersonId = s.DORLERIXPersonId,
+                        Einsatz = !MKInitDone && e != null,
+                        IsGastSpieler = false
+                    };
+                }).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The manually kept players of a team (tblTeamSpieler with tblSpielerManuell). Players
+        /// already in the game's match roster come selected, with its shirt number.
+        /// </summary>
+        internal static List<vSpieler> GetAllDefaultSpielerForManuellTeam(int TeamId, int DORLERIXSpielId, bool IsGastSpieler)
+        {
+            using (LTClientContext context = GetNewDataContext())
+            {
+                var roster = context.lc_CurrentSpielTeamSpieler.Where(x => x.DORLERIXSpielId == DORLERIXSpielId && x.DORLERIXTeamId == TeamId).ToList();
+                var kader = context.tblTeamSpieler.Where(x => x.DORLERIXTeamId == TeamId)
+                    .Join(context.tblSpielerManuell, k => k.DORLERIXSpielerId, m => m.ManuellSpielerId, (k, m) => new { k, m }).ToList();
+
+                return kader.Select(x =>
+                {
+                    var lc = roster.FirstOrDefault(y => y.DORLERIXSpielerId == x.m.ManuellSpielerId);
+                    return new vSpieler
+                    {
+                        DORLERIXSpielerId = x.m.ManuellSpielerId,
+                        DORLERIXTeamId = TeamId,
+                        DressNr = lc?.sDressNr ?? x.k.sDressNr ?? 0,
+                        PositionId = x.k.sPositionId ?? 0,
+                        Name = x.m.strName,
+                        Vorname = x.m.strVorname,
+                        GeburtGruendung = x.m.sdtGeburtGruendung ?? new DateTime(1900, 1, 1, 1, 1, 1),
+                        WurfHand = (ResManager.Instance.Language == Language.FR ? x.m.strWurfhand_fr : x.m.strWurfhand_de),
+                        DORLERIXLizenzNr = 0,
+                        DORLERIXPersonId = 0,
+                        Einsatz = lc != null,
+                        IsGastSpieler = IsGastSpieler,
+                        LC_TeamSpieler = lc
+                    };
+                }).ToList();
+            }
+        }
+
         #endregion
 
         #region Funktionaere
@@ -378,6 +450,17 @@ namespace LT.Client.Data
         {
             // Returns null when the game was never saved. A context created here is not disposed.
             return (entities ?? GetNewDataEntities()).lc_CurrentSpiel.Where(x => x.DORLERIXSpielId == DORLERIXSpielId).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Returns null for a game that is not synced. The game keeps its own context for the
+        /// rows it changes later.
+        /// </summary>
+        internal static vSpiel GetGame(int DORLERIXSpielId)
+        {
+            LTClientContext context = GetNewDataContext();
+            tblSpiel spiel = context.tblSpiel.Where(x => x.DORLERIXSpielId == DORLERIXSpielId).FirstOrDefault();
+            return spiel != null ? new vSpiel(spiel, context) : null;
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using LT.Library;
 using LT.Client.Data;
 using static LT.Library.Helper;
 using System;

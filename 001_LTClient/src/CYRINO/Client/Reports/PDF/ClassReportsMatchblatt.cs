@@ -269,9 +269,9 @@ namespace LT.Client.Reports.PDF
             else
                 phHead_cell2 = new Paragraph(m_oGame.WettspielBehoerde + ", " + m_oGame.LigaCupLong, _dFontHeaderNormal);
             phHead_cell2.Alignment = 1;
-            phHead_cell2.Add(Environment.NewLine);
-            phHead_cell2.Add(m_oGame.Spiel.sdtSpieldatumzeit.Value.ToString("dddd dd. MMMM yyyy, HH:mm") + " " + ResManager.Instance.GetText("txt0202"));
-            phHead_cell2.Add(Environment.NewLine);
+            phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
+            phHead_cell2.Add(new Chunk(m_oGame.Spiel.sdtSpieldatumzeit.Value.ToString("dddd dd. MMMM yyyy, HH:mm") + " " + ResManager.Instance.GetText("txt0202"), phHead_cell2.Font));
+            phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
 
             oHead_cell2.AddElement(phHead_cell2);
 
@@ -282,7 +282,7 @@ namespace LT.Client.Reports.PDF
 
             phHead_cell2 = new Paragraph(m_oGame.Halle, _dFontHeaderNormal);
             phHead_cell2.Alignment = 1;
-            phHead_cell2.Add(Environment.NewLine);
+            phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
             string FunkList = ResManager.Instance.GetText("txt0201") + ": ";
             string FunkList2 = "";
             try
@@ -299,7 +299,7 @@ namespace LT.Client.Reports.PDF
             if (FunkList2.Length > 0)
                 FunkList += " / " + FunkList2;
 
-            phHead_cell2.Add(FunkList);
+            phHead_cell2.Add(new Chunk(FunkList, phHead_cell2.Font));
 
             //Zeitnehmer / Sekretär
             var sZN = "";
@@ -325,8 +325,8 @@ namespace LT.Client.Reports.PDF
             // The whole line, label included, is left out when neither role is filled.
             if (!string.IsNullOrEmpty(sZN))
             {
-                phHead_cell2.Add(Environment.NewLine);
-                phHead_cell2.Add(ResManager.Instance.GetText("txt0361") + ": " + sZN);
+                phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
+                phHead_cell2.Add(new Chunk(ResManager.Instance.GetText("txt0361") + ": " + sZN, phHead_cell2.Font));
             }
 
             oHead_cell2.AddElement(phHead_cell2);

@@ -68,23 +68,23 @@ namespace LT.Client.Reports.PDF
             else
                 phHead_cell2 = new Paragraph(m_oGame.WettspielBehoerde + ", " + m_oGame.LigaCupLong, _dFontHeaderNormal);
             phHead_cell2.Alignment = 1;
-            phHead_cell2.Add(Environment.NewLine);
+            phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
             // Value is read without a null check, so a game without a date and time throws here.
-            phHead_cell2.Add(m_oGame.Spiel.sdtSpieldatumzeit.Value.ToString("dddd dd. MMMM yyyy, HH:mm") + " " + ResManager.Instance.GetText("txt0202"));
-            phHead_cell2.Add(Environment.NewLine);
+            phHead_cell2.Add(new Chunk(m_oGame.Spiel.sdtSpieldatumzeit.Value.ToString("dddd dd. MMMM yyyy, HH:mm") + " " + ResManager.Instance.GetText("txt0202"), phHead_cell2.Font));
+            phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
 
             oHead_cell2.AddElement(phHead_cell2);
 
             phHead_cell2 = new Paragraph(m_oGame.TeamHeimName + " - " + m_oGame.TeamGastName, _dFontHeaderBold);
             phHead_cell2.Alignment = 1;
-            phHead_cell2.Add(Environment.NewLine);
-            phHead_cell2.Add(m_oGame.GetResultatString());
+            phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
+            phHead_cell2.Add(new Chunk(m_oGame.GetResultatString(), phHead_cell2.Font));
 
             oHead_cell2.AddElement(phHead_cell2);
 
             phHead_cell2 = new Paragraph(m_oGame.Halle + ", " + m_oGame.Spiel.Zuschauer.ToString() + " " + ResManager.Instance.GetText("txt0081"), _dFontHeaderNormal);
             phHead_cell2.Alignment = 1;
-            phHead_cell2.Add(Environment.NewLine);
+            phHead_cell2.Add(new Chunk(Environment.NewLine, phHead_cell2.Font));
             string FunkList = ResManager.Instance.GetText("txt0201") + ": ";
             string FunkList2 = "";
             try
@@ -104,7 +104,7 @@ namespace LT.Client.Reports.PDF
             if (FunkList2.Length > 0)
                 FunkList += " / " + FunkList2;
 
-            phHead_cell2.Add(FunkList);
+            phHead_cell2.Add(new Chunk(FunkList, phHead_cell2.Font));
             oHead_cell2.AddElement(phHead_cell2);
             oHead.AddCell(oHead_cell2);
 

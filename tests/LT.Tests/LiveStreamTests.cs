@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using LT.Client;
+using LT.Client.Interface;
+using LT.Interface.LiveStream;
+using LT.Interface.LiveStream.Model;
+using Xunit;
+
+namespace LT.Tests
+{
+    /// <summary>
+    /// Starts the livestream stand-in (stubs/LiveStreamServer) on a free loopback port.
+    /// </summary>
+    public class LiveStreamServerFixture : IDisposable
+    {
+        private readonly Process _Server;
+        public int Port { get; }
+
+        public LiveStreamServerFixture()
+        {
+            Port = LiveStreamTests.FreePort();
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "stubs", "LiveStreamServer")))
+                dir = dir.Parent;
+            var exe = Path.Combine(dir.FullName, "stubs", "LiveStreamServer", "bin", "Debug", "net48", "LiveStreamServer.exe");
+            var onMono = Type.GetType("Mono.Runtime") != null;
+            _Server = Process.Start(new ProcessStartInfo(onMono ? "mono" : exe, (onMono ? $"\"{exe}\" " : "") + Port) { UseShellExecute = false, RedirectStandardOutput = true });
+            _Server.OutputDataReceived += (s, e) => { };
+            _Server.BeginOutputReadLine();
+            for (int i = 0; i < 50; i++)
+            {
+                try { Get("/status"); return; }
+                catch (WebException) { Thread.Sleep(100); }
+            }
+        }
+
+        public string Get(string Path)
+        {
+            using (var client = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                return client.DownloadString($"http://127.0.0.1:{Port}{Path}");
+        }
+
+        public void Dispose()
+        {
+            if (!_Server.HasExited) _Server.Kill();
+            _Server.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The controller tests need a selected game (Program.ObjectModel.SelectedGame with a logged-in
+    /// user) whose livestream settings enable tenant 10, provided by the "SelectedGame" collection.
+    /// </summary>
+    [Collection("SelectedGame")]
+    public class LiveStreamTests : IClassFixture<LiveStreamServerFixture>
+    {
+        private readonly LiveStreamServerFixture _Server;
+
+        public LiveStreamTests(LiveStreamServerFixture Server)
+        {
+            _Server = Server;
+        }
+
+        internal static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private async Task<LiveStreamController> controllerOnStandIn()
+        {
+            var controller = new LiveStreamController();
+            await controller.Init();
+            // The check points the tenant-10 client at the stand-in.
+            Assert.Null(controller.CheckConnection(LiveStreamInterfaceTenantSetting.GetDefinition(InterfaceTenant.LT_DravavoApi, true, $"127.0.0.1:{_Server.Port}", false)));
+            Assert.True(controller.LastServiceStatusIsConnectedForTenant((int)InterfaceTenant.LT_DravavoApi));
+            return controller;
+        }
+
+        private string heldEvents() => _Server.Get($"/games/{Program.ObjectModel.SelectedGameId}/events");
+
+        [Fact]
+        public async Task SendComplete_DeliversHeaderLineUpAndActions()
+        {
+            var controller = await controllerOnStandIn();
+            await controller.SendComplete();
+
+            var json = heldEvents();
+            Assert.Contains("\"ActionCode\":\"Header\"", json);
+            Assert.Contains("\"ActionCode\":\"TeamInfo\"", json);
+            foreach (LiveTickerEventAction action in LiveStreamDataFactoryAction.GetData(Program.ObjectModel.SelectedGame))
+                Assert.Contains($"\"EntryId\":{action.EntryId},", json);
+        }
+
+        [Fact]
+        public async Task AddedEventAndDeletion_Arrive()
+        {
+            var controller = await controllerOnStandIn();
+            const long entryId = 990001;
+            await controller.AddEvents(new ILiveTickerEvent[] { new LiveTickerEventAction { ActionCode = "FT", EntryId = entryId, Seconds = 61, ScoreHome = 1, EventTimeUTC = DateTime.UtcNow } });
+            Assert.Contains($"\"EntryId\":{entryId},", heldEvents());
+
+            await controller.DeleteEvent(entryId);
+            Assert.DoesNotContain($"\"EntryId\":{entryId},", heldEvents());
+        }
+
+        [Fact]
+        public void CheckConnection_ReportsAnUnreachableAddress()
+        {
+            var client = new ClientFactory(new DravavoApiEndpointDefinition("", "127.0.0.1", FreePort().ToString(), null), false);
+            bool? reported = null;
+            client.OnConnectionStateChanged += (tenant, connected) => reported = connected;
+
+            Assert.NotNull(client.CheckConnection(null));
+            Assert.False(client.LastServiceStatusOnline);
+
+            Assert.Null(client.CheckConnection(new DravavoApiEndpointDefinition("", "127.0.0.1", _Server.Port.ToString(), null)));
+            Assert.True(client.LastServiceStatusOnline);
+            Assert.True(reported);
+        }
+    }
+}

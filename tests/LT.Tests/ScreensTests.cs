@@ -1,0 +1,210 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LT.Client;
+using LT.Client.Data;
+using LT.Client.LTSettings;
+using Xunit;
+
+namespace LT.Tests
+{
+    /// <summary>
+    /// The screens that the menu and the team settings open, each built as its caller builds it,
+    /// over the cache with the synced, selected game of the "SelectedGame" collection.
+    /// </summary>
+    [Collection("SelectedGame")]
+    public class ScreensTests
+    {
+        private static T Ctl<T>(Form Form, string Name)
+        {
+            return (T)Form.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        /// <summary>
+        /// Shows a dialog modally, as its caller does, and runs the steps once it is on screen.
+        /// </summary>
+        private static DialogResult ShowDialog(Form Form, Action Steps)
+        {
+            Exception failed = null;
+            Form.Shown += (s, e) =>
+            {
+                try { Steps(); }
+                catch (Exception exc) { failed = exc; }
+                if (Form.Visible && failed != null) Form.Close();
+            };
+            DialogResult result = Form.ShowDialog();
+            if (failed != null) throw new Exception("Dialog steps failed", failed);
+            return result;
+        }
+
+        private static void WaitFor(Func<bool> Done)
+        {
+            for (int i = 0; i < 200 && !Done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
+        [Fact]
+        public void GameOverview_ChoosingAClosedGameRaisesItsId()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            bool? fixedBefore = game.Spiel.bFixed;
+            game.Spiel.bFixed = true;
+            game.SaveLC(game.Spiel, null);
+            try
+            {
+                var f = new frmGameOverview { FormName = "frmGameOverview" };
+                int raised = 0;
+                f.OnFormDataSaved += (s, e) => raised = ((frmGameOverview)s).SelectedSpielId;
+                Program.OpenForms.Add(f.FormName, f);
+                f.Show();
+
+                ListView list = Ctl<ListView>(f, "lvGames");
+                ListViewItem item = list.Items.Cast<ListViewItem>().Single(x => (int)x.Tag == game.DORLERIXSpielId);
+                item.Selected = true;
+                Ctl<Button>(f, "btnOk").PerformClick();
+
+                Assert.Equal(game.DORLERIXSpielId, raised);
+                Assert.Null(Program.GetForm("frmGameOverview"));
+            }
+            finally
+            {
+                game.Spiel.bFixed = fixedBefore;
+                game.SaveLC(game.Spiel, null);
+            }
+        }
+
+        [Fact]
+        public void GameSettings_SaveWritesSpectatorsAndOfficialToTheCache()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            int? zuschauerBefore = game.Spiel.Zuschauer;
+            var f = new frmGameSettings { FormName = "frmGameSettings" };
+            bool saved = false;
+            f.OnFormDataSaved += (s, e) => saved = true;
+            Program.OpenForms.Add(f.FormName, f);
+            f.Show();
+            try
+            {
+                Assert.Equal(zuschauerBefore ?? 0, (int)Ctl<NumericUpDown>(f, "numZuschauer").Value);
+                Ctl<NumericUpDown>(f, "numZuschauer").Value = (zuschauerBefore ?? 0) + 7;
+                // Row 0 is the first referee (SR1).
+                f.SetFunktionaer(0, new vFunktionaere { DORLERIXFunktionaerId = 424242, Name = "Pfiff", Vorname = "Paul" });
+                Ctl<Button>(f, "btnSaveAndClose").PerformClick();
+
+                Assert.True(saved);
+                using (LTClientContext ctx = Objects.GetNewDataContext())
+                {
+                    Assert.Equal((zuschauerBefore ?? 0) + 7, ctx.lc_CurrentSpiel.First(x => x.DORLERIXSpielId == game.DORLERIXSpielId).Zuschauer);
+                    var sr1 = ctx.lc_CurrentSpielFunktionaere.First(x => x.DORLERIXSpielId == game.DORLERIXSpielId && x.DORLERIXFunktionId == (int)DORLERIXFunktion.SR1);
+                    Assert.Equal(424242, sr1.DORLERIXFunktionaerId);
+                    Assert.Equal("Pfiff", sr1.strName);
+                }
+                Assert.Contains(Program.ObjectModel.SelectedGame.Funktionaere, x => x.Funktion == (int)DORLERIXFunktion.SR1 && x.Name == "Pfiff");
+            }
+            finally
+            {
+                using (LTClientContext ctx = Objects.GetNewDataContext())
+                {
+                    ctx.lc_CurrentSpiel.First(x => x.DORLERIXSpielId == game.DORLERIXSpielId).Zuschauer = zuschauerBefore;
+                    ctx.lc_CurrentSpielFunktionaere.Where(x => x.DORLERIXSpielId == game.DORLERIXSpielId && x.DORLERIXFunktionId == (int)DORLERIXFunktion.SR1).ToList().ForEach(x => ctx.lc_CurrentSpielFunktionaere.DeleteObject(x));
+                    ctx.SaveChanges();
+                }
+                Program.ObjectModel.SelectedGame.LoadSpielDetails();
+            }
+        }
+
+        [Fact]
+        public void HelpSupport_OffersReadmeAndLogFile()
+        {
+            var f = new frmHelpSupport();
+            DialogResult result = ShowDialog(f, () =>
+            {
+                Assert.Equal(ResManager.Instance.GetText("txt0354"), Ctl<Button>(f, "btnReadme").Text);
+                Assert.Equal(ResManager.Instance.GetText("txt0355"), Ctl<Button>(f, "btnLogFile").Text);
+                Assert.EndsWith(Program.LOC_ClientLogFileName, frmHelpSupport.LogFile);
+                Ctl<Button>(f, "btnClose").PerformClick();
+            });
+            Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        [Fact(Skip = "needs the server stand-in online")]
+        public void AddPlayer_PickedRosterPlayerIsRaisedAsKaderlisteRow()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            var f = new frmAddPlayer(game.TeamHeimId, game.TeamHeimName, true, false, false);
+            DataRowView picked = null;
+            f.OnPlayerSelected += (s, e) => picked = (DataRowView)s;
+            DialogResult result = ShowDialog(f, () =>
+            {
+                DataGridView grid = Ctl<DataGridView>(f, "DGKaderliste");
+                WaitFor(() => grid.Enabled && grid.Rows.Count > 0);
+                Assert.True(grid.Rows.Count > 0);
+                int spielerId = (int)((DataRowView)grid.Rows[0].DataBoundItem)["SpielerId"];
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Ctl<Button>(f, "btnAdd").PerformClick();
+
+                Assert.NotNull(picked);
+                Assert.Equal(spielerId, (int)picked["SpielerId"]);
+                Assert.Equal(game.TeamHeimId, (int)picked["TeamId"]);
+                foreach (string column in new[] { "SpielerFullname", "GebDatum", "Vorname", "Name", "PassNr", "SpielerPersonId" })
+                    Assert.True(picked.Row.Table.Columns.Contains(column), column);
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => (int)((DataRowView)r.DataBoundItem)["SpielerId"] == spielerId);
+                Ctl<Button>(f, "btnClose").PerformClick();
+            });
+        }
+
+        [Fact(Skip = "needs SendManuellSpieler in the server stand-in")]
+        public void AddPlayerManuell_SavedPlayerReachesTheCache()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            var f = new frmAddPlayerManuell(game.TeamGastId, game.TeamGastName, false, false);
+            DialogResult result = ShowDialog(f, () =>
+            {
+                Ctl<TextBox>(f, "txtName").Text = "Handmann";
+                Ctl<TextBox>(f, "txtVorname").Text = "Hans";
+                Ctl<NumericUpDown>(f, "numDressNr").Value = 77;
+                Ctl<Button>(f, "btnSave").PerformClick();
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            using (LTClientContext ctx = Objects.GetNewDataContext())
+            {
+                Assert.Contains(ctx.tblSpielerManuell.ToList(), x => x.strName == "Handmann" && x.strVorname == "Hans");
+            }
+        }
+
+        [Fact]
+        public void Profile_SaveWritesTheLoginToTheCache()
+        {
+            var login = Program.ObjectModel.LoggedInUser.LCLogin;
+            int modeBefore = login.MatchUhrModus;
+            var f = new frmPersonalSettings();
+            try
+            {
+                DialogResult result = ShowDialog(f, () =>
+                {
+                    ComboBox mode = Ctl<ComboBox>(f, "drpMatchUhr");
+                    mode.SelectedIndex = (mode.SelectedIndex + 1) % mode.Items.Count;
+                    Ctl<Button>(f, "btnSaveAndClose").PerformClick();
+                });
+
+                Assert.Equal(DialogResult.OK, result);
+                Assert.NotEqual(modeBefore, login.MatchUhrModus);
+                using (LTClientContext ctx = Objects.GetNewDataContext())
+                {
+                    Assert.Equal(login.MatchUhrModus, ctx.lc_tblSysLogins.First(x => x.LoginId == login.LoginId).MatchUhrModus);
+                }
+            }
+            finally
+            {
+                login.MatchUhrModus = modeBefore;
+                Program.ObjectModel.SaveLoggedInUser(false);
+            }
+        }
+    }
+}
