@@ -25,7 +25,7 @@ namespace LT.Client
         /// </summary>
         public static ResManager Instance => _resMgr ?? (_resMgr = new ResManager());
 
-        private string m_strResourcePath = AppDomain.CurrentDomain.BaseDirectory + "Resources";
+        private string m_strResourcePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources");
         /// <summary>
         /// Empty means no culture chosen yet; setCulture then picks one on first use.
         /// </summary>
