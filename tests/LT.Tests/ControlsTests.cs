@@ -1,5 +1,13 @@
 using System;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LT.Client;
+using LT.Client.Data;
+using LT.Client.LiveTicker;
+using LT.Client.LTSettings;
+using LT.Client.Windows.Forms;
 using LT.Controls.Form;
 using Xunit;
 
@@ -156,6 +164,124 @@ namespace LT.Tests
 
                 box.SelectedValue = "unknown";
                 Assert.Equal(-1, box.SelectedIndex);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The ticker's clock control and the key set-up form over the selected game of the
+    /// "SelectedGame" collection.
+    /// </summary>
+    [Collection("SelectedGame")]
+    public class TickerControlsTests
+    {
+        private readonly CacheFixture _Cache;
+
+        public TickerControlsTests(CacheFixture Cache)
+        {
+            _Cache = Cache;
+        }
+
+        [Fact]
+        public void ClockControlRunsAndIsSetAsTheTickerDoesIt()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            bool startedBefore = game.Started;
+            using (Form form = new Form())
+            using (ucClock clock = new ucClock())
+            {
+                int startStop = 0, ticks = 0, changed = 0, reset = 0;
+                clock.OnClockStartStop += (s, e) => startStop++;
+                clock.OnClockTick += (s, e) => ticks++;
+                clock.OnClockTimeChanged += (s, e) => changed++;
+                clock.OnClockResetToZero += (s, e) => reset++;
+                form.Controls.Add(clock);
+                form.Show();
+                try
+                {
+                    clock.InitClockSettings();
+                    Assert.Equal(LT.Library.Helper.SpielStatus.Bereit, clock.ClockSpielStatus);
+
+                    // The start/stop key acts as a click on the display; the clock runs on its timer.
+                    clock.ProcessActionKey((int)ActionButtonTyp.ClockStart);
+                    Assert.True(clock.TimeRunning);
+                    Assert.True(game.Started);
+                    for (int i = 0; i < 100 && ticks == 0; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(30);
+                    }
+                    Assert.True(ticks > 0);
+                    // The nudge keys do nothing while the clock runs.
+                    clock.ProcessActionKey((int)ActionButtonTyp.ClockMinuteUp);
+                    Assert.Equal(0, changed);
+                    clock.ProcessActionKey((int)ActionButtonTyp.ClockStart);
+                    Assert.False(clock.TimeRunning);
+                    Assert.True(clock.ClockStarted);
+                    Assert.Equal(2, startStop);
+
+                    // Setting the time: whole seconds plus one minute, then back below zero, which resets.
+                    long whole = clock.ElapsedTicks / TimeSpan.TicksPerSecond * TimeSpan.TicksPerSecond;
+                    clock.ProcessActionKey((int)ActionButtonTyp.ClockMinuteUp);
+                    Assert.Equal(whole + 60 * TimeSpan.TicksPerSecond, clock.ElapsedTicks);
+                    Assert.Equal(1, changed);
+                    clock.ProcessActionKey((int)ActionButtonTyp.ClockMinuteDown);
+                    clock.ProcessActionKey((int)ActionButtonTyp.ClockMinuteDown);
+                    Assert.Equal(0, clock.ElapsedTicks);
+                    Assert.Equal(1, reset);
+                    Assert.False(clock.ClockStarted);
+                    Assert.Equal(LT.Library.Helper.SpielStatus.Bereit, clock.ClockSpielStatus);
+                }
+                finally
+                {
+                    game.Started = startedBefore;
+                }
+            }
+        }
+
+        [Fact]
+        public void KeySetUpListsEveryActionAndSavesAChangedKey()
+        {
+            Guid login = Program.ObjectModel.LoggedInUser.LoginId;
+            _Cache.Exec("insert into lc_tblSysLoginsActionKeyboardMapping (LoginId, ActionLCID, ActionId, KeyDataId, Control, Shift, KeyValue) values (@p0, 'clockStartStop', 8000, @p1, 0, 0, @p1)", login.ToString(), (int)Keys.F2);
+            try
+            {
+                using (frmConfigureKeyboardKeys f = new frmConfigureKeyboardKeys())
+                {
+                    Exception failed = null;
+                    f.Shown += (s, e) =>
+                    {
+                        try
+                        {
+                            Panel rows = (Panel)typeof(frmConfigureKeyboardKeys).GetField("pKeyboardMapping", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                            var keys = rows.Controls.OfType<LTTextboxAssignment>().ToList();
+                            var labels = rows.Controls.OfType<LTLabelAssignment>().ToList();
+                            Assert.Equal(24, keys.Count);
+                            Assert.Equal(24, keys.Select(x => x.ActionId).Distinct().Count());
+                            Assert.All(labels, x => Assert.NotEqual("", x.Text));
+                            Assert.Equal("F2", keys.Single(x => x.ActionId == 8000).Text);
+
+                            // The user presses T in the field of "Tor" (action 8) and saves.
+                            TextBox tor = keys.Single(x => x.ActionId == 8);
+                            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tor, new object[] { new KeyEventArgs(Keys.T) });
+                            Assert.Equal("T", tor.Text);
+                            ((Button)typeof(frmConfigureKeyboardKeys).GetField("btnSaveAndClose", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
+                        }
+                        catch (Exception exc) { failed = exc; f.Close(); }
+                    };
+                    DialogResult result = f.ShowDialog();
+                    if (failed != null) throw new Exception("Dialog steps failed", failed);
+                    Assert.Equal(DialogResult.OK, result);
+                }
+
+                var saved = Program.ObjectModel.LoggedInUser.GetLCLoginActionKeyboardMappings();
+                Assert.Equal(2, saved.Count);
+                Assert.Contains(saved, x => x.ActionId == 8000 && x.KeyValue == (int)Keys.F2);
+                Assert.Contains(saved, x => x.ActionId == 8 && x.ActionLCID == "bFeldTor" && x.KeyValue == (int)Keys.T && x.KeyDataId == (int)Keys.T);
+            }
+            finally
+            {
+                _Cache.Exec("delete from lc_tblSysLoginsActionKeyboardMapping where LoginId = @p0", login.ToString());
             }
         }
     }
