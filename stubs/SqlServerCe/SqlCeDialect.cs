@@ -212,7 +212,7 @@ namespace System.Data.SqlServerCe
         /// <summary>
         /// SQL CE's "Data Source=|DataDirectory|\x.sdf;Password=..;Persist Security Info=.." as
         /// System.Data.SQLite's connection string: without the password and other SQL CE keys, the
-        /// data directory expanded, forward slashes, Guids as text, WAL journal.
+        /// data directory expanded, forward slashes, Guids as text, no new file, WAL journal.
         /// </summary>
         internal static string ToSQLiteConnectionString(string connectionString)
         {
@@ -252,6 +252,8 @@ namespace System.Data.SqlServerCe
                 }
             }
             lite["BinaryGUID"] = "False";
+            // SQL CE does not open a missing file; SQLite would leave an empty one behind
+            lite["FailIfMissing"] = "True";
             // SQL CE lets one connection write while another still reads (an open reader, an EF
             // query being enumerated); SQLite does so in WAL mode only
             if (!lite.ContainsKey("Journal Mode"))

@@ -21,8 +21,8 @@ namespace LT.Tests
     /// <summary>
     /// A fresh client cache in a temporary data directory, made from the install cache or from
     /// Resources/LTClientCache.sql, holding what a sync brings for one game (venue, league, group,
-    /// both teams with players and line-ups, team officials, a referee, livestream interface), a
-    /// login of the cache, and that game selected as the program selects it.
+    /// both teams with players and line-ups, team officials, a referee, livestream interface, the
+    /// action texts), a login of the cache, and that game selected as the program selects it.
     /// </summary>
     public class CacheFixture : IDisposable
     {
@@ -58,6 +58,8 @@ namespace LT.Tests
                     Exec("insert into tblTeamSpieler (DORLERIXTeamId, DORLERIXSpielerId, sPositionId, sDressNr, bStammKader) values (@p0, @p1, @p2, @p3, 1)", team, spielerId, i, i);
                 }
             }
+            foreach (string action in new[] { "bFeldTor", "b7mTor", "bFeldParade", "bVerwarnung", "b2Min", "bTO" })
+                Exec("insert into tblActionLogText (lcActionId, LanId, TextKurz, TextLang) values (@p0, 1, @p0, @p1)", action, action + " lang");
             Exec("insert into tblFunktionaer (DORLERIXPersonId, DORLERIXFunktionaerId, strName, strVorname, sdtGeburtGruendung, DORLERIXFunktion) values (7001, 801, 'Schiri', 'Sepp', @p0, 'SR')", new DateTime(1980, 5, 5));
             AddSyncedGame(GameId);
             Exec("insert into lc_CurrentSpielLivestreamSettings (DORLERIXSpielId, InterfaceTenantId, Enabled, LogAPIRequestAndResponse) values (@p0, 10, 1, 0)", GameId);
@@ -130,7 +132,7 @@ namespace LT.Tests
         /// The install cache of the build when there is one beside the tests; otherwise the schema
         /// script of the client is run statement by statement.
         /// </summary>
-        private static void createCache(string Target)
+        internal static void createCache(string Target)
         {
             string install = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "LTClientCache_Install.sdf");
             if (File.Exists(install))
@@ -142,7 +144,8 @@ namespace LT.Tests
             while (dir != null && !File.Exists(Path.Combine(dir.FullName, "001_LTClient", "Resources", "LTClientCache.sql")))
                 dir = dir.Parent;
             string script = File.ReadAllText(Path.Combine(dir.FullName, "001_LTClient", "Resources", "LTClientCache.sql"));
-            using (SqlCeConnection cn = new SqlCeConnection(_LTObjectModel.ClientCacheSqlCeConnectionString))
+            File.WriteAllBytes(Target, new byte[0]);
+            using (SqlCeConnection cn = new SqlCeConnection("Data Source=" + Target))
             {
                 cn.Open();
                 foreach (string statement in script.Split(new[] { ";" }, StringSplitOptions.RemoveEmptyEntries))

@@ -769,10 +769,10 @@ namespace LT.Client.Data
 
         /// <summary>
         /// The order matters to the per-user and old-game cleanups, which walk this array from the
-        /// last entry to the first.
+        /// last entry to the first: lc_CurrentSpiel goes last, as the other deletes select through it.
         /// </summary>
-        private static string[] _localTableNames = {"lc_CurrentActionLog",
-                                                    "lc_CurrentSpiel",
+        private static string[] _localTableNames = {"lc_CurrentSpiel",
+                                                    "lc_CurrentActionLog",
                                                     "lc_CurrentSpielFunktionaere",
                                                     "lc_CurrentSpielLivestreamSettings",
                                                     "lc_CurrentSpielPhasen",
