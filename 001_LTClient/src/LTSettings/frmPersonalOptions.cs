@@ -45,7 +45,7 @@ namespace LT.Client.LTSettings
         /// <value>
         /// <c>true</c> if the goalkeeper is to be displayed separately; otherwise, <c>false</c>.
         /// </value>
-        internal bool DisplayGoalkeeperInOwnSection { get; private set; }
+        internal bool DisplayGoalkeeperInOwnSection => m_LoggedInUser.LCLogin.DisplayGoalKeeperInOwnSection;
 
         /// <summary>
         /// Initializes a new instance of the frmPersonalOptions class.

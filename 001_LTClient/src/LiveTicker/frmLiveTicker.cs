@@ -882,7 +882,7 @@ namespace LT.Client.LiveTicker
                 {
                     teamControlEnabledState = (int)TeamControlEnabledOption.HomeEnabled;
                 }
-                else if (new List<int> { (int)ActionButtons._7mTor }.Contains((int)ActionButtons._7mTor))
+                else if (new List<int> { (int)ActionButtons._7mTor }.Contains(m_iActionButtonSequence))
                 {
                     teamControlEnabledState = (int)(TeamControlEnabledOption.LeftEnabled | TeamControlEnabledOption.BothEnabled);
                 }
@@ -1888,7 +1888,7 @@ namespace LT.Client.LiveTicker
         {
             if (this.btnLiveTicker.InvokeRequired == true)
             {
-                this.Invoke(new Action(renderLTButton));
+                this.btnLiveTicker.Invoke(new Action(renderLTButton));
                 return;
             }
 
