@@ -1,0 +1,230 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LT.Client;
+using LT.Client.Data;
+using LT.Client.LiveTicker;
+using LT.Controls.Form;
+using Xunit;
+
+namespace LT.Tests
+{
+    /// <summary>
+    /// The live ticker (frmLiveTicker) as the menu opens it, over a freshly synced game of the
+    /// cache, driven as a user clicks: the goalkeepers are set, the clock is started by a click on
+    /// its display, an action button is pressed and a player or official clicked.
+    /// </summary>
+    [Collection("SelectedGame")]
+    public class TickerTests
+    {
+        private readonly CacheFixture _Fixture;
+
+        public TickerTests(CacheFixture Fixture)
+        {
+            _Fixture = Fixture;
+        }
+
+        private static T Field<T>(object Owner, string Name)
+        {
+            return (T)Owner.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Owner);
+        }
+
+        /// <summary>
+        /// A ticker over a new game, selected as the menu selects it; Dispose closes the ticker and
+        /// selects the shared game again.
+        /// </summary>
+        private sealed class Ticker : IDisposable
+        {
+            public readonly frmLiveTicker Form;
+            public readonly vSpiel Game;
+
+            public Ticker(CacheFixture Fixture)
+            {
+                Program.ObjectModel.SetSelectedGame(Fixture.NewGame().DORLERIXSpielId);
+                Game = Program.ObjectModel.SelectedGame;
+                Form = new frmLiveTicker { FormName = "frmLiveTicker" };
+                Program.OpenForms.Add(Form.FormName, Form);
+                Form.Show();
+                Form.ShowFormData();
+                for (int i = 0; i < 200 && !Field<bool>(Form, "m_bSpielVerlaufLoaded"); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                Assert.True(Field<bool>(Form, "m_bSpielVerlaufLoaded"));
+            }
+
+            public ucTeam Home => Field<ucTeam>(Form, "ucTeamHome");
+            public ucTeam Away => Field<ucTeam>(Form, "ucTeamAway");
+            public ucClock Clock => Field<ucClock>(Form, "ucClock1");
+            public DataTable History => Field<DataTable>(Form, "m_dtSpielVerlauf");
+
+            public void Press(string ActionButton)
+            {
+                Click(Field<cActionButton>(Field<ucActionButtons>(Form, "ucActionButtons1"), ActionButton));
+            }
+
+            public static void Click(Control Target)
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, new object[] { EventArgs.Empty });
+            }
+
+            public static void Click(ucPlayer Player)
+            {
+                Field<Button>(Player, "btnName").PerformClick();
+            }
+
+            public void ClickClock()
+            {
+                DigitalDisplay display = Field<DigitalDisplay>(Clock, "digitalDisplay1");
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(display, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            }
+
+            /// <summary>
+            /// Goalkeeper button, then the first player of each team; then the clock is started.
+            /// </summary>
+            public void KickOff()
+            {
+                foreach (ucTeam team in new[] { Home, Away })
+                {
+                    Press("btnTorWart");
+                    Click(team.m_PlayerCollection[0]);
+                }
+                Assert.True(Clock.Enabled);
+                ClickClock();
+                Assert.True(Clock.ClockRunning);
+            }
+
+            public ucPlayer FieldPlayer(ucTeam Team, int Index = 1)
+            {
+                return Team.m_PlayerCollection.Where(x => !x.IsDefaultTW).ElementAt(Index - 1);
+            }
+
+            /// <summary>The ticks the ticker controller still has to send for the current segment.</summary>
+            public DataRow[] TicksToSend()
+            {
+                return ActionLogManagerStatic.GetSpielverlaufForLTController(Game.DORLERIXSpielId, Game.LC_ActiveSpielPhase.PhaseId,
+                    Game.LC_ActiveSpielPhase.iCurrentSegment, 0, TicksInSegmentType.Current_Segment, true).Rows.Cast<DataRow>().ToArray();
+            }
+
+            public void Dispose()
+            {
+                Form.Close();
+                Program.ObjectModel.SetSelectedGame(CacheFixture.GameId);
+            }
+        }
+
+        [Fact]
+        public void Goal_ChangesScoreAndHistoryAndQueuesTheTick()
+        {
+            using (var t = new Ticker(_Fixture))
+            {
+                t.KickOff();
+                ucPlayer scorer = t.FieldPlayer(t.Home);
+
+                t.Press("btnTor");
+                Ticker.Click(scorer);
+
+                Assert.Equal(1, t.Clock.ToreHeim);
+                Assert.Equal(1, t.Game.ToreHeim);
+                DataRow row = t.History.Rows.Cast<DataRow>().Single(x => (long)x["EntryId"] == scorer.LastActionEntryId);
+                Assert.Equal(scorer.PlayerStaffId, (int)row["DORLERIXSpielerId"]);
+                Assert.Equal("1:0", row["Resultat"]);
+                DataRow tick = t.TicksToSend().Single(x => (long)x["EntryId"] == scorer.LastActionEntryId);
+                Assert.Equal(8, (int)tick["ActionID"]);
+                Assert.Equal(t.Away.SelectedGoalkeeperId, (int)tick["DORLERIXTorhueterId"]);
+            }
+        }
+
+        [Fact]
+        public void TwoMinutes_ShowsTheTimerIsLoggedAndRunsOut()
+        {
+            using (var t = new Ticker(_Fixture))
+            {
+                t.KickOff();
+                ucPlayer player = t.FieldPlayer(t.Away);
+
+                t.Press("btn2min");
+                Ticker.Click(player);
+
+                Button timer = Field<Button>(player, "btn2Min");
+                Assert.True(timer.Visible);
+                Assert.StartsWith("02:0", timer.Text);
+                Assert.Contains(t.Game.ActionLogManager.GetActionLogForSpielerLC(t.Away.m_iTeamId, player.PlayerStaffId), x => x.b2Min == true);
+                Assert.Equal(64, (int)t.TicksToSend().Single(x => (long)x["EntryId"] == player.LastActionEntryId)["ActionID"]);
+
+                // The clock stopped and set on: the penalty runs to its second 120, then out.
+                t.ClickClock();
+                Button minuteUp = Field<Button>(t.Clock, "btnMUp");
+                minuteUp.PerformClick();
+                minuteUp.PerformClick();
+                Assert.True(timer.Visible);
+                Field<Button>(t.Clock, "btnSUp").PerformClick();
+                Assert.False(timer.Visible);
+            }
+        }
+
+        [Fact]
+        public void Timeout_StopsTheClockAndIsLogged()
+        {
+            using (var t = new Ticker(_Fixture))
+            {
+                t.KickOff();
+
+                Ticker.Click(Field<cActionButton>(t.Home, "btnTO"));
+
+                Assert.False(t.Clock.ClockRunning);
+                Assert.True(t.Clock.InTimeout);
+                Assert.False(t.Away.TimeOutPossible);
+                Assert.Contains(t.Game.ActionLogManager.GetActionLogForTeam(t.Home.m_iTeamId), x => x.bTO == true);
+                // While the timeout runs, a click on the clock does not start it.
+                t.ClickClock();
+                Assert.False(t.Clock.ClockRunning);
+            }
+        }
+
+        [Fact]
+        public void ActionButtons_EnableThePlayersAloneForAGoalAndTheOfficialsTooForAWarning()
+        {
+            using (var t = new Ticker(_Fixture))
+            {
+                t.KickOff();
+                Button official = Field<Button>(t.Home.m_StaffCollection[0], "btnName");
+
+                t.Press("btnTor");
+                Assert.True(Field<Button>(t.FieldPlayer(t.Home), "btnName").Enabled);
+                Assert.False(official.Enabled);
+                t.Press("btnTor");
+
+                t.Press("btnV");
+                Assert.True(official.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ScoreAtATime_CountsFieldAnd7mGoalsUpToThatSecond()
+        {
+            using (var t = new Ticker(_Fixture))
+            {
+                t.KickOff();
+                t.Press("btnTor");
+                Ticker.Click(t.FieldPlayer(t.Home));
+                t.Clock.Stop();
+                Field<Button>(t.Clock, "btnMUp").PerformClick();
+                t.ClickClock();
+                // 7m: the shooter first, then the outcome.
+                t.Press("btn7m");
+                Ticker.Click(t.FieldPlayer(t.Away, 2));
+                t.Press("btnTor");
+
+                Assert.Equal(1, t.Clock.ToreGast);
+                t.Game.ActionLogManager.GetResultatForTime(59, out int heim, out int gast);
+                Assert.Equal((1, 0), (heim, gast));
+                t.Game.ActionLogManager.GetResultatForTime(t.Clock.TotalElapsedSeconds, out heim, out gast);
+                Assert.Equal((1, 1), (heim, gast));
+            }
+        }
+    }
+}
