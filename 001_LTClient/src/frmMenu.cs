@@ -503,11 +503,15 @@ namespace LT.Client
                 fs.Write(byteArray, 0, byteArray.Length);
                 fs.Close();
 
-                //Open report in std. application
+                //Open report in std. application; the file stays saved where no application opens it.
                 ProcessStartInfo pi = new ProcessStartInfo(sfd.FileName);
                 Process p = new Process();
                 p.StartInfo = pi;
-                p.Start();
+                try
+                {
+                    p.Start();
+                }
+                catch { }
 
             }
         }

@@ -31,7 +31,7 @@ namespace LT.Client.Reports.PDF
 				// The game is kept in a static field that every writer method reads, so two
 				// reports must not be built at the same time.
 				m_oGame = selectedGame;
-				m_sTempFileNameAndPath = AppDomain.CurrentDomain.BaseDirectory + "Resources\\medienreport.pdf";
+				m_sTempFileNameAndPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources\\medienreport.pdf");
 
 				//Load the Template
 				MemoryStream memoryStream = new MemoryStream();

@@ -41,7 +41,7 @@ namespace LT.Client.Reports.PDF
 
             // The template must be deployed under Resources beside the executable, or the
             // PdfReader cannot open it.
-            m_sTempFileNameAndPath = AppDomain.CurrentDomain.BaseDirectory + @"Resources\spielbericht.pdf";
+            m_sTempFileNameAndPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Resources\spielbericht.pdf");
 
             MemoryStream memStream = new MemoryStream();
 

@@ -34,7 +34,7 @@ namespace LT.Client.Reports.PDF
         internal static byte[] Create(LT.Client.Data.vSpiel selectedGame)
         {
             m_oGame = selectedGame;
-            m_sTempFileNameAndPath = AppDomain.CurrentDomain.BaseDirectory + @"Resources\ehf-matchreport.pdf";
+            m_sTempFileNameAndPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Resources\ehf-matchreport.pdf");
 
             MemoryStream ms = new MemoryStream();
             PdfReader pdfReader = new PdfReader(m_sTempFileNameAndPath );

@@ -32,7 +32,7 @@ namespace LT.Client.Reports.PDF
 
             // The path is built from the application base directory, so the template has to ship
             // next to the executable.
-            m_sTempFileNameAndPath = AppDomain.CurrentDomain.BaseDirectory + @"Resources\matchblatt.pdf";
+            m_sTempFileNameAndPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Resources\matchblatt.pdf");
 
             System.IO.MemoryStream File = new System.IO.MemoryStream();
 
