@@ -548,6 +548,7 @@ namespace LT.Client
                     new SSLPolicy().ValidateServerCertificate);
 
                 m_SyncServiceClient = new LT.Client.SyncServer.SyncServiceClient(myBind, targetUrl);
+                m_SyncServiceClient.Endpoint.Behaviors.Add(new NoUIContextDuringCall());
                 string ClientAuthUser = PasswordGenerator.GetDecryptedString(Properties.Settings.Default.authUser,
                                                                                    Properties.Settings.Default.authSalt,
                                                                                    passKey);
@@ -1763,6 +1764,37 @@ namespace LT.Client
                 // A certificate problem code of 0 is the only value accepted.
                 return certificateProblem == 0;
             }
+        }
+
+        /// <summary>
+        /// Mono's WCF client waits for an HTTP request whose completion it may post to the calling
+        /// thread's SynchronizationContext: a call made on the UI thread then hangs until its
+        /// timeout. The call runs without that context; it is set back after the reply, or by the
+        /// UI thread's message loop when the call failed.
+        /// </summary>
+        internal class NoUIContextDuringCall : System.ServiceModel.Description.IEndpointBehavior, System.ServiceModel.Dispatcher.IClientMessageInspector
+        {
+            public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, System.ServiceModel.IClientChannel channel)
+            {
+                System.Threading.SynchronizationContext ui = System.Threading.SynchronizationContext.Current;
+                if (ui != null)
+                {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+                    ui.Post(x => System.Threading.SynchronizationContext.SetSynchronizationContext(ui), null);
+                }
+                return ui;
+            }
+
+            public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState)
+            {
+                if (correlationState != null)
+                    System.Threading.SynchronizationContext.SetSynchronizationContext((System.Threading.SynchronizationContext)correlationState);
+            }
+
+            public void ApplyClientBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.ClientRuntime clientRuntime) { clientRuntime.MessageInspectors.Add(this); }
+            public void AddBindingParameters(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Channels.BindingParameterCollection bindingParameters) { }
+            public void ApplyDispatchBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.EndpointDispatcher endpointDispatcher) { }
+            public void Validate(System.ServiceModel.Description.ServiceEndpoint endpoint) { }
         }
         #endregion Special Classes
     }

@@ -408,7 +408,7 @@ namespace SyncServer
 				// (status 3 = played), which the next download hands out, and the ticker closes.
 				SetLive("bFixed = 1, dtFixed = datetime('now', 'localtime')", new { SpielId });
 				Db.Exec(@"UPDATE tblSpiel SET sSpielstatusId = 3, sToreASchluss = (SELECT ToreHeim FROM srvSpielLive WHERE DORLERIXSpielId = @SpielId), sToreBSchluss = (SELECT ToreGast FROM srvSpielLive WHERE DORLERIXSpielId = @SpielId),
-					sToreAHZ = (SELECT HZHeim FROM srvSpielLive WHERE DORLERIXSpielId = @SpielId), sToreBHZ = (SELECT HZGast FROM srvSpielLive WHERE DORLERIXSpielId = @SpielId), _sysChangeTxBsn = COALESCE(_sysChangeTxBsn, 0) + 1
+					sToreAHZ = (SELECT HZHeim FROM srvSpielLive WHERE DORLERIXSpielId = @SpielId), sToreBHZ = (SELECT HZGast FROM srvSpielLive WHERE DORLERIXSpielId = @SpielId), __sysChangeTxBsn = COALESCE(__sysChangeTxBsn, 0) + 1
 					WHERE DORLERIXSpielId = @SpielId", new { SpielId });
 			}
 			return true;

@@ -276,7 +276,7 @@ namespace LT.Client.LTSettings
         }
         private void setLoadingText(bool visible)
         {
-            if (lblGamesAreLoaded.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Action<bool> del = new Action<bool>(setLoadingText);
                 this.Invoke(del, new object[] { visible });

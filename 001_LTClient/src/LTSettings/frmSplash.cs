@@ -863,7 +863,7 @@ namespace LT.Client.LTSettings
 
         private void setLoadingText(bool visible)
         {
-            if (lblGamesAreLoaded.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 this.Invoke(new Action<bool>(setLoadingText), new object[] { visible });
                 return;
