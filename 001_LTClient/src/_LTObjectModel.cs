@@ -1776,7 +1776,7 @@ namespace LT.Client
         {
             public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, System.ServiceModel.IClientChannel channel)
             {
-                System.Threading.SynchronizationContext ui = System.Threading.SynchronizationContext.Current;
+                WindowsFormsSynchronizationContext ui = System.Threading.SynchronizationContext.Current as WindowsFormsSynchronizationContext;
                 if (ui != null)
                 {
                     System.Threading.SynchronizationContext.SetSynchronizationContext(null);

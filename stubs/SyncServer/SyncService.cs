@@ -245,6 +245,28 @@ namespace SyncServer
 				}).ToArray();
 		}
 
+		public void SendManuellSpieler(DataTable Spieler, int TeamId)
+		{
+			Log("SendManuellSpieler", Spieler, TeamId);
+			// A player entered by hand is kept in the manual players and in the team's squad, which
+			// the manual-player sync hands back; id 0 is a new player and gets the next free id.
+			foreach (DataRow r in Spieler.Rows)
+			{
+				int id = r.V<int>("ManuellSpielerId");
+				if (id == 0) { id = Convert.ToInt32(Db.Scalar("SELECT COALESCE(MAX(ManuellSpielerId), 8000) + 1 FROM tblSpielerManuell")); }
+				Db.Exec(@"INSERT OR REPLACE INTO tblSpielerManuell (ManuellSpielerId, strName, strVorname, sdtGeburtGruendung, strWurfhand_de, strWurfhand_fr) VALUES (@id, @name, @vorname, @geburt, @wurfhandDe, @wurfhandFr)",
+					new { id, name = r.V<string>("strName"), vorname = r.V<string>("strVorname"), geburt = r.V<DateTime?>("sdtGeburtGruendung"), wurfhandDe = r.V<string>("strWurfhand_de"), wurfhandFr = r.V<string>("strWurfhand_fr") });
+				Db.Exec("INSERT OR REPLACE INTO tblTeamSpieler (DORLERIXTeamId, DORLERIXSpielerId, sDressNr, bStammKader) VALUES (@TeamId, @id, @dressNr, @stamm)",
+					new { TeamId, id, dressNr = r.V<int?>("sDressNr"), stamm = !r.V<bool>("bGastSpieler") });
+			}
+		}
+
+		public void RemoveManuellSpieler(int SpielerId, int TeamId)
+		{
+			Log("RemoveManuellSpieler", SpielerId, TeamId);
+			Db.Exec("DELETE FROM tblTeamSpieler WHERE DORLERIXTeamId = @TeamId AND DORLERIXSpielerId = @SpielerId AND DORLERIXSpielerId IN (SELECT ManuellSpielerId FROM tblSpielerManuell)", new { SpielerId, TeamId });
+		}
+
 		#endregion
 
 		#region live ticker session and ticks
@@ -501,8 +523,6 @@ namespace SyncServer
 
 		public bool SendInitialFunktionaere(string SessionKey, int SpielId, DataTable dtActionLogFunktionaere) { throw NotCalled(); }
 		public bool UploadSpielerTWStatistik(Guid SyncClientId, Guid LoginGuid, int SpielId, string SessionKey, DataTable dtActionLogSpieler, DataTable dtActionLogTorwart, DataTable dtActionLogSpiel) { throw NotCalled(); }
-		public void SendManuellSpieler(DataTable Spieler, int TeamId) { throw NotCalled(); }
-		public void RemoveManuellSpieler(int SpielerId, int TeamId) { throw NotCalled(); }
 		public Microsoft.Synchronization.Data.SyncContext ApplyChanges(Microsoft.Synchronization.Data.SyncGroupMetadata groupMetadata, DataSet dataSet, Microsoft.Synchronization.Data.SyncSession syncSession) { throw NotCalled(); }
 
 		static NotSupportedException NotCalled() { return new NotSupportedException("The sync service stand-in does not offer this operation."); }

@@ -19,6 +19,27 @@ namespace LT.Tests
     }
 
     /// <summary>
+    /// Mono's WinForms context posts to the thread of the process's first control, in a test run
+    /// maybe another test class's thread: while this scope lasts, what a dialog's BackgroundWorker
+    /// posts goes to the dialog itself.
+    /// </summary>
+    internal class PostToForm : System.Threading.SynchronizationContext, IDisposable
+    {
+        private readonly System.Windows.Forms.Control _Form;
+        private readonly System.Threading.SynchronizationContext _Before = Current;
+
+        public PostToForm(System.Windows.Forms.Control Form)
+        {
+            _Form = Form;
+            SetSynchronizationContext(this);
+        }
+
+        public override void Post(System.Threading.SendOrPostCallback d, object state) => _Form.BeginInvoke(d, state);
+
+        public void Dispose() => SetSynchronizationContext(_Before);
+    }
+
+    /// <summary>
     /// A fresh client cache in a temporary data directory, made from the install cache or from
     /// Resources/LTClientCache.sql, holding what a sync brings for one game (venue, league, group,
     /// both teams with players and line-ups, team officials, a referee, livestream interface), a
@@ -27,8 +48,9 @@ namespace LT.Tests
     public class CacheFixture : IDisposable
     {
         public const int GameId = 4711;
-        public const int TeamHeimId = 101;
-        public const int TeamGastId = 102;
+        // Teams of the sync server stand-in's seed, so that its roster of the team can be read.
+        public const int TeamHeimId = 201;
+        public const int TeamGastId = 202;
 
         private static int _NextGameId = GameId + 1;
         public string DataDirectory { get; }
@@ -130,7 +152,7 @@ namespace LT.Tests
         /// The install cache of the build when there is one beside the tests; otherwise the schema
         /// script of the client is run statement by statement.
         /// </summary>
-        private static void createCache(string Target)
+        internal static void createCache(string Target)
         {
             string install = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "LTClientCache_Install.sdf");
             if (File.Exists(install))
@@ -156,8 +178,22 @@ namespace LT.Tests
             }
         }
 
+        private static SyncServerFixture _Server;
+
+        /// <summary>
+        /// Points the program at the sync server stand-in (started on first use, stopped with the
+        /// collection) and sets it online, until the returned scope ends.
+        /// </summary>
+        internal static SyncServerFixture.OnlineScope GoOnline()
+        {
+            _Server = _Server ?? new SyncServerFixture();
+            return new SyncServerFixture.OnlineScope(_Server);
+        }
+
         public void Dispose()
         {
+            _Server?.Dispose();
+            _Server = null;
             try
             {
                 Directory.Delete(DataDirectory, true);

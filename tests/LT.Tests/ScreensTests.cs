@@ -132,13 +132,16 @@ namespace LT.Tests
             Assert.Equal(DialogResult.Cancel, result);
         }
 
-        [Fact(Skip = "needs the server stand-in online")]
+        [Fact]
         public void AddPlayer_PickedRosterPlayerIsRaisedAsKaderlisteRow()
         {
+            using var online = CacheFixture.GoOnline();
             vSpiel game = Program.ObjectModel.SelectedGame;
             var f = new frmAddPlayer(game.TeamHeimId, game.TeamHeimName, true, false, false);
-            DataRowView picked = null;
-            f.OnPlayerSelected += (s, e) => picked = (DataRowView)s;
+            // The dialog drops the row from its list once the event has run: a copy is kept.
+            DataRow picked = null;
+            f.OnPlayerSelected += (s, e) => { DataTable copy = ((DataRowView)s).Row.Table.Clone(); copy.ImportRow(((DataRowView)s).Row); picked = copy.Rows[0]; };
+            using var posting = new PostToForm(f);
             DialogResult result = ShowDialog(f, () =>
             {
                 DataGridView grid = Ctl<DataGridView>(f, "DGKaderliste");
@@ -152,15 +155,16 @@ namespace LT.Tests
                 Assert.Equal(spielerId, (int)picked["SpielerId"]);
                 Assert.Equal(game.TeamHeimId, (int)picked["TeamId"]);
                 foreach (string column in new[] { "SpielerFullname", "GebDatum", "Vorname", "Name", "PassNr", "SpielerPersonId" })
-                    Assert.True(picked.Row.Table.Columns.Contains(column), column);
+                    Assert.True(picked.Table.Columns.Contains(column), column);
                 Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => (int)((DataRowView)r.DataBoundItem)["SpielerId"] == spielerId);
                 Ctl<Button>(f, "btnClose").PerformClick();
             });
         }
 
-        [Fact(Skip = "needs SendManuellSpieler in the server stand-in")]
+        [Fact]
         public void AddPlayerManuell_SavedPlayerReachesTheCache()
         {
+            using var online = CacheFixture.GoOnline();
             vSpiel game = Program.ObjectModel.SelectedGame;
             var f = new frmAddPlayerManuell(game.TeamGastId, game.TeamGastName, false, false);
             DialogResult result = ShowDialog(f, () =>
