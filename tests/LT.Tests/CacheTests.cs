@@ -43,10 +43,10 @@ namespace LT.Tests
             int coach = game.LC_TeamStaff.First(x => x.DORLERIXTeamId == Heim).StaffId;
             Entries = new[]
             {
-                log.DoAction(8, 1011, Heim, 1021, 1, phase, 1, 60 * T),
-                log.DoAction(9, 1022, Gast, 1011, 1, phase, 1, 120 * T),
-                log.DoAction(64, 1012, Heim, null, 1, phase, 1, 300 * T),
-                log.DoAction(8, 1011, Heim, 1021, 1, phase, 1, 400 * T),
+                log.DoAction(8, 2011, Heim, 2021, 1, phase, 1, 60 * T),
+                log.DoAction(9, 2022, Gast, 2011, 1, phase, 1, 120 * T),
+                log.DoAction(64, 2012, Heim, null, 1, phase, 1, 300 * T),
+                log.DoAction(8, 2011, Heim, 2021, 1, phase, 1, 400 * T),
                 log.DoAction(32, coach, Heim, null, 1, phase, 1, 450 * T),
                 log.DoTimeOut(Gast, 1, phase, 1, 500 * T)
             };
@@ -142,7 +142,7 @@ namespace LT.Tests
             Assert.Equal(11, verlauf[0].GKDressNr);
             Assert.True(verlauf.All(x => x.Show && !x.LTDone));
 
-            Assert.Equal(new[] { e[0], e[3] }, log.GetActionLogForSpieler(1011, Heim).Select(x => x.EntryId));
+            Assert.Equal(new[] { e[0], e[3] }, log.GetActionLogForSpieler(2011, Heim).Select(x => x.EntryId));
             Assert.Equal("bTO lang", log.GetActionLog(e[5], Gast).Single().ActionLangText);
 
             int heim, gast;
@@ -164,27 +164,27 @@ namespace LT.Tests
             game.SyncTore(0, 0);
             log.ResetSpielerAndTorStatistik();
             Assert.Equal(new[] { 2, 1 }, new[] { game.ToreHeim, game.ToreGast });
-            Assert.Equal(2, game.Spieler.Single(x => x.DORLERIXSpielerId == 1011).AnzFeldTore);
-            Assert.Equal(1, game.Spieler.Single(x => x.DORLERIXSpielerId == 1022).Anz7mTore);
-            Assert.Equal(1, game.Spieler.Single(x => x.DORLERIXSpielerId == 1012).Anz2min);
+            Assert.Equal(2, game.Spieler.Single(x => x.DORLERIXSpielerId == 2011).AnzFeldTore);
+            Assert.Equal(1, game.Spieler.Single(x => x.DORLERIXSpielerId == 2022).Anz7mTore);
+            Assert.Equal(1, game.Spieler.Single(x => x.DORLERIXSpielerId == 2012).Anz2min);
 
             List<vTeamSpielerStatistik> segment = log.GetTeamSpielerStatistik(Heim, new int?[] { phase, 1 }).ToList();
-            Assert.Equal(2, segment.Single(x => x.DORLERIXSpielerId == 1011).AnzFeldTore);
-            Assert.Equal(1, segment.Single(x => x.DORLERIXSpielerId == 1012).Anz2min);
+            Assert.Equal(2, segment.Single(x => x.DORLERIXSpielerId == 2011).AnzFeldTore);
+            Assert.Equal(1, segment.Single(x => x.DORLERIXSpielerId == 2012).Anz2min);
             Assert.Equal(0, log.GetTeamSpielerStatistik(Heim, new int?[] { phase, 2 }).Sum(x => x.AnzFeldTore));
 
-            var strafen = new vSpielerStrafen(SpielerOrStaffStrafenType.spieler, 1012, Heim);
+            var strafen = new vSpielerStrafen(SpielerOrStaffStrafenType.spieler, 2012, Heim);
             log.LoadStrafenForSpielerOrStaff(ref strafen, "Rückraum Hans");
             Assert.Equal(1, strafen.Anzahl2min);
             Assert.False(strafen.GelbErhalten);
 
-            DataRow spieler = log.GetActionLogSummaryForSpieler(false).Select("DORLERIXSpielerId = 1012")[0];
+            DataRow spieler = log.GetActionLogSummaryForSpieler(false).Select("DORLERIXSpielerId = 2012")[0];
             Assert.Equal(time(300), spieler["s2MinZeit1"]);
             Assert.Equal(1, spieler["i2min"]);
-            Assert.Equal(2, log.GetActionLogSummaryForSpieler(false).Select("DORLERIXSpielerId = 1011")[0]["iFeldTor"]);
+            Assert.Equal(2, log.GetActionLogSummaryForSpieler(false).Select("DORLERIXSpielerId = 2011")[0]["iFeldTor"]);
             Assert.Empty(log.GetActionLogSummaryForSpieler(true).Select("iFeldTor > 0"));
 
-            DataRow torwart = log.GetActionLogSummaryForTorwart().Select("DORLERIXSpielerId = 1021")[0];
+            DataRow torwart = log.GetActionLogSummaryForTorwart().Select("DORLERIXSpielerId = 2021")[0];
             Assert.Equal(Gast, torwart["DORLERIXTeamId"]);
             Assert.Equal(2, torwart["iFeldTor"]);
 
