@@ -4,10 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using LT.Client;
 using LT.Client.Interface;
+using LT.Client.LiveTicker;
 using LT.Interface.LiveStream;
 using LT.Interface.LiveStream.Model;
 using Xunit;
@@ -61,10 +64,12 @@ namespace LT.Tests
     public class LiveStreamTests : IClassFixture<LiveStreamServerFixture>
     {
         private readonly LiveStreamServerFixture _Server;
+        private readonly CacheFixture _Cache;
 
-        public LiveStreamTests(LiveStreamServerFixture Server)
+        public LiveStreamTests(LiveStreamServerFixture Server, CacheFixture Cache)
         {
             _Server = Server;
+            _Cache = Cache;
         }
 
         internal static int FreePort()
@@ -126,6 +131,38 @@ namespace LT.Tests
             Assert.Null(client.CheckConnection(new DravavoApiEndpointDefinition("", "127.0.0.1", _Server.Port.ToString(), null)));
             Assert.True(client.LastServiceStatusOnline);
             Assert.True(reported);
+        }
+
+        /// <summary>
+        /// A ticker closed and opened again: a change of the livestream state, raised on a client's
+        /// thread, reaches the open ticker and no longer the closed one.
+        /// </summary>
+        [Fact]
+        public void ReopenedTicker_FollowsTheLivestreamState()
+        {
+            Program.ObjectModel.SetSelectedGame(_Cache.NewGame().DORLERIXSpielId);
+            Func<frmLiveTicker> open = () => { var f = new frmLiveTicker { FormName = "frmLiveTicker" }; Program.OpenForms.Add(f.FormName, f); f.Show(); return f; };
+            try
+            {
+                open().Close();
+                var ticker = open();
+                var changed = Task.Run(() => typeof(LiveStreamController).GetMethod("_LiveStreamClientController_OnConnectionStateChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Program.LiveStreamDataServiceController, new object[] { (int)InterfaceTenant.LT_DravavoApi, false }));
+                for (int i = 0; i < 500 && !changed.IsCompleted; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                Assert.True(changed.Status == TaskStatus.RanToCompletion, changed.Exception?.ToString());
+                var image = (PictureBox)typeof(frmLiveTicker).GetField("imgLiveStream", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ticker);
+                var toolTip = (ToolTip)typeof(frmLiveTicker).GetField("m_ToolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ticker);
+                Assert.Equal(ResManager.Instance.GetText("txt0280"), toolTip.GetToolTip(image));
+                ticker.Close();
+            }
+            finally
+            {
+                Program.ObjectModel.SetSelectedGame(CacheFixture.GameId);
+            }
         }
     }
 }
