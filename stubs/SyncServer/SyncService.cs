@@ -400,6 +400,14 @@ namespace SyncServer
 			return true;
 		}
 
+		public bool SendInitialFunktionaere(string SessionKey, int SpielId, DataTable dtActionLogFunktionaere)
+		{
+			Log("SendInitialFunktionaere", SpielId, dtActionLogFunktionaere);
+			if (!SessionOpen(SpielId, SessionKey)) { return false; }
+			KeepTable("SendInitialFunktionaere", SpielId, null, SessionKey, dtActionLogFunktionaere);
+			return true;
+		}
+
 		public bool UploadSummaryTables(Guid SyncClientId, Guid LoginGuid, int SpielId, string SessionKey, DataTable dtActionLogSpieler, DataTable dtActionLogTorwart, DataTable dtActionLogStaff, DataTable dtActionLogFunktionaer)
 		{
 			Log("UploadSummaryTables", SpielId, dtActionLogSpieler, dtActionLogTorwart, dtActionLogStaff, dtActionLogFunktionaer);
@@ -521,7 +529,6 @@ namespace SyncServer
 
 		#region operations the client does not call
 
-		public bool SendInitialFunktionaere(string SessionKey, int SpielId, DataTable dtActionLogFunktionaere) { throw NotCalled(); }
 		public bool UploadSpielerTWStatistik(Guid SyncClientId, Guid LoginGuid, int SpielId, string SessionKey, DataTable dtActionLogSpieler, DataTable dtActionLogTorwart, DataTable dtActionLogSpiel) { throw NotCalled(); }
 		public Microsoft.Synchronization.Data.SyncContext ApplyChanges(Microsoft.Synchronization.Data.SyncGroupMetadata groupMetadata, DataSet dataSet, Microsoft.Synchronization.Data.SyncSession syncSession) { throw NotCalled(); }
 

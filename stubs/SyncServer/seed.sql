@@ -51,7 +51,7 @@ INSERT INTO srvConfig (Param, Value) VALUES
 
 -- logins: the sign-in takes any password (see SyncService.Login)
 INSERT INTO srvLogin VALUES
-('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 'tester', NULL, 1, 1, 'Muster', 'Hans', 'M', '1980-04-12 00:00:00', 'hans.muster@example.org', NULL, 1, 'de-CH', 2, 9001, 1, 1, 0, 0, 1, '101,102', NULL),
+('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 'tester', NULL, 1, 1, 'Muster', 'Hans', 'M', '1980-04-12 00:00:00', 'hans.muster@example.org', NULL, 1, 'de-CH', 2, 9001, 1, 1, 1, 0, 1, '101,102', NULL),
 ('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e02', 'schreiber', NULL, 1, 1, 'Dupont', 'Claire', 'F', '1986-09-30 00:00:00', 'claire.dupont@example.org', 'c.dupont@example.org', 2, 'fr-CH', 2, 9002, 0, 0, 1, 1, 0, NULL, NULL),
 ('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e03', 'neu', NULL, 1, 0, 'Neumann', 'Eva', 'F', NULL, NULL, NULL, 1, 'de-CH', 2, 9003, 0, 1, 0, 0, 0, NULL, NULL),
 ('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e04', 'gesperrt', NULL, 0, 1, 'Sperr', 'Otto', 'M', NULL, NULL, NULL, 1, 'de-CH', 2, 9004, 0, 1, 0, 0, 0, NULL, NULL);
@@ -326,9 +326,9 @@ INSERT INTO tblSpiel (DORLERIXSpielId, Spielnummer, sSaisonId, sdtSpieldatumzeit
 (3006, 120518, 25, strftime('%Y-%m-%d 17:00:00', 'now', 'localtime', '+1 day'), 1, 1, 'Meisterschaft', 'Championnat', 206, 205, 2, 2, 10, 102, 'Dreifachhalle Seefeld', 12, NULL, NULL, NULL, NULL, 'Seefeld', 800, 1, 0, 0, 0, 0, 0),
 (3007, 120519, 25, strftime('%Y-%m-%d 18:00:00', 'now', 'localtime', '+2 days'), 1, 1, 'Meisterschaft', 'Championnat', 205, 202, 2, 2, 10, 103, 'Mehrzweckhalle Bergli', 12, NULL, NULL, NULL, NULL, 'Bergli', 500, 1, 1, 0, 1, 0, 0),
 (3008, 110290, 25, strftime('%Y-%m-%d 20:00:00', 'now', 'localtime', '-2 days'), 1, 3, 'Meisterschaft', 'Championnat', 201, 203, 1, 1, 11, 101, 'Sporthalle Nord', 11, 14, 12, 29, 27, 'Nordstadt', 1200, 0, 1, 1, 1, 1, 0);
--- line-ups and staff of each game: the two teams' squads and officials
+-- line-ups and staff of each game: the two teams' core squads (the others are added from the roster) and officials
 INSERT INTO tblTeamSpielerEinsatz (DORLERIXSpielId, DORLERIXTeamId, DORLERIXSpielerId, sDressNr)
-SELECT s.DORLERIXSpielId, ts.DORLERIXTeamId, ts.DORLERIXSpielerId, ts.sDressNr FROM tblSpiel s JOIN tblTeamSpieler ts ON ts.DORLERIXTeamId IN (s.lTeamA, s.lTeamB);
+SELECT s.DORLERIXSpielId, ts.DORLERIXTeamId, ts.DORLERIXSpielerId, ts.sDressNr FROM tblSpiel s JOIN tblTeamSpieler ts ON ts.DORLERIXTeamId IN (s.lTeamA, s.lTeamB) WHERE ts.bStammKader = 1;
 INSERT INTO tblTeamStaffEinsatz (DORLERIXSpielId, DORLERIXTeamId, iOfficialRank, strName, bIsLizTrainer)
 SELECT s.DORLERIXSpielId, st.DORLERIXTeamId, st.iOfficialRank, st.strName, st.bIsLizTrainer FROM tblSpiel s JOIN srvTeamStaff st ON st.DORLERIXTeamId IN (s.lTeamA, s.lTeamB);
 

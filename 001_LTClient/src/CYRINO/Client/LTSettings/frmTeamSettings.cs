@@ -715,6 +715,8 @@ namespace LT.Client.LTSettings
                 {
                     OnFormDataSaved.Invoke(this, null);
                 }
+                // A disabled form ignores Close() under Mono.
+                this.Enabled = true;
                 this.Close();
             }
             else
