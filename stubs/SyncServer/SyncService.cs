@@ -452,7 +452,7 @@ namespace SyncServer
 		const string SetTeams = "(SELECT lTeamA FROM tblSpiel WHERE DORLERIXSpielId IN " + SetGames + " UNION SELECT lTeamB FROM tblSpiel WHERE DORLERIXSpielId IN " + SetGames + ")";
 
 		/// <summary>The rows of a table that the sync set's client holds: the set's games with their
-		/// teams, squads, players, line-ups, officials and livestream rows; the other tables whole.</summary>
+		/// teams, core squads (the rest of a roster is found through GetKaderlisteSpieler), players, line-ups, officials and livestream rows; the other tables whole.</summary>
 		static readonly Dictionary<string, string> SetFilters = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
 		{
 			{ "tblSpiel", "DORLERIXSpielId IN " + SetGames },
@@ -461,7 +461,7 @@ namespace SyncServer
 			{ "tblEinsatzFunktionaer", "DORLERIXSpielId IN " + SetGames },
 			{ "tblSpielLivestreamInterface", "DORLERIXSpielId IN " + SetGames },
 			{ "tblTeam", "DORLERIXTeamId IN " + SetTeams },
-			{ "tblTeamSpieler", "DORLERIXTeamId IN " + SetTeams },
+			{ "tblTeamSpieler", "DORLERIXTeamId IN " + SetTeams + " AND bStammKader = 1" },
 			{ "tblSpieler", "DORLERIXSpielerId IN (SELECT DORLERIXSpielerId FROM tblTeamSpieler WHERE DORLERIXTeamId IN " + SetTeams + ")" },
 			{ "tblFunktionaer", "DORLERIXFunktionaerId IN (SELECT v FROM (" + string.Join(" UNION ", new[] { "SR1Id", "SR2Id", "Insp1Id", "Insp2Id", "Del1Id", "Del2Id", "ZN1Id", "ZN2Id" }
 				.Select(c => "SELECT " + c + " AS v FROM tblEinsatzFunktionaer WHERE DORLERIXSpielId IN " + SetGames)) + "))" },

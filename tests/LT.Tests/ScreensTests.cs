@@ -17,6 +17,13 @@ namespace LT.Tests
     [Collection("SelectedGame")]
     public class ScreensTests
     {
+        private readonly CacheFixture _Cache;
+
+        public ScreensTests(CacheFixture Cache)
+        {
+            _Cache = Cache;
+        }
+
         private static T Ctl<T>(Form Form, string Name)
         {
             return (T)Form.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
@@ -115,6 +122,40 @@ namespace LT.Tests
                     ctx.SaveChanges();
                 }
                 Program.ObjectModel.SelectedGame.LoadSpielDetails();
+            }
+        }
+
+        [Fact]
+        public void TeamSettings_SaveWritesTicksAndShirtNumbersToTheCacheAndCloses()
+        {
+            Program.ObjectModel.SetSelectedGame(_Cache.NewGame().DORLERIXSpielId);
+            try
+            {
+                vSpiel game = Program.ObjectModel.SelectedGame;
+                var f = new frmTeamSettings { FormName = "frmTeamSettings" };
+                bool saved = false;
+                f.OnFormDataSaved += (s, e) => saved = true;
+                Program.OpenForms.Add(f.FormName, f);
+                f.Show();
+
+                // Columns: 0 player id, 1 shirt number, 4 ticked (Einsatz).
+                DataGridViewRow[] rows = Ctl<DataGridView>(f, "dGHeim").Rows.Cast<DataGridViewRow>().ToArray();
+                rows.Single(r => (int)r.Cells[0].Value == CacheFixture.TeamHeimId * 10 + 1).Cells[1].Value = 77;
+                rows.Single(r => (int)r.Cells[0].Value == CacheFixture.TeamHeimId * 10 + 2).Cells[4].Value = false;
+                Ctl<Button>(f, "btnSaveAndClose").PerformClick();
+
+                Assert.True(saved);
+                Assert.Null(Program.GetForm("frmTeamSettings"));
+                using (LTClientContext ctx = Objects.GetNewDataContext())
+                {
+                    var heim = ctx.lc_CurrentSpielTeamSpieler.Where(x => x.DORLERIXSpielId == game.DORLERIXSpielId && x.DORLERIXTeamId == CacheFixture.TeamHeimId).ToList();
+                    Assert.Equal(77, heim.Single(x => x.DORLERIXSpielerId == CacheFixture.TeamHeimId * 10 + 1).sDressNr);
+                    Assert.DoesNotContain(heim, x => x.DORLERIXSpielerId == CacheFixture.TeamHeimId * 10 + 2);
+                }
+            }
+            finally
+            {
+                Program.ObjectModel.SetSelectedGame(CacheFixture.GameId);
             }
         }
 

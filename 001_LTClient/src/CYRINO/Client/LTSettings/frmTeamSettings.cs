@@ -438,6 +438,7 @@ namespace LT.Client.LTSettings
                     {
                         loadSpielerDataTable(_dtGast, m_SelectedSpiel.TeamGast);
                     }
+                    loadEinsatzLabel();
                 }
             }
         }
