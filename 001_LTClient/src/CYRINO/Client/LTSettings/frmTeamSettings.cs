@@ -438,6 +438,7 @@ namespace LT.Client.LTSettings
                     {
                         loadSpielerDataTable(_dtGast, m_SelectedSpiel.TeamGast);
                     }
+                    loadEinsatzLabel();
                 }
             }
         }
@@ -715,6 +716,8 @@ namespace LT.Client.LTSettings
                 {
                     OnFormDataSaved.Invoke(this, null);
                 }
+                // A disabled form ignores Close() under Mono.
+                this.Enabled = true;
                 this.Close();
             }
             else
