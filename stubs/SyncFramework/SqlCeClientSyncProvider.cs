@@ -56,7 +56,14 @@ namespace Microsoft.Synchronization.Data.SqlServerCe
                     throw new InvalidOperationException("The changes of " + table.TableName + " lack the key column " + key + ".");
             }
             // Only the columns that the cache table has are written.
-            var known = new HashSet<string>(table.Columns.Select(c => c.ColumnName), StringComparer.OrdinalIgnoreCase);
+            var known = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            using (SqlCeConnection conn = Open())
+            using (SqlCeCommand cmd = new SqlCeCommand("SELECT * FROM " + Quote(table.TableName) + " WHERE 1 = 0", conn))
+            using (var reader = cmd.ExecuteReader())
+            {
+                for (int i = 0; i < reader.FieldCount; i++)
+                    known.Add(reader.GetName(i));
+            }
             string[] values = changes.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
                 .Where(n => known.Contains(n) && !keys.Contains(n, StringComparer.OrdinalIgnoreCase)).ToArray();
             string where = string.Join(" AND ", keys.Select((k, i) => Quote(k) + " = @k" + i));
