@@ -404,6 +404,9 @@ namespace SyncServer
 			SetLive("SyncClientId = @SyncClientId, LoginId = @LoginGuid, ManagedTeamIdHeim = @ManagedTeamIdHeim, ManagedTeamIdGast = @ManagedTeamIdGast, PhaseTypeId = @CurrentPhaseTypeId, SegmentId = @CurrentSegmentId, TotalElapsedSeconds = @TotalElapsedSeconds, SRConfirmed = @SRConfirmed", new { SpielId, SyncClientId, LoginGuid, ManagedTeamIdHeim, ManagedTeamIdGast, CurrentPhaseTypeId, CurrentSegmentId, TotalElapsedSeconds, SRConfirmed });
 			if (CloseAndFix)
 			{
+				// The final score and the attendance come with the game summary of the upload.
+				DataRow summary = dtActionLogSpiel != null && dtActionLogSpiel.Rows.Count > 0 ? dtActionLogSpiel.Rows[0] : null;
+				if (summary != null) { SetLive("ToreHeim = @ToreHeim, ToreGast = @ToreGast, Zuschauer = @Zuschauer", new { SpielId, ToreHeim = summary.V<int?>("iToreASchluss"), ToreGast = summary.V<int?>("iToreBSchluss"), Zuschauer = summary.V<int?>("iZuschauer") }); }
 				// Fixing closes the game: the final and half-time scores go into the game row
 				// (status 3 = played), which the next download hands out, and the ticker closes.
 				SetLive("bFixed = 1, dtFixed = datetime('now', 'localtime')", new { SpielId });
