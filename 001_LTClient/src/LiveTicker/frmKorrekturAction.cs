@@ -192,7 +192,6 @@ namespace LT.Client.LiveTicker
 
         private void frmKorrekturAction_Load(object sender, EventArgs e)
         {
-            loadActionLogData();
             m_dtSpieler = new DataTable();
             m_dtSpieler.Columns.Add("Id", typeof(int));
             m_dtSpieler.Columns.Add("Text", typeof(string));
@@ -283,6 +282,8 @@ namespace LT.Client.LiveTicker
             colTorwart.Sorted = false;
             colTorwart.DisplayMember = "Text";
             colTorwart.ValueMember = "Id";            
+            // The grid is bound after the combo columns have their sources, so its cells get them.
+            loadActionLogData();
         }
 
         private void loadActionLogData()
