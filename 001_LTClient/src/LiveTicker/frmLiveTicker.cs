@@ -448,6 +448,14 @@ namespace LT.Client.LiveTicker
 
             Program.ObjectModel.LiveTickerController.StopStateWorker();
 
+            // A closed ticker no longer listens to the controller, the livestream and the program.
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+            Program.OnControlActionCompleted -= Program_OnControlActionCompleted;
+            Program.ObjectModel.LiveTickerController.LiveTickerControllerLoadCompleted -= LiveTickerController_LiveTickerControllerLoadCompleted;
+            Program.ObjectModel.LiveTickerController.ActionTickSubmitedToServer -= LiveTickerController_ActionTickSubmitedToServer;
+            Program.ObjectModel.LiveTickerController.LiveTickerTicksValidChanged -= LiveTickerController_LiveTickerTicksValidChanged;
+            Program.LiveStreamDataServiceController.OnLiveStreamInterfaceConnectionChanged -= LiveStreamDataServiceController_OnLiveStreamServiceConnectionChanged;
+
             Program.RemoveOpenForm(FormName);
 
             GC.Collect();
