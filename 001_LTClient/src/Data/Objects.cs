@@ -771,8 +771,8 @@ namespace LT.Client.Data
         /// The order matters to the per-user and old-game cleanups, which walk this array from the
         /// last entry to the first.
         /// </summary>
-        private static string[] _localTableNames = {"lc_CurrentActionLog",
-                                                    "lc_CurrentSpiel",
+        private static string[] _localTableNames = {"lc_CurrentSpiel",
+                                                    "lc_CurrentActionLog",
                                                     "lc_CurrentSpielFunktionaere",
                                                     "lc_CurrentSpielLivestreamSettings",
                                                     "lc_CurrentSpielPhasen",
