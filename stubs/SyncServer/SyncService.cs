@@ -435,7 +435,7 @@ namespace SyncServer
 			if (CloseAndFix)
 			{
 				// The final score and the attendance come with the game summary of the upload.
-				DataRow summary = dtActionLogSpiel != null && dtActionLogSpiel.Rows.Count > 0 ? dtActionLogSpiel.Rows[0] : null;
+				DataRow summary = dtActionLogSpiel != null && dtActionLogSpiel.Rows.Count > 0 && dtActionLogSpiel.Columns.Contains("iToreASchluss") ? dtActionLogSpiel.Rows[0] : null;
 				if (summary != null) { SetLive("ToreHeim = @ToreHeim, ToreGast = @ToreGast, Zuschauer = @Zuschauer", new { SpielId, ToreHeim = summary.V<int?>("iToreASchluss"), ToreGast = summary.V<int?>("iToreBSchluss"), Zuschauer = summary.V<int?>("iZuschauer") }); }
 				// Fixing closes the game: the final and half-time scores go into the game row
 				// (status 3 = played), which the next download hands out, and the ticker closes.

@@ -440,8 +440,6 @@ namespace LT.Client.LiveTicker
             }
             this.ucTeamAway.Dispose();
             this.ucTeamHome.Dispose();
-            Program.LiveStreamDataServiceController.OnLiveStreamInterfaceConnectionChanged -= LiveStreamDataServiceController_OnLiveStreamServiceConnectionChanged;
-            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
 
             if (OnClockStartStop != null)
             {
