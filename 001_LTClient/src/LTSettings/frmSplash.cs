@@ -1066,7 +1066,7 @@ namespace LT.Client.LTSettings
             }
             catch (Exception)
             {
-                MessageBox.Show(string.Format(ResManager.Instance.GetText("txt0356"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "ZENMERIO-Support - TeamViewerQS.exe")), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Format(ResManager.Instance.GetText("txt0356"), Program.LOC_RegisterUrl), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
