@@ -789,9 +789,10 @@ namespace LT.Client
 
         internal void StartStateWorker()
         {
+            // A worker still sleeping after a stop keeps running when it is started again.
+            _statewatcherRunning = true;
             if (!m_StateWorker.IsBusy)
             {
-                _statewatcherRunning = true;
                 m_StateWorker.RunWorkerAsync();
             }
 
