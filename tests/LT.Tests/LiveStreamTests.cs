@@ -28,19 +28,7 @@ namespace LT.Tests
         public LiveStreamServerFixture()
         {
             Port = LiveStreamTests.FreePort();
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "stubs", "LiveStreamServer")))
-                dir = dir.Parent;
-            var exe = Path.Combine(dir.FullName, "stubs", "LiveStreamServer", "bin", "Debug", "net48", "LiveStreamServer.exe");
-            var onMono = Type.GetType("Mono.Runtime") != null;
-            _Server = Process.Start(new ProcessStartInfo(onMono ? "mono" : exe, (onMono ? $"\"{exe}\" " : "") + Port) { UseShellExecute = false, RedirectStandardOutput = true });
-            _Server.OutputDataReceived += (s, e) => { };
-            _Server.BeginOutputReadLine();
-            for (int i = 0; i < 50; i++)
-            {
-                try { Get("/status"); return; }
-                catch (WebException) { Thread.Sleep(100); }
-            }
+            _Server = LiveStreamTests.StartStandIn("LiveStreamServer", Port, Port.ToString());
         }
 
         public string Get(string Path)
@@ -79,6 +67,28 @@ namespace LT.Tests
             var port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>
+        /// Starts a stand-in of stubs/ from its build output and waits until it takes connections
+        /// on Port.
+        /// </summary>
+        internal static Process StartStandIn(string Name, int Port, string Arguments)
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "stubs", Name)))
+                dir = dir.Parent;
+            var exe = Path.Combine(dir.FullName, "stubs", Name, "bin", "Debug", "net48", Name + ".exe");
+            var onMono = Type.GetType("Mono.Runtime") != null;
+            var server = Process.Start(new ProcessStartInfo(onMono ? "mono" : exe, (onMono ? $"\"{exe}\" " : "") + Arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            server.OutputDataReceived += (s, e) => { };
+            server.BeginOutputReadLine();
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Port)) return server; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            return server;
         }
 
         private async Task<LiveStreamController> controllerOnStandIn()

@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -100,26 +98,14 @@ namespace LT.Tests
         public void CommandPoll_LtReloadFromTheServerReloadsTheTickerAndIsConfirmed()
         {
             const int game = 3004; // the server stand-in holds a "ltreload" command for it
-            string url = Program.LOC_ServiceUrl;
-            string dataDir = Path.Combine(Path.GetTempPath(), "lt-syncserver-" + Guid.NewGuid().ToString("N"));
-            int port = LiveStreamTests.FreePort();
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs", "SyncServer")))
-                dir = dir.Parent;
-            string exe = Path.Combine(dir.FullName, "stubs", "SyncServer", "bin", "Debug", "net48", "SyncServer.exe");
-            bool onMono = Type.GetType("Mono.Runtime") != null;
-            var listening = new ManualResetEventSlim();
-            Process server = Process.Start(new ProcessStartInfo(onMono ? "mono" : exe, (onMono ? $"\"{exe}\" " : "") + $"{port} \"{dataDir}\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            server.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.Contains("listening")) listening.Set(); };
-            server.BeginOutputReadLine();
+            var server = new SyncServerFixture();
+            SyncServerFixture.OnlineScope online = null;
             _LTObjectModel model = Program.ObjectModel;
             try
             {
-                Assert.True(listening.Wait(30000));
                 _Cache.AddSyncedGame(game);
                 model.SetSelectedGame(game);
-                Program.LOC_ServiceUrl = $"http://127.0.0.1:{port}/SyncService.svc";
-                model.ResetSyncServiceClient();
+                online = new SyncServerFixture.OnlineScope(server);
                 bool reloaded = false;
                 EventHandler onReload = (s, e) => reloaded = true;
                 model.LiveTickerController.LiveTickerControllerVerfiyLoadCompleted += onReload;
@@ -137,14 +123,11 @@ namespace LT.Tests
             }
             finally
             {
-                Program.LOC_ServiceUrl = url;
+                online?.Dispose();
                 model.SetSelectedGame(CacheFixture.GameId);
                 // The state worker that the reload started ends only when stopped.
                 model.LiveTickerController.StopStateWorker();
-                if (!server.HasExited) server.Kill();
-                server.WaitForExit(5000);
                 server.Dispose();
-                try { Directory.Delete(dataDir, true); } catch { }
             }
         }
     }

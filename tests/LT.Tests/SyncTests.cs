@@ -5,7 +5,6 @@ using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using LT.Client;
@@ -29,19 +28,7 @@ namespace LT.Tests
         {
             int port = LiveStreamTests.FreePort();
             Url = $"http://127.0.0.1:{port}/SyncService.svc";
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "stubs", "SyncServer")))
-                dir = dir.Parent;
-            var exe = Path.Combine(dir.FullName, "stubs", "SyncServer", "bin", "Debug", "net48", "SyncServer.exe");
-            var onMono = Type.GetType("Mono.Runtime") != null;
-            _Server = Process.Start(new ProcessStartInfo(onMono ? "mono" : exe, (onMono ? $"\"{exe}\" " : "") + $"{port} \"{_DataDir}\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            _Server.OutputDataReceived += (s, e) => { };
-            _Server.BeginOutputReadLine();
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            _Server = LiveStreamTests.StartStandIn("SyncServer", port, $"{port} \"{_DataDir}\"");
         }
 
         /// <summary>Runs a statement or query on the stand-in's own database.</summary>

@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -24,25 +21,13 @@ namespace LT.Tests
     {
         private const int ServerGameId = 3001;
         private readonly CacheFixture _Cache;
-        private readonly Process _Server;
-        private readonly string _ServerDb;
-        private readonly int _Port;
-        private readonly string _ServiceUrl = Program.LOC_ServiceUrl;
+        private readonly SyncServerFixture _Server = new SyncServerFixture();
+        private SyncServerFixture.OnlineScope _Online;
         private static readonly FieldInfo _IsOnline = typeof(Program).GetField("_IsOnline", BindingFlags.NonPublic | BindingFlags.Static);
 
         public TickerFinishTests(CacheFixture Cache)
         {
             _Cache = Cache;
-            _Port = LiveStreamTests.FreePort();
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "stubs", "SyncServer")))
-                dir = dir.Parent;
-            string exe = Path.Combine(dir.FullName, "stubs", "SyncServer", "bin", "Debug", "net48", "SyncServer.exe");
-            bool onMono = Type.GetType("Mono.Runtime") != null;
-            _Server = Process.Start(new ProcessStartInfo(onMono ? "mono" : exe, (onMono ? $"\"{exe}\" " : "") + _Port) { UseShellExecute = false, RedirectStandardOutput = true });
-            string line = _Server.StandardOutput.ReadLine() ?? "";
-            _ServerDb = line.Substring(line.IndexOf("(database ") + 10).TrimEnd(')');
-            new Thread(() => _Server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             try
             {
                 start();
@@ -64,9 +49,7 @@ namespace LT.Tests
                                                  "tblTeamSpielerEinsatz", "tblTeamStaffEinsatz", "tblEinsatzFunktionaer", "tblSpielLivestreamInterface", "tblSpiel" })
                 _Cache.Exec("delete from " + table + " where DORLERIXSpielId = @p0", ServerGameId);
             _Cache.AddSyncedGame(ServerGameId);
-            Program.LOC_ServiceUrl = $"http://127.0.0.1:{_Port}/SyncService.svc";
-            Program.ObjectModel.ResetSyncServiceClient();
-            _IsOnline.SetValue(null, true);
+            _Online = new SyncServerFixture.OnlineScope(_Server);
             Program.ObjectModel.SetSelectedGame(ServerGameId);
         }
 
@@ -85,11 +68,9 @@ namespace LT.Tests
 
         public void Dispose()
         {
-            if (!_Server.HasExited) _Server.Kill();
             _Server.Dispose();
             Program.ObjectModel.LiveTickerController.StopStateWorker();
-            _IsOnline.SetValue(null, false);
-            Program.LOC_ServiceUrl = _ServiceUrl;
+            _Online?.Dispose();
             Program.OpenForms.Remove("frmLiveTicker");
             Program.ObjectModel.SetSelectedGame(CacheFixture.GameId);
         }
@@ -101,13 +82,8 @@ namespace LT.Tests
 
         private object ServerValue(string Sql)
         {
-            using (var cn = new SQLiteConnection("Data Source=" + _ServerDb))
-            using (var cm = new SQLiteCommand(Sql, cn))
-            {
-                cn.Open();
-                cm.Parameters.AddWithValue("@SpielId", ServerGameId);
-                return cm.ExecuteScalar();
-            }
+            DataTable result = _Server.Query(Sql, ServerGameId);
+            return result.Rows.Count > 0 ? result.Rows[0][0] : null;
         }
 
         private static void WaitFor(Func<bool> Done, int Steps = 300)
@@ -171,8 +147,8 @@ namespace LT.Tests
             try
             {
                 // The state worker sends the tick.
-                WaitFor(() => ServerCount("select count(*) from srvTick where DORLERIXSpielId = @SpielId and EntryId = " + entryId + " and bRemoved = 0") == 1);
-                Assert.Equal(1, ServerCount("select count(*) from srvTick where DORLERIXSpielId = @SpielId and bRemoved = 0"));
+                WaitFor(() => ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId + " and bRemoved = 0") == 1);
+                Assert.Equal(1, ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and bRemoved = 0"));
 
                 DataGridView grid = Ctl<DataGridView>(f, "dgSpielverlauf");
                 WaitFor(() => grid.Rows.Count == 1 && (bool)((DataRowView)grid.Rows[0].DataBoundItem)["LTDone"]);
@@ -180,9 +156,9 @@ namespace LT.Tests
 
                 Assert.DoesNotContain(game.ActionLogManager.GetSpielverlauf(false, null), x => x.EntryId == entryId);
                 Assert.Equal(0, game.ToreHeim);
-                WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @SpielId and EntryId = " + entryId) == 1);
-                Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @SpielId and EntryId = " + entryId));
-                Assert.Equal(1, ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @SpielId and Operation = 'UpdateActionTickResult'"));
+                WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId) == 1);
+                Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId));
+                Assert.Equal(1, ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'"));
             }
             finally
             {
@@ -228,9 +204,9 @@ namespace LT.Tests
 
             Assert.True(game.Spiel.bFinished);
             Assert.True(game.Spiel.bFixed);
-            Assert.Equal(1, ServerCount("select bFixed from srvSpielLive where DORLERIXSpielId = @SpielId"));
-            Assert.Equal("1:0 350", ServerValue("select ToreHeim || ':' || ToreGast || ' ' || Zuschauer from srvSpielLive where DORLERIXSpielId = @SpielId"));
-            Assert.Equal(3, ServerCount("select sSpielstatusId from tblSpiel where DORLERIXSpielId = @SpielId"));
+            Assert.Equal(1, ServerCount("select bFixed from srvSpielLive where DORLERIXSpielId = @p0"));
+            Assert.Equal("1:0 350", ServerValue("select ToreHeim || ':' || ToreGast || ' ' || Zuschauer from srvSpielLive where DORLERIXSpielId = @p0"));
+            Assert.Equal(3, ServerCount("select sSpielstatusId from tblSpiel where DORLERIXSpielId = @p0"));
         }
     }
 
