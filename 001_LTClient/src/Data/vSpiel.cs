@@ -18,11 +18,6 @@ namespace LT.Client.Data
     /// </summary>
     public class vSpiel
     {
-        /// <summary>
-        /// Ticks are 100 ns units, so one second has 10,000,000 of them.
-        /// </summary>
-        private const long TicksPerSecond = 10000000;
-
         private readonly object _lockObject = new object();
 
         /// <summary>
@@ -783,7 +778,7 @@ namespace LT.Client.Data
                 {
                     phase.iCurrentSegment++;
                     phase.lElapsedTicksInSegment = 0;
-                    phase.lElapsedTicksInPhase = (phase.iCurrentSegment - 1) * phase.iMinProSegment * 60 * TicksPerSecond;
+                    phase.lElapsedTicksInPhase = (phase.iCurrentSegment - 1) * phase.iMinProSegment * 60 * TimeSpan.TicksPerSecond;
                     phase.bSegmentStarted = false;
                     phase.bSegmentFinished = false;
                 }
@@ -883,7 +878,7 @@ namespace LT.Client.Data
                 if (phase == null || phase.bPhaseFinished)
                     return;
                 phase.lElapsedTicksInSegment = ElapsedTicks;
-                phase.lElapsedTicksInPhase = (phase.iCurrentSegment - 1) * phase.iMinProSegment * 60 * TicksPerSecond + ElapsedTicks;
+                phase.lElapsedTicksInPhase = (phase.iCurrentSegment - 1) * phase.iMinProSegment * 60 * TimeSpan.TicksPerSecond + ElapsedTicks;
                 if (ClockStarted)
                 {
                     phase.bSegmentStarted = true;
@@ -949,7 +944,7 @@ namespace LT.Client.Data
                 TotalElapsedSecondsOfFinishedSpielphasenAndSegment = before + (active.iCurrentSegment - 1) * segmentSeconds;
                 TotalMaxElapsedSecondsToActiveSpielphasen = toActiveEnd;
                 TotalMaxElapsedSeconds = TotalElapsedSecondsOfFinishedSpielphasenAndSegment + segmentSeconds;
-                TotalElapsedSeconds = Math.Min(TotalMaxElapsedSeconds, TotalElapsedSecondsOfFinishedSpielphasenAndSegment + (int)(active.lElapsedTicksInSegment / TicksPerSecond));
+                TotalElapsedSeconds = Math.Min(TotalMaxElapsedSeconds, TotalElapsedSecondsOfFinishedSpielphasenAndSegment + (int)(active.lElapsedTicksInSegment / TimeSpan.TicksPerSecond));
             }
         }
 

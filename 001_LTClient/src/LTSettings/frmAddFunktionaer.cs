@@ -183,7 +183,7 @@ namespace LT.Client.LTSettings
 		/// <summary>
 		/// Escapes a value for a DataView LIKE pattern. An empty value yields an empty string.
 		/// </summary>
-		private static String EscapeLikeValue(String value)
+		internal static String EscapeLikeValue(String value)
 		{
 			StringBuilder sb = new StringBuilder();
 			foreach (char c in value)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using LT.Client.Data;
 using LT.Library;
@@ -177,30 +176,12 @@ namespace LT.Client.LTSettings
             lblCount.Text = DGKaderliste.Rows.Count.ToString() + " " + ResManager.Instance.GetText("txt0168");
         }
 
-        /// <summary>
-        /// Escapes a value for a DataView LIKE pattern.
-        /// </summary>
-        private static String EscapeLikeValue(String value)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         private void txtSearchString_TextChanged(object sender, EventArgs e)
         {
             if (_dtKaderliste == null)
                 return;
 
-            String search = EscapeLikeValue(txtSearchString.Text.Trim());
+            String search = frmAddFunktionaer.EscapeLikeValue(txtSearchString.Text.Trim());
             _dtKaderliste.DefaultView.RowFilter = search.Length > 0 ? "Name + ' ' + Vorname LIKE '" + search + "*' OR Vorname + ' ' + Name LIKE '" + search + "*'" : "";
             setCount();
         }
