@@ -158,6 +158,8 @@ namespace LT.Tests
                 Assert.Equal(0, game.ToreHeim);
                 WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId) == 1);
                 Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId));
+                // The tick results go by their own call, which may answer after the removal.
+                WaitFor(() => ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") == 1);
                 Assert.Equal(1, ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'"));
             }
             finally
