@@ -80,6 +80,10 @@ namespace LT.Tests
             {
                 DigitalDisplay display = Field<DigitalDisplay>(Clock, "digitalDisplay1");
                 typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(display, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                // A started clock resets the player statistics in a background task; a user's
+                // next click comes after it (the clock's own timer does not tick meanwhile).
+                if (Clock.ClockRunning)
+                    System.Threading.Thread.Sleep(500);
             }
 
             /// <summary>
