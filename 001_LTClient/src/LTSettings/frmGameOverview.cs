@@ -52,7 +52,7 @@ namespace LT.Client.LTSettings
         {
             lvGames.BeginUpdate();
             lvGames.Items.Clear();
-            var spiele = (Program.ObjectModel.getSyncedGames() ?? Enumerable.Empty<vSpiel>())
+            var spiele = Program.ObjectModel.getSyncedGames()
                                 .Where(x => x.Spiel != null && (x.Spiel.bFixed ?? false) == true)
                                 .OrderByDescending(x => x.DatumZeit);
             foreach (vSpiel spiel in spiele)
