@@ -22,7 +22,6 @@ namespace LT.Tests
     [Collection("SelectedGame")]
     public class CacheTests
     {
-        private const long T = 10000000;
         private const int Heim = CacheFixture.TeamHeimId, Gast = CacheFixture.TeamGastId;
         private readonly CacheFixture _Cache;
 
@@ -43,12 +42,12 @@ namespace LT.Tests
             int coach = game.LC_TeamStaff.First(x => x.DORLERIXTeamId == Heim).StaffId;
             Entries = new[]
             {
-                log.DoAction(8, 2011, Heim, 2021, 1, phase, 1, 60 * T),
-                log.DoAction(9, 2022, Gast, 2011, 1, phase, 1, 120 * T),
-                log.DoAction(64, 2012, Heim, null, 1, phase, 1, 300 * T),
-                log.DoAction(8, 2011, Heim, 2021, 1, phase, 1, 400 * T),
-                log.DoAction(32, coach, Heim, null, 1, phase, 1, 450 * T),
-                log.DoTimeOut(Gast, 1, phase, 1, 500 * T)
+                log.DoAction(8, 2011, Heim, 2021, 1, phase, 1, 60 * TimeSpan.TicksPerSecond),
+                log.DoAction(9, 2022, Gast, 2011, 1, phase, 1, 120 * TimeSpan.TicksPerSecond),
+                log.DoAction(64, 2012, Heim, null, 1, phase, 1, 300 * TimeSpan.TicksPerSecond),
+                log.DoAction(8, 2011, Heim, 2021, 1, phase, 1, 400 * TimeSpan.TicksPerSecond),
+                log.DoAction(32, coach, Heim, null, 1, phase, 1, 450 * TimeSpan.TicksPerSecond),
+                log.DoTimeOut(Gast, 1, phase, 1, 500 * TimeSpan.TicksPerSecond)
             };
             return game;
         }

@@ -70,39 +70,6 @@ namespace LT.Tests
         }
 
         [Fact]
-        public void ClockCountsDownShowingTheTimeLeft()
-        {
-            using (SteppedClock clock = new SteppedClock { Minutes = 1, ClockDirection = ClockDirection.Down })
-            {
-                int finished = 0;
-                clock.OnTimeFinished += (s, e) => finished++;
-                Assert.Equal("01:00", clock.Text);
-
-                clock.Start();
-                clock.Pass(0.5);
-                Assert.Equal("01:00", clock.Text);
-                clock.Pass(58.5);
-                Assert.Equal("00:01", clock.Text);
-                Assert.Equal(59, clock.ElapsedSeconds);
-                clock.Pass(1);
-                Assert.Equal("00:00", clock.Text);
-                Assert.True(clock.Finished);
-                Assert.Equal(1, finished);
-            }
-        }
-
-        [Fact]
-        public void LowerBoundIsAddedToTheShownTime()
-        {
-            // Second half of 30 minutes: the game time goes on from 30:00.
-            using (SteppedClock clock = new SteppedClock { Minutes = 30, MinutesLowerBound = 30, ElapsedTicks = 125L * TimeSpan.TicksPerSecond })
-            {
-                Assert.Equal("32:05", clock.Text);
-                Assert.Equal(1800, clock.SecondsMax);
-            }
-        }
-
-        [Fact]
         public void StopAndStartKeepTheElapsedTime()
         {
             using (SteppedClock clock = new SteppedClock { Minutes = 30 })

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -18,7 +19,6 @@ namespace LT.Tests
     [Collection("SelectedGame")]
     public class ReportsTests
     {
-        private const long TicksPerSecond = 10000000;
         private readonly CacheFixture _Cache;
 
         public ReportsTests(CacheFixture Cache)
@@ -42,11 +42,11 @@ namespace LT.Tests
 
             int heim = CacheFixture.TeamHeimId, gast = CacheFixture.TeamGastId;
             var phase = game.LC_ActiveSpielPhase;
-            game.ActionLogManager.DoAction((int)ActionButtonTyp.Tor, heim * 10 + 2, heim, gast * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 300 * TicksPerSecond);
-            game.ActionLogManager.DoAction((int)ActionButtonTyp.Tor, gast * 10 + 3, gast, heim * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 400 * TicksPerSecond);
-            game.ActionLogManager.DoAction((int)ActionButtonTyp.Zeitstrafe, gast * 10 + 2, gast, null, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 720 * TicksPerSecond);
-            game.ActionLogManager.DoAction((int)ActionButtonTyp.Tor, heim * 10 + 3, heim, gast * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 900 * TicksPerSecond);
-            game.ActionLogManager.DoTimeOut(heim, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 1200 * TicksPerSecond);
+            game.ActionLogManager.DoAction((int)ActionButtonTyp.Tor, heim * 10 + 2, heim, gast * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 300 * TimeSpan.TicksPerSecond);
+            game.ActionLogManager.DoAction((int)ActionButtonTyp.Tor, gast * 10 + 3, gast, heim * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 400 * TimeSpan.TicksPerSecond);
+            game.ActionLogManager.DoAction((int)ActionButtonTyp.Zeitstrafe, gast * 10 + 2, gast, null, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 720 * TimeSpan.TicksPerSecond);
+            game.ActionLogManager.DoAction((int)ActionButtonTyp.Tor, heim * 10 + 3, heim, gast * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 900 * TimeSpan.TicksPerSecond);
+            game.ActionLogManager.DoTimeOut(heim, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 1200 * TimeSpan.TicksPerSecond);
             game.ActionLogManager.ResetSpielerStatistik(game.Spieler);
             return game;
         }

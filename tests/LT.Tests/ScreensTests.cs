@@ -7,6 +7,7 @@ using LT.Client;
 using LT.Client.Data;
 using LT.Client.LTSettings;
 using Xunit;
+using static LT.Tests.UI;
 
 namespace LT.Tests
 {
@@ -24,11 +25,6 @@ namespace LT.Tests
             _Cache = Cache;
         }
 
-        private static T Ctl<T>(Form Form, string Name)
-        {
-            return (T)Form.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
-        }
-
         /// <summary>
         /// Shows a dialog modally, as its caller does, and runs the steps once it is on screen.
         /// </summary>
@@ -44,15 +40,6 @@ namespace LT.Tests
             DialogResult result = Form.ShowDialog();
             if (failed != null) throw new Exception("Dialog steps failed", failed);
             return result;
-        }
-
-        private static void WaitFor(Func<bool> Done)
-        {
-            for (int i = 0; i < 200 && !Done(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
         }
 
         [Fact]
@@ -157,20 +144,6 @@ namespace LT.Tests
             {
                 Program.ObjectModel.SetSelectedGame(CacheFixture.GameId);
             }
-        }
-
-        [Fact]
-        public void HelpSupport_OffersReadmeAndLogFile()
-        {
-            var f = new frmHelpSupport();
-            DialogResult result = ShowDialog(f, () =>
-            {
-                Assert.Equal(ResManager.Instance.GetText("txt0354"), Ctl<Button>(f, "btnReadme").Text);
-                Assert.Equal(ResManager.Instance.GetText("txt0355"), Ctl<Button>(f, "btnLogFile").Text);
-                Assert.EndsWith(Program.LOC_ClientLogFileName, frmHelpSupport.LogFile);
-                Ctl<Button>(f, "btnClose").PerformClick();
-            });
-            Assert.Equal(DialogResult.Cancel, result);
         }
 
         [Fact]

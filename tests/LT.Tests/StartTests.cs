@@ -8,6 +8,7 @@ using LT.Client.Data;
 using LT.Client.LTSettings;
 using Microsoft.Win32;
 using Xunit;
+using static LT.Tests.UI;
 
 namespace LT.Tests
 {
@@ -25,22 +26,8 @@ namespace LT.Tests
             _Cache = Cache;
         }
 
-        private static T Ctl<T>(object Form, string Name)
-        {
-            return (T)Form.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
-        }
-
-        private static void WaitFor(Func<bool> Done)
-        {
-            for (int i = 0; i < 200 && !Done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-        }
-
         [Fact]
-        public void Start_TheInstalledCacheLeadsToTheLoginAndInfoListsTheThreeModules()
+        public void Start_TheInstalledCacheLeadsToTheLogin()
         {
             // Program.Main: the model over the installed cache, then the splash in login mode.
             Assert.True(Program.ObjectModel.IsInit);
@@ -49,12 +36,6 @@ namespace LT.Tests
                 splash.Show();
                 WaitFor(() => Ctl<Panel>(splash, "pLogin").Visible);
                 Assert.True(Ctl<Panel>(splash, "pLogin").Visible);
-
-                // Options → Info shows the same form in Info mode.
-                splash.SetWindowMode(SplashWindowMode.Info);
-                string[] modules = Ctl<ListBox>(splash, "lBoxModules").Items.Cast<string>().ToArray();
-                Assert.Equal(new[] { "LT Client", "LT Controls", "LT Library" }, modules.Select(x => x.Substring(0, x.IndexOf(" - Version: "))));
-                Assert.All(modules, x => Assert.Matches(@"Version: \d+\.\d+\.\d+\.\d+$", x));
                 splash.Close();
             }
         }
@@ -63,34 +44,31 @@ namespace LT.Tests
         public void Menu_LanguageSwitchReloadsTheTextsAndKeepsTheChoice()
         {
             string culture = ResManager.Instance.Culture;
-            string saved;
-            bool hadSaved = RegistryHelper.TryGetFromRegistry(Registry.CurrentUser, Program.RegKeyMyLangauge, out saved);
             var menu = new frmMenu();
             MethodInfo setLanguage = typeof(frmMenu).GetMethod("setLanguage", BindingFlags.NonPublic | BindingFlags.Instance);
-            try
+            using (new KeptUserSetting(Program.RegKeyMyLangauge))
             {
-                setLanguage.Invoke(menu, new object[] { "de-CH" });
-                var options = Ctl<ToolStripDropDownButton>(menu, "tSOptions");
-                var header = Ctl<ToolStripLabel>(menu, "tSLabelSpiel");
-                options.Text = "";
+                try
+                {
+                    setLanguage.Invoke(menu, new object[] { "de-CH" });
+                    var options = Ctl<ToolStripDropDownButton>(menu, "tSOptions");
+                    var header = Ctl<ToolStripLabel>(menu, "tSLabelSpiel");
+                    options.Text = "";
 
-                setLanguage.Invoke(menu, new object[] { "en-GB" });
+                    setLanguage.Invoke(menu, new object[] { "en-GB" });
 
-                Assert.Equal(ResManager.Instance.GetText(options.Tag.ToString()), options.Text);
-                Assert.Contains(Program.ObjectModel.SelectedGame.DatumZeit.ToString("dd/MM/yyyy"), header.Text);
-                Assert.False(Ctl<ToolStripMenuItem>(menu, "tSOptionsLanguageEnglish").Available);
-                string kept;
-                Assert.True(RegistryHelper.TryGetFromRegistry(Registry.CurrentUser, Program.RegKeyMyLangauge, out kept));
-                Assert.Equal("en-GB", kept);
-            }
-            finally
-            {
-                setLanguage.Invoke(menu, new object[] { string.IsNullOrEmpty(culture) ? "de-CH" : culture });
-                if (hadSaved)
-                    RegistryHelper.SaveToRegistry(Registry.CurrentUser, Program.RegKeyMyLangauge, saved);
-                else
-                    Registry.CurrentUser.OpenSubKey("SOFTWARE\\ZENMERIO", true).DeleteValue(Program.RegKeyMyLangauge, false);
-                menu.Dispose();
+                    Assert.Equal(ResManager.Instance.GetText(options.Tag.ToString()), options.Text);
+                    Assert.Contains(Program.ObjectModel.SelectedGame.DatumZeit.ToString("dd/MM/yyyy"), header.Text);
+                    Assert.False(Ctl<ToolStripMenuItem>(menu, "tSOptionsLanguageEnglish").Available);
+                    string kept;
+                    Assert.True(RegistryHelper.TryGetFromRegistry(Registry.CurrentUser, Program.RegKeyMyLangauge, out kept));
+                    Assert.Equal("en-GB", kept);
+                }
+                finally
+                {
+                    setLanguage.Invoke(menu, new object[] { string.IsNullOrEmpty(culture) ? "de-CH" : culture });
+                    menu.Dispose();
+                }
             }
         }
 

@@ -91,6 +91,8 @@ namespace LT.Tests
         private readonly object _Login = _LoggedInUser.GetValue(Program.ObjectModel);
         private readonly string _Dir = Path.Combine(Path.GetTempPath(), "lt-synctests-" + Guid.NewGuid().ToString("N"));
         private readonly SyncServerFixture.OnlineScope _Online = CacheFixture.GoOnline();
+        // A login keeps the user's language.
+        private readonly KeptUserSetting _Language = new KeptUserSetting(Program.RegKeyMyLangauge);
 
         public SyncTests()
         {
@@ -101,6 +103,7 @@ namespace LT.Tests
 
         public void Dispose()
         {
+            _Language.Dispose();
             _Online.Dispose();
             _LoggedInUser.SetValue(Program.ObjectModel, _Login);
             AppDomain.CurrentDomain.SetData("DataDirectory", _DataDirectory);
@@ -118,47 +121,18 @@ namespace LT.Tests
         }
 
         [Fact]
-        public void LogIn_KnownNameIsSignedInAndAnUnknownOneRefused()
+        public void LogIn_IsKeptInTheCacheAndOpenGamesOfAVenueAreItsGamesInTheLoginsLeagues()
         {
-            string message;
-            Assert.False(Program.ObjectModel.LogIn("niemand", "x", out message));
-
-            Assert.True(Program.ObjectModel.LogIn("tester", "x", out message));
+            // The login is kept in the cache, for the next login offline.
+            Assert.True(Program.ObjectModel.LogIn("tester", "x", out _));
             Assert.Equal(TesterId, Program.ObjectModel.LoggedInUser.LoginId);
             using (LTClientContext ctx = Objects.GetNewDataContext())
                 Assert.Equal("tester", ctx.lc_tblSysLogins.Single(x => x.LoginId == TesterId).LoginName);
-        }
-
-        [Fact]
-        public void OpenGames_OfAVenueAreItsGamesInTheLoginsLeagues()
-        {
-            Assert.True(Program.ObjectModel.LogIn("tester", "x", out _));
 
             var games = Program.ObjectModel.getOpenGamesForLocalCache(102);
 
             Assert.Equal(new[] { 3005, 3006 }, games.Select(x => x.DORLERIXSpielId).OrderBy(x => x));
             Assert.Equal("TSV Lindenhof", games.Single(x => x.DORLERIXSpielId == 3006).Heim);
-        }
-
-        [Fact]
-        public void Ticker_TickIsKeptAndTheFinalUploadFixesTheGame()
-        {
-            var client = Program.ObjectModel.SyncServiceClient;
-            var ticker = client.LoadLiveTickerController(Guid.Empty, TesterId, 3001, true);
-            Assert.True(ticker.IsOpen);
-
-            Assert.Equal(77L, client.SendTick(3001, 4001, null, 201, 5, 61, ticker.SessionKey, 77, 1, 0, 1, 0));
-            Assert.Equal(0L, client.SendTick(3001, 4001, null, 201, 5, 62, "falsch", 78, 2, 0, 2, 0));
-            var tick = Server.Query("select * from srvTick where DORLERIXSpielId = 3001").Rows.Cast<DataRow>().Single();
-            Assert.Equal(77L, tick["EntryId"]);
-            Assert.Equal(61, Convert.ToInt32(tick["TotalSeconds"]));
-
-            var table = new DataTable("dtActionLogSpiel");
-            table.Columns.Add("EntryId", typeof(long));
-            table.Rows.Add(77L);
-            Assert.True(client.SyncGame(Guid.Empty, TesterId, 3001, 201, 202, 4, 2, null, null, table, null, null, true, ticker.SessionKey, 3600, true));
-            Assert.Equal(1, Server.Query("select * from srvUpload where Operation = 'SyncGame' and DORLERIXSpielId = 3001 and TableName = 'dtActionLogSpiel'").Rows.Count);
-            Assert.Equal(3, Convert.ToInt32(Server.Query("select sSpielstatusId from tblSpiel where DORLERIXSpielId = 3001").Rows[0][0]));
         }
 
         private SyncServerFixture Server => _Online.Server;

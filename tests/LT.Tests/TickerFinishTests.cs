@@ -8,6 +8,7 @@ using LT.Client;
 using LT.Client.Data;
 using LT.Client.LiveTicker;
 using Xunit;
+using static LT.Tests.UI;
 
 namespace LT.Tests
 {
@@ -75,34 +76,21 @@ namespace LT.Tests
             Program.ObjectModel.SetSelectedGame(CacheFixture.GameId);
         }
 
-        private long ServerCount(string Sql)
+        private long ServerCount(string Sql, params object[] Values)
         {
-            return Convert.ToInt64(ServerValue(Sql));
+            return Convert.ToInt64(ServerValue(Sql, Values));
         }
 
-        private object ServerValue(string Sql)
+        /// <summary>The first value of a query on the stand-in's database; @p0 is the game, @p1... the values.</summary>
+        private object ServerValue(string Sql, params object[] Values)
         {
-            DataTable result = _Server.Query(Sql, ServerGameId);
+            DataTable result = _Server.Query(Sql, new object[] { ServerGameId }.Concat(Values).ToArray());
             return result.Rows.Count > 0 ? result.Rows[0][0] : null;
-        }
-
-        private static void WaitFor(Func<bool> Done, int Steps = 300)
-        {
-            for (int i = 0; i < Steps && !Done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(100);
-            }
         }
 
         private static object Invoke(object Target, string Method, params object[] Args)
         {
             return Target.GetType().GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, Args);
-        }
-
-        private static T Ctl<T>(object Form, string Name)
-        {
-            return (T)Form.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
         }
 
         /// <summary>
@@ -121,13 +109,13 @@ namespace LT.Tests
             for (int i = 0; i < 6 && !Program.ObjectModel.LiveTickerController.IsOpen; i++)
             {
                 Program.ObjectModel.LiveTickerController.ReloadLTController(true);
-                WaitFor(() => Program.ObjectModel.LiveTickerController.IsOpen, 50);
+                WaitFor(() => Program.ObjectModel.LiveTickerController.IsOpen, 100);
             }
             Assert.True(Program.ObjectModel.LiveTickerController.IsOpen);
             Program.OpenForms.Add(f.FormName, f);
             f.Show();
             f.ShowFormData();
-            WaitFor(() => (bool)typeof(frmLiveTicker).GetField("m_bSpielVerlaufLoaded", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+            WaitFor(() => Ctl<bool>(f, "m_bSpielVerlaufLoaded"));
             return f;
         }
 
@@ -147,7 +135,7 @@ namespace LT.Tests
             try
             {
                 // The state worker sends the tick.
-                WaitFor(() => ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId + " and bRemoved = 0") == 1);
+                WaitFor(() => ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1 and bRemoved = 0", entryId) == 1);
                 Assert.Equal(1, ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and bRemoved = 0"));
 
                 DataGridView grid = Ctl<DataGridView>(f, "dgSpielverlauf");
@@ -156,8 +144,8 @@ namespace LT.Tests
 
                 Assert.DoesNotContain(game.ActionLogManager.GetSpielverlauf(false, null), x => x.EntryId == entryId);
                 Assert.Equal(0, game.ToreHeim);
-                WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId) == 1);
-                Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = " + entryId));
+                WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId) == 1);
+                Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId));
                 // The tick results go by their own call, which may answer after the removal.
                 WaitFor(() => ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") == 1);
                 Assert.Equal(1, ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'"));
@@ -236,7 +224,7 @@ namespace LT.Tests
         public void EditingAHistoryRow_OffersThePlayersAndSavesTheNewTime()
         {
             vSpiel game = Program.ObjectModel.SelectedGame;
-            long entryId = LogGoal(game, CacheFixture.TeamHeimId * 10 + 2, 90 * 10000000L);
+            long entryId = LogGoal(game, CacheFixture.TeamHeimId * 10 + 2, 90 * TimeSpan.TicksPerSecond);
             var f = new frmKorrekturAction(entryId, CacheFixture.TeamHeimId, "HC Heim");
             f.Show();
             try

@@ -8,6 +8,7 @@ using LT.Client.Data;
 using LT.Client.LiveTicker;
 using LT.Controls.Form;
 using Xunit;
+using static LT.Tests.UI;
 
 namespace LT.Tests
 {
@@ -24,11 +25,6 @@ namespace LT.Tests
         public TickerTests(CacheFixture Fixture)
         {
             _Fixture = Fixture;
-        }
-
-        private static T Field<T>(object Owner, string Name)
-        {
-            return (T)Owner.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Owner);
         }
 
         /// <summary>
@@ -48,22 +44,18 @@ namespace LT.Tests
                 Program.OpenForms.Add(Form.FormName, Form);
                 Form.Show();
                 Form.ShowFormData();
-                for (int i = 0; i < 200 && !Field<bool>(Form, "m_bSpielVerlaufLoaded"); i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(50);
-                }
-                Assert.True(Field<bool>(Form, "m_bSpielVerlaufLoaded"));
+                WaitFor(() => Ctl<bool>(Form, "m_bSpielVerlaufLoaded"));
+                Assert.True(Ctl<bool>(Form, "m_bSpielVerlaufLoaded"));
             }
 
-            public ucTeam Home => Field<ucTeam>(Form, "ucTeamHome");
-            public ucTeam Away => Field<ucTeam>(Form, "ucTeamAway");
-            public ucClock Clock => Field<ucClock>(Form, "ucClock1");
-            public DataTable History => Field<DataTable>(Form, "m_dtSpielVerlauf");
+            public ucTeam Home => Ctl<ucTeam>(Form, "ucTeamHome");
+            public ucTeam Away => Ctl<ucTeam>(Form, "ucTeamAway");
+            public ucClock Clock => Ctl<ucClock>(Form, "ucClock1");
+            public DataTable History => Ctl<DataTable>(Form, "m_dtSpielVerlauf");
 
             public void Press(string ActionButton)
             {
-                Click(Field<cActionButton>(Field<ucActionButtons>(Form, "ucActionButtons1"), ActionButton));
+                Click(Ctl<cActionButton>(Ctl<ucActionButtons>(Form, "ucActionButtons1"), ActionButton));
             }
 
             public static void Click(Control Target)
@@ -73,12 +65,12 @@ namespace LT.Tests
 
             public static void Click(ucPlayer Player)
             {
-                Field<Button>(Player, "btnName").PerformClick();
+                Ctl<Button>(Player, "btnName").PerformClick();
             }
 
             public void ClickClock()
             {
-                DigitalDisplay display = Field<DigitalDisplay>(Clock, "digitalDisplay1");
+                DigitalDisplay display = Ctl<DigitalDisplay>(Clock, "digitalDisplay1");
                 typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(display, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
                 // A started clock resets the player statistics in a background task; a user's
                 // next click comes after it (the clock's own timer does not tick meanwhile).
@@ -153,7 +145,7 @@ namespace LT.Tests
                 t.Press("btn2min");
                 Ticker.Click(player);
 
-                Button timer = Field<Button>(player, "btn2Min");
+                Button timer = Ctl<Button>(player, "btn2Min");
                 Assert.True(timer.Visible);
                 Assert.StartsWith("02:0", timer.Text);
                 Assert.Contains(t.Game.ActionLogManager.GetActionLogForSpielerLC(t.Away.m_iTeamId, player.PlayerStaffId), x => x.b2Min == true);
@@ -161,11 +153,11 @@ namespace LT.Tests
 
                 // The clock stopped and set on: the penalty runs to its second 120, then out.
                 t.ClickClock();
-                Button minuteUp = Field<Button>(t.Clock, "btnMUp");
+                Button minuteUp = Ctl<Button>(t.Clock, "btnMUp");
                 minuteUp.PerformClick();
                 minuteUp.PerformClick();
                 Assert.True(timer.Visible);
-                Field<Button>(t.Clock, "btnSUp").PerformClick();
+                Ctl<Button>(t.Clock, "btnSUp").PerformClick();
                 Assert.False(timer.Visible);
             }
         }
@@ -177,7 +169,7 @@ namespace LT.Tests
             {
                 t.KickOff();
 
-                Ticker.Click(Field<cActionButton>(t.Home, "btnTO"));
+                Ticker.Click(Ctl<cActionButton>(t.Home, "btnTO"));
 
                 Assert.False(t.Clock.ClockRunning);
                 Assert.True(t.Clock.InTimeout);
@@ -195,10 +187,10 @@ namespace LT.Tests
             using (var t = new Ticker(_Fixture))
             {
                 t.KickOff();
-                Button official = Field<Button>(t.Home.m_StaffCollection[0], "btnName");
+                Button official = Ctl<Button>(t.Home.m_StaffCollection[0], "btnName");
 
                 t.Press("btnTor");
-                Assert.True(Field<Button>(t.FieldPlayer(t.Home), "btnName").Enabled);
+                Assert.True(Ctl<Button>(t.FieldPlayer(t.Home), "btnName").Enabled);
                 Assert.False(official.Enabled);
                 t.Press("btnTor");
 
@@ -216,7 +208,7 @@ namespace LT.Tests
                 t.Press("btnTor");
                 Ticker.Click(t.FieldPlayer(t.Home));
                 t.Clock.Stop();
-                Field<Button>(t.Clock, "btnMUp").PerformClick();
+                Ctl<Button>(t.Clock, "btnMUp").PerformClick();
                 t.ClickClock();
                 // 7m: the shooter first, then the outcome.
                 t.Press("btn7m");

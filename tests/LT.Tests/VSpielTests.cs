@@ -16,7 +16,6 @@ namespace LT.Tests
     [Collection("SelectedGame")]
     public class VSpielTests
     {
-        private const long TicksPerSecond = 10000000;
         private readonly CacheFixture _Cache;
 
         public VSpielTests(CacheFixture Cache)
@@ -86,11 +85,11 @@ namespace LT.Tests
         {
             vSpiel game = _Cache.NewGame();
             game.FinishActiveSegment(3, 4);
-            game.OnClockManipulation(true, 125 * TicksPerSecond);
+            game.OnClockManipulation(true, 125 * TimeSpan.TicksPerSecond);
             Assert.Equal(1925, game.TotalElapsedSeconds);
 
             vSpiel reloaded = _Cache.Reload(game);
-            Assert.Equal(125 * TicksPerSecond, reloaded.LC_ActiveSpielPhase.lElapsedTicksInSegment);
+            Assert.Equal(125 * TimeSpan.TicksPerSecond, reloaded.LC_ActiveSpielPhase.lElapsedTicksInSegment);
             Assert.True(reloaded.LC_ActiveSpielPhase.bPhaseStarted);
             Assert.Equal(1925, reloaded.TotalElapsedSeconds);
             Assert.Equal(3600, reloaded.TotalMaxElapsedSeconds);
@@ -140,7 +139,7 @@ namespace LT.Tests
         public void FixGame_ClosesTheGameAndItsActionLog()
         {
             vSpiel game = _Cache.NewGame();
-            game.ActionLogManager.DoTimeOut(CacheFixture.TeamHeimId, 1, 1, 1, 60 * TicksPerSecond);
+            game.ActionLogManager.DoTimeOut(CacheFixture.TeamHeimId, 1, 1, 1, 60 * TimeSpan.TicksPerSecond);
             game.FinishActiveSpiel(20, 18);
             game.FixGame();
 

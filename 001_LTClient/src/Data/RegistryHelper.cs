@@ -81,14 +81,14 @@ namespace LT.Client.Data
         }
 
         /// <summary>
-        /// Unlike the binary save, this does not create the subkey; if the subkey is missing, the
-        /// null reference is caught and the method returns false.
+        /// Like the binary save, this creates the subkey when it is missing, so the first save on a
+        /// machine succeeds; a failed save returns false.
         /// </summary>
         public static bool SaveToRegistry(RegistryKey Mainkey, string KeyName, object Value, RegistryValueKind Kind = RegistryValueKind.String)
         {
             try
             {
-                Mainkey.OpenSubKey("SOFTWARE\\ZENMERIO", true).SetValue(KeyName, Value, Kind);
+                (Mainkey.OpenSubKey("SOFTWARE\\ZENMERIO", true) ?? Mainkey.CreateSubKey("SOFTWARE\\ZENMERIO")).SetValue(KeyName, Value, Kind);
                 return true;
             }
             catch (Exception)
