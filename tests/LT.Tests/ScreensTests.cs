@@ -73,7 +73,7 @@ namespace LT.Tests
         }
 
         [Fact]
-        public void GameSettings_SaveWritesSpectatorsAndOfficialToTheCache()
+        public void GameSettings_SaveWritesSpectatorsAndOfficialsToTheCacheAndTheSelectedGame()
         {
             vSpiel game = Program.ObjectModel.SelectedGame;
             int? zuschauerBefore = game.Spiel.Zuschauer;
@@ -88,6 +88,9 @@ namespace LT.Tests
                 Ctl<NumericUpDown>(f, "numZuschauer").Value = (zuschauerBefore ?? 0) + 7;
                 // Row 0 is the first referee (SR1).
                 f.SetFunktionaer(0, new vFunktionaere { DORLERIXFunktionaerId = 424242, Name = "Pfiff", Vorname = "Paul" });
+                DataRow official = Ctl<DataTable>(f, "_dtOfficials").Rows[0];
+                string officialBefore = (string)official["Name"];
+                official["Name"] = officialBefore + " Jr.";
                 Ctl<Button>(f, "btnSaveAndClose").PerformClick();
 
                 Assert.True(saved);
@@ -99,11 +102,14 @@ namespace LT.Tests
                     Assert.Equal("Pfiff", sr1.strName);
                 }
                 Assert.Contains(Program.ObjectModel.SelectedGame.Funktionaere, x => x.Funktion == (int)DORLERIXFunktion.SR1 && x.Name == "Pfiff");
+                // The selected game, which the livestream line-up reads, carries the renamed official.
+                Assert.Contains(Program.ObjectModel.SelectedGame.LC_TeamStaff, x => x.Name == officialBefore + " Jr.");
             }
             finally
             {
                 using (LTClientContext ctx = Objects.GetNewDataContext())
                 {
+                    ctx.lc_CurrentSpielTeamStaff.Where(x => x.DORLERIXSpielId == game.DORLERIXSpielId && x.Name.EndsWith(" Jr.")).ToList().ForEach(x => x.Name = x.Name.Substring(0, x.Name.Length - 4));
                     ctx.lc_CurrentSpiel.First(x => x.DORLERIXSpielId == game.DORLERIXSpielId).Zuschauer = zuschauerBefore;
                     ctx.lc_CurrentSpielFunktionaere.Where(x => x.DORLERIXSpielId == game.DORLERIXSpielId && x.DORLERIXFunktionId == (int)DORLERIXFunktion.SR1).ToList().ForEach(x => ctx.lc_CurrentSpielFunktionaere.DeleteObject(x));
                     ctx.SaveChanges();

@@ -400,7 +400,10 @@ namespace LT.Client.Data
                 // The active phase is the first one not finished; in a finished game the last one.
                 LC_ActiveSpielPhase = m_SpielPhasen.FirstOrDefault(x => !x.bPhaseFinished) ?? m_SpielPhasen.Last();
 
+                // The game and team settings save through contexts of their own: what they saved is
+                // read again from the cache, not taken from this context's earlier entities.
                 LC_TeamStaff = Objects.GetOfficialsForSpiel(m_Context, DORLERIXSpielId);
+                m_Context.Refresh(RefreshMode.StoreWins, LC_TeamStaff);
                 if (LC_TeamStaff.Count == 0 && !MKInitDone)
                 {
                     LC_TeamStaff = Objects.GetOfficialsFormSpielberichtSetup(m_Context, DORLERIXSpielId);
@@ -414,7 +417,9 @@ namespace LT.Client.Data
 
                 try
                 {
-                    Funktionaere = Objects.GetFunktionaereForSpiel(DORLERIXSpielId, m_Context.lc_CurrentSpielFunktionaere.Where(x => x.DORLERIXSpielId == DORLERIXSpielId).ToList(), IsLSSpielTyp, false);
+                    List<lc_CurrentSpielFunktionaere> saved = m_Context.lc_CurrentSpielFunktionaere.Where(x => x.DORLERIXSpielId == DORLERIXSpielId).ToList();
+                    m_Context.Refresh(RefreshMode.StoreWins, saved);
+                    Funktionaere = Objects.GetFunktionaereForSpiel(DORLERIXSpielId, saved, IsLSSpielTyp, false);
                 }
                 catch (Exception ex)
                 {
