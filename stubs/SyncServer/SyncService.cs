@@ -238,10 +238,10 @@ namespace SyncServer
 					SpielerFullName = r.V<string>("strName") + " " + r.V<string>("strVorname"),
 					SpielerGeburt = r.V<DateTime?>("sdtGeburtGruendung"),
 					SpielerJahrgang = r.V<DateTime?>("sdtGeburtGruendung")?.Year,
-					SpielerGeschlecht = 'M',
+					SpielerGeschlecht = r.V<char?>("strGeschlecht"),
 					StammVereinId = r.V<int>("DORLERIXVereinId"),
 					StammVereinName = r.V<string>("strVereinName"),
-					StatusLizenzText = LanguageId == 2 ? "Licence valable" : "Lizenz gültig"
+					StatusLizenzText = r.V<string>(LanguageId == 2 ? "strStatusLizenz_fr" : "strStatusLizenz_de")
 				}).ToArray();
 		}
 

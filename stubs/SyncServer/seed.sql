@@ -11,7 +11,7 @@ CREATE TABLE tblGruppeRunde (sGruppeRundeId int NOT NULL PRIMARY KEY, strGruppeR
 CREATE TABLE tblFarbe (sFarbeId smallint NOT NULL PRIMARY KEY, strPictureLink nvarchar(200), strFarbe_de nvarchar(50), strFarbe_fr nvarchar(50), __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier);
 CREATE TABLE tblPosition (PositionId int NOT NULL PRIMARY KEY, Position_de nvarchar(10), Text_de nvarchar(50), Position_fr nvarchar(10), Text_fr nvarchar(50), __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier);
 CREATE TABLE tblTeam (DORLERIXTeamId int NOT NULL PRIMARY KEY, DORLERIXVereinId int, DORLERIXLigaId smallint, DORLERIXSaisonId smallint, strTeamName nvarchar(100), strTeamShortName nvarchar(20), strVereinName nvarchar(100), sLigaCupId smallint, sLeibSP smallint, sLeibTW smallint, sHoseSP smallint, sHoseTW smallint, __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier, imgTeamKlein blob, imgTeamGross blob, bTeamManagedByDORLERIX bit NOT NULL, bIsNatiTeam bit NOT NULL);
-CREATE TABLE tblSpieler (DORLERIXPersonId int NOT NULL, DORLERIXSpielerId int NOT NULL, DORLERIXLizenzNr int, strName nvarchar(100), strVorname nvarchar(100), sdtGeburtGruendung datetime, strWurfhand_de nvarchar(20), strWurfhand_fr nvarchar(20), __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier, PRIMARY KEY (DORLERIXPersonId, DORLERIXSpielerId));
+CREATE TABLE tblSpieler (DORLERIXPersonId int NOT NULL, DORLERIXSpielerId int NOT NULL, DORLERIXLizenzNr int, strName nvarchar(100), strVorname nvarchar(100), sdtGeburtGruendung datetime, strWurfhand_de nvarchar(20), strWurfhand_fr nvarchar(20), __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier, strGeschlecht nchar(1) NOT NULL DEFAULT 'M', strStatusLizenz_de nvarchar(50) NOT NULL DEFAULT 'Lizenz gültig', strStatusLizenz_fr nvarchar(50) NOT NULL DEFAULT 'Licence valable', PRIMARY KEY (DORLERIXPersonId, DORLERIXSpielerId));
 CREATE TABLE tblTeamSpieler (DORLERIXTeamId int NOT NULL, DORLERIXSpielerId int NOT NULL, sPositionId int, sDressNr int, bStammKader bit, __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier, PRIMARY KEY (DORLERIXTeamId, DORLERIXSpielerId));
 CREATE TABLE tblSpielerManuell (ManuellSpielerId int NOT NULL PRIMARY KEY, strName nvarchar(100), strVorname nvarchar(100), sdtGeburtGruendung datetime, strWurfhand_de nvarchar(20), strWurfhand_fr nvarchar(20), __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier);
 CREATE TABLE tblSpiel (DORLERIXSpielId int NOT NULL PRIMARY KEY, Spielnummer int, sSaisonId smallint, sdtSpieldatumzeit datetime, sSpieltypId smallint, sSpielstatusId smallint, strSpieltyp_de nvarchar(50), strSpieltyp_fr nvarchar(50), lTeamA int, lTeamB int, sGruppeRundeId int, sLigaCupId int, sRundeNr smallint, lSportanlageId int, strSportanlage nvarchar(100), lOrganisationsId int, sToreAHZ int, sToreBHZ int, sToreASchluss int, sToreBSchluss int, __sysChangeTxBsn integer, __sysInsertTxBsn integer, __sysTrackingContext uniqueidentifier, strSportanlageOrt nvarchar(100), lSportanlageMaxCap int, bAllowGastspieler bit, bAllowLivetickerLight bit, bAllowTopScorer bit, bAllowEmptyGoal bit, bAllowMTO bit, bSHVLSDefaultChecked bit);
@@ -110,7 +110,8 @@ INSERT INTO tblSpielerManuell (ManuellSpielerId, strName, strVorname, sdtGeburtG
 (8001, 'Gast', 'Robin', '2002-03-14 00:00:00', 'rechts', 'droite'),
 (8002, 'Aushilfe', 'Mario', '1998-11-02 00:00:00', 'links', 'gauche');
 
--- players (tblSpieler) and squads (tblTeamSpieler): position 1 = goalkeeper, two per team
+-- players (tblSpieler, with the gender and licence state the roster search shows) and squads
+-- (tblTeamSpieler): position 1 = goalkeeper, two per team
 INSERT INTO tblSpieler (DORLERIXPersonId, DORLERIXSpielerId, DORLERIXLizenzNr, strName, strVorname, sdtGeburtGruendung, strWurfhand_de, strWurfhand_fr) VALUES
 (1001, 4001, 104001, 'Hofer', 'Nico', '1999-06-06 00:00:00', 'rechts', 'droite'),
 (1002, 4002, 104002, 'Graf', 'Simon', '2000-07-07 00:00:00', 'rechts', 'droite'),
@@ -184,6 +185,9 @@ INSERT INTO tblSpieler (DORLERIXPersonId, DORLERIXSpielerId, DORLERIXLizenzNr, s
 (1070, 4070, 104070, 'Huber', 'Pascal', '1998-03-21 00:00:00', 'links', 'gauche'),
 (1071, 4071, 104071, 'Zimmermann', 'Joel', '1999-04-22 00:00:00', 'rechts', 'droite'),
 (1072, 4072, 104072, 'Bachmann', 'Noah', '2000-05-23 00:00:00', 'rechts', 'droite');
+-- licence states of the roster (the others: gender 'M', licence valid, the table's defaults)
+UPDATE tblSpieler SET strStatusLizenz_de = 'Lizenz gesperrt', strStatusLizenz_fr = 'Licence suspendue' WHERE DORLERIXSpielerId IN (4012, 4030);
+UPDATE tblSpieler SET strStatusLizenz_de = 'Lizenz beantragt', strStatusLizenz_fr = 'Licence demandée' WHERE DORLERIXSpielerId IN (4020, 4065);
 INSERT INTO tblTeamSpieler (DORLERIXTeamId, DORLERIXSpielerId, sPositionId, sDressNr, bStammKader) VALUES
 (201, 4001, 1, 1, 1),
 (201, 4002, 1, 12, 1),
