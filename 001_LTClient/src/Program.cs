@@ -302,11 +302,8 @@ namespace LT.Client
                 // handlers must marshal to the UI themselves.
                 if (wasAlive != IsOnline)
                 {
-                    // Each handler is called on its own: a closed form that is still subscribed
-                    // throws from its Invoke and must not end the program or skip the others.
                     if (OnWebSerivceConnectionChanged != null)
-                        foreach (WebServiceConnectionStateChangedEventHandler h in OnWebSerivceConnectionChanged.GetInvocationList())
-                            try { h(IsOnline); } catch { }
+                        OnWebSerivceConnectionChanged(IsOnline);
 
                     if (IsOnline)
                     {

@@ -153,6 +153,18 @@ namespace LT.Tests
         }
 
         [Fact]
+        public void ClosedScreen_NoLongerFollowsTheConnectionChange()
+        {
+            // The connection monitor raises the change on its own thread; a closed screen's
+            // Invoke would throw there and end the program.
+            var f = new frmPersonalOptions();
+            f.Show();
+            f.Close();
+            var handlers = (Delegate)typeof(Program).GetField("OnWebSerivceConnectionChanged", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.DoesNotContain(handlers?.GetInvocationList() ?? new Delegate[0], h => h.Target == f);
+        }
+
+        [Fact]
         public void AddPlayer_PickedRosterPlayerIsRaisedAsKaderlisteRow()
         {
             using var online = CacheFixture.GoOnline();

@@ -30,6 +30,7 @@ namespace LT.Client.LTSettings
 			// The handler is never removed, so Program keeps a reference to this form after it
 			// closes.
 			Program.OnWebSerivceConnectionChanged += new LT.Library.Events.WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
+			FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
 			this.setInitialOnlineOffline(Program.IsOnline);
 			this.Funktion = Objects.DORLERIXFunktionToString(funktion);
 			this._FilterFunkionaerId = new List<Int32>();

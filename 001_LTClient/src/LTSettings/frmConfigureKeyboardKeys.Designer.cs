@@ -48,6 +48,7 @@ namespace LT.Client.LTSettings
             InitializeComponent();
 
             Program.OnWebSerivceConnectionChanged += Program_OnWebSerivceConnectionChanged;
+            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
 
             loadLables();
 

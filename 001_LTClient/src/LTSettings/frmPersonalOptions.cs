@@ -58,6 +58,7 @@ namespace LT.Client.LTSettings
             // The handler stays subscribed to a program-wide event after the form closes, and it
             // keeps the form referenced.
             Program.OnWebSerivceConnectionChanged += Program_OnWebSerivceConnectionChanged;
+            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
 
             // This empty dropdown table stays in place when the user has no favourite venues.
             m_dtMyFavVenues = Objects.GetDefaultTableForDropdown();

@@ -24,6 +24,7 @@ namespace LT.Client.LTSettings
             // apply to that instance before SaveLoggedInUser persists it.
             m_LoggedInUser = Program.ObjectModel.LoggedInUser.LCLogin;
             Program.OnWebSerivceConnectionChanged += Program_OnWebSerivceConnectionChanged;
+            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
             loadLables();
             loadStaticData();
         }

@@ -45,6 +45,7 @@ namespace LT.Client.LiveTicker
             InitializeComponent();
 
             Program.OnWebSerivceConnectionChanged += new LT.Library.Events.WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
+            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
 
             m_SelectedSpiel = Program.ObjectModel.SelectedGame;
             dGHeim.AutoGenerateColumns = false;

@@ -41,6 +41,7 @@ namespace LT.Client.LiveTicker
             // The handler is added to a static event and this class never removes it, so Program
             // keeps a reference to the form after it closes.
             Program.OnWebSerivceConnectionChanged += new Library.Events.WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
+            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
             dGSpieler.AutoGenerateColumns = false;
             setInitialOnlineOffline(Program.IsOnline);
             grpHeim.Text = sPhaseText;

@@ -51,6 +51,7 @@ namespace LT.Client.LiveTicker
             Program.ObjectModel.LiveTickerController.VerfiyLoaded();
 
              Program.OnWebSerivceConnectionChanged += new WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
+             FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
              InvokeIsOnline(Program.IsOnline);
         }
 

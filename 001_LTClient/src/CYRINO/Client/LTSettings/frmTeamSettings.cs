@@ -65,6 +65,7 @@ namespace LT.Client.LTSettings
 
             // The handler stays on this static event for the life of the program's event source.
             Program.OnWebSerivceConnectionChanged += new WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
+            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
             setInitialOnlineOffline(Program.IsOnline);
 
             this.ReloadLanguage();
