@@ -41,6 +41,27 @@ namespace LT.Tests
         }
 
         [Fact]
+        public void Login_TheFifthFailedAttemptEndsTheDialogSoThatTheProgramEnds()
+        {
+            // Program.Main ends unless the splash ends with OK; each failure's message is confirmed.
+            using (var splash = new frmSplash(Program.ObjectModel))
+            using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                confirm.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                confirm.Start();
+                splash.Show();
+                WaitFor(() => Ctl<Panel>(splash, "pLogin").Visible);
+                Ctl<TextBox>(splash, "txtUsername").Text = "unbekannt";
+                for (int i = 0; i < 5; i++)
+                {
+                    Ctl<TextBox>(splash, "txtPassword").Text = "x";
+                    Ctl<Button>(splash, "btnOK").PerformClick();
+                }
+                Assert.Equal(DialogResult.Cancel, splash.DialogResult);
+            }
+        }
+
+        [Fact]
         public void Menu_LanguageSwitchReloadsTheTextsAndKeepsTheChoice()
         {
             string culture = ResManager.Instance.Culture;

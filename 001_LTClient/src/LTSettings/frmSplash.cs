@@ -405,7 +405,9 @@ namespace LT.Client.LTSettings
                         if (this._iCuT >= this._iMaxT)
                         {
                             System.Windows.Forms.MessageBox.Show(ResManager.Instance.GetText("txt0115"), ResManager.Instance.GetText("txt0014"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            System.Windows.Forms.Application.Exit();
+                            // Ends the dialog as Cancel does, so that Program.Main ends: Application.Exit inside
+                            // the modal dialog left the process running without a window under Mono.
+                            this.DialogResult = DialogResult.Cancel;
                         }
                         else
                         {
