@@ -11,7 +11,7 @@ LIVE_PORT="${LIVE_PORT:-58188}"
 out=001_LTClient/bin/Debug/net48
 [ -f "$out/LTClient.exe" ] && [ -z "$(find 001_LTClient/src 002_LTLibrary/src 003_LTControls stubs -newer "$out/LTClient.exe" -name '*.cs' -print -quit)" ] || dotnet build LT.sln -v q -nologo
 [ -f "$out/Resources/LTClientCache.sdf" ] || (cd "$out" && mono /usr/lib/mono/4.5/installutil.exe LTClient.exe)
-mono stubs/SyncServer/bin/Debug/net48/SyncServer.exe "$SYNC_PORT" & sync_pid=$!
+mono stubs/SyncServer/bin/Debug/net48/SyncServer.exe "$SYNC_PORT" - "$LIVE_PORT" & sync_pid=$!
 mono stubs/LiveStreamServer/bin/Debug/net48/LiveStreamServer.exe "$LIVE_PORT" & live_pid=$!
 trap 'kill $sync_pid $live_pid 2>/dev/null || true' EXIT
 export LT_SERVICE_URL="http://127.0.0.1:$SYNC_PORT/SyncService.svc"

@@ -353,7 +353,7 @@ INSERT INTO tblEinsatzFunktionaer (DORLERIXSpielId, SR1Id, SR2Id, Insp1Id, Insp2
 (3008, 601, 603, NULL, NULL, 621, NULL, 631, 632, 0);
 
 -- livestream interfaces per game, game infos, configuration the client reads (GetConfigValue):
--- the livestream stand-in answers on 127.0.0.1:58188 at the root (dravavo: http://<hall host>:<port> + url path; the media logger, tenant 99, is read under its tenant name)
+-- the livestream stand-in answers on 127.0.0.1:58188 at the root (dravavo: http://<hall host>:<port> + url path; the media logger, tenant 99, is read under its tenant name; SyncServer.exe sets its port to the livestream port it is given)
 INSERT INTO tblSpielLivestreamInterface (DORLERIXSpielId, bDorreMex, bAsport, bNEP, bRED) VALUES
 (3001, 1, 0, 0, 1), (3002, 1, 0, 0, 0), (3003, 0, 0, 0, 0), (3004, 1, 1, 0, 1), (3005, 1, 0, 1, 0), (3006, 0, 0, 0, 0), (3007, 0, 1, 0, 0), (3008, 1, 0, 0, 1);
 INSERT INTO tblSpielInfoText (InfoId, strInfo_de, strInfo_fr, SortIndex) VALUES
