@@ -16,4 +16,6 @@ mono stubs/LiveStreamServer/bin/Debug/net48/LiveStreamServer.exe "$LIVE_PORT" & 
 trap 'kill $sync_pid $live_pid 2>/dev/null || true' EXIT
 export LT_SERVICE_URL="http://127.0.0.1:$SYNC_PORT/SyncService.svc"
 sleep 2
-(cd "$out" && mono LTClient.exe)
+# Through a pipe, so that the script (and the stand-ins) last until the program that Updater.exe
+# starts anew after a database reset or an update ends too: it writes to the same output.
+(cd "$out" && mono LTClient.exe) | cat

@@ -62,6 +62,30 @@ namespace LT.Tests
         }
 
         [Fact]
+        public void Login_ANewerVersionOnTheServerIsAnUpdate()
+        {
+            // The login's question once signed in online (frmSplash.btnOK_Click): true leads to
+            // the download and Updater.exe.
+            _LTObjectModel model = Program.ObjectModel;
+            var config = model.ConfigInfo;
+            using (var online = CacheFixture.GoOnline())
+            {
+                object version = online.Server.Query("SELECT Value FROM srvConfig WHERE Param = 'CurrentVersion'").Rows[0][0];
+                online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = 'CurrentVersion'", "99.0.0.0");
+                try
+                {
+                    Assert.True(model.CheckAndDoUpdate());
+                    Assert.Equal("99.0.0", model.GetVersionForTitle());
+                }
+                finally
+                {
+                    online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = 'CurrentVersion'", version);
+                    model.ConfigInfo = config;
+                }
+            }
+        }
+
+        [Fact]
         public void Menu_LanguageSwitchReloadsTheTextsAndKeepsTheChoice()
         {
             string culture = ResManager.Instance.Culture;
