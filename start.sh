@@ -13,9 +13,11 @@ out=001_LTClient/bin/Debug/net48
 # A desktop session has its desktop folder, where the final upload saves the game report.
 mkdir -p "${XDG_DESKTOP_DIR:-$HOME/Desktop}"
 [ -f "$out/Resources/LTClientCache.sdf" ] || (cd "$out" && mono /usr/lib/mono/4.5/installutil.exe LTClient.exe)
-mono stubs/SyncServer/bin/Debug/net48/SyncServer.exe "$SYNC_PORT" & sync_pid=$!
+mono stubs/SyncServer/bin/Debug/net48/SyncServer.exe "$SYNC_PORT" - "$LIVE_PORT" & sync_pid=$!
 mono stubs/LiveStreamServer/bin/Debug/net48/LiveStreamServer.exe "$LIVE_PORT" & live_pid=$!
 trap 'kill $sync_pid $live_pid 2>/dev/null || true' EXIT
 export LT_SERVICE_URL="http://127.0.0.1:$SYNC_PORT/SyncService.svc"
 sleep 2
-(cd "$out" && mono LTClient.exe)
+# Through a pipe, so that the script (and the stand-ins) last until the program that Updater.exe
+# starts anew after a database reset or an update ends too: it writes to the same output.
+(cd "$out" && mono LTClient.exe) | cat

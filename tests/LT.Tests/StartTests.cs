@@ -41,6 +41,51 @@ namespace LT.Tests
         }
 
         [Fact]
+        public void Login_TheFifthFailedAttemptEndsTheDialogSoThatTheProgramEnds()
+        {
+            // Program.Main ends unless the splash ends with OK; each failure's message is confirmed.
+            using (var splash = new frmSplash(Program.ObjectModel))
+            using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                confirm.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                confirm.Start();
+                splash.Show();
+                WaitFor(() => Ctl<Panel>(splash, "pLogin").Visible);
+                Ctl<TextBox>(splash, "txtUsername").Text = "unbekannt";
+                for (int i = 0; i < 5; i++)
+                {
+                    Ctl<TextBox>(splash, "txtPassword").Text = "x";
+                    Ctl<Button>(splash, "btnOK").PerformClick();
+                }
+                Assert.Equal(DialogResult.Cancel, splash.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void Login_ANewerVersionOnTheServerIsAnUpdate()
+        {
+            // The login's question once signed in online (frmSplash.btnOK_Click): true leads to
+            // the download and Updater.exe.
+            _LTObjectModel model = Program.ObjectModel;
+            var config = model.ConfigInfo;
+            using (var online = CacheFixture.GoOnline())
+            {
+                object version = online.Server.Query("SELECT Value FROM srvConfig WHERE Param = 'CurrentVersion'").Rows[0][0];
+                online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = 'CurrentVersion'", "99.0.0.0");
+                try
+                {
+                    Assert.True(model.CheckAndDoUpdate());
+                    Assert.Equal("99.0.0", model.GetVersionForTitle());
+                }
+                finally
+                {
+                    online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = 'CurrentVersion'", version);
+                    model.ConfigInfo = config;
+                }
+            }
+        }
+
+        [Fact]
         public void Menu_LanguageSwitchReloadsTheTextsAndKeepsTheChoice()
         {
             string culture = ResManager.Instance.Culture;
