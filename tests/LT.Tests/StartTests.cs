@@ -53,11 +53,13 @@ namespace LT.Tests
                     setLanguage.Invoke(menu, new object[] { "de-CH" });
                     var options = Ctl<ToolStripDropDownButton>(menu, "tSOptions");
                     var header = Ctl<ToolStripLabel>(menu, "tSLabelSpiel");
+                    string german = options.Text;
                     options.Text = "";
 
                     setLanguage.Invoke(menu, new object[] { "en-GB" });
 
                     Assert.Equal(ResManager.Instance.GetText(options.Tag.ToString()), options.Text);
+                    Assert.NotEqual(german, options.Text);
                     Assert.Contains(Program.ObjectModel.SelectedGame.DatumZeit.ToString("dd/MM/yyyy"), header.Text);
                     Assert.False(Ctl<ToolStripMenuItem>(menu, "tSOptionsLanguageEnglish").Available);
                     string kept;
