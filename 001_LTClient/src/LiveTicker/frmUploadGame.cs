@@ -407,9 +407,9 @@ namespace LT.Client.LiveTicker
                 byte[] pdf =  LT.Client.Reports.PDF.Factory.CreateReport(ReportType.Spielbericht, m_oModel.SelectedGame);
 
                 String sPdfPath = System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                // FileMode.Create overwrites an earlier report for the same game, e.g. game 4711
-                // always writes "spielbericht_4711.pdf" on the desktop.
-                System.IO.FileStream fs = new System.IO.FileStream(String.Format("{0}\\{1}", sPdfPath,"spielbericht_" + m_oModel.SelectedGame.SpielNummer.ToString() + ".pdf"), System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
+                // FileMode.Create overwrites an earlier report for the same game; the file gets the
+                // name that the error text shows and links (outputPdfFileName).
+                System.IO.FileStream fs = new System.IO.FileStream(String.Format("{0}\\{1}", sPdfPath, outputPdfFileName), System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
                 fs.Write(pdf, 0, pdf.Length);
                 fs.Close();
                 
