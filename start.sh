@@ -9,7 +9,7 @@ export MONO_IOMAP=all
 SYNC_PORT="${SYNC_PORT:-8733}"
 LIVE_PORT="${LIVE_PORT:-58188}"
 out=001_LTClient/bin/Debug/net48
-[ -f "$out/LTClient.exe" ] && [ -z "$(find 001_LTClient/src 002_LTLibrary/src 003_LTControls stubs -newer "$out/LTClient.exe" -name '*.cs' -print -quit)" ] || dotnet build LT.sln -v q -nologo
+[ -f "$out/LTClient.exe" ] && [ -z "$(find 001_LTClient/src 001_LTClient/Resources 002_LTLibrary/src 003_LTControls stubs -newer "$out/LTClient.exe" \( -name '*.cs' -o -name '*.txt' -o -name '*.sql' \) -print -quit)" ] || dotnet build LT.sln -v q -nologo
 # A desktop session has its desktop folder, where the final upload saves the game report.
 mkdir -p "${XDG_DESKTOP_DIR:-$HOME/Desktop}"
 [ -f "$out/Resources/LTClientCache.sdf" ] || (cd "$out" && mono /usr/lib/mono/4.5/installutil.exe LTClient.exe)
