@@ -852,6 +852,7 @@ namespace LT.Client.LiveTicker
             // 
             // colSpieler
             // 
+            this.colSpieler.CellTemplate = new LT.Controls.Form.DataGridViewLookupComboBoxCell();
             this.colSpieler.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.colSpieler.DataPropertyName = "DORLERIXSpielerId";
             this.colSpieler.FillWeight = 199.99F;
@@ -881,6 +882,7 @@ namespace LT.Client.LiveTicker
             // 
             // colTorwart
             // 
+            this.colTorwart.CellTemplate = new LT.Controls.Form.DataGridViewLookupComboBoxCell();
             this.colTorwart.DataPropertyName = "DORLERIXTorhueterId";
             this.colTorwart.HeaderText = "Torwart";
             this.colTorwart.Name = "colTorwart";
