@@ -159,7 +159,7 @@ namespace LT.Client.LiveTicker
             if (InvokeControl.InvokeRequired)
             {
                 var d = new Action<Control, bool>(InvokeIsOnline);
-                Invoke(d, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(d, new object[] { InvokeControl, value });
                 return;
             }
             else
@@ -398,7 +398,7 @@ namespace LT.Client.LiveTicker
             if (grid.InvokeRequired)
             {
                 var d = new Action<DataGridView, DataTable, IList<vTeamSpielerStatistik>>(setData);
-                Invoke(d, new object[] { grid, table, list });
+                grid.Invoke(d, new object[] { grid, table, list });
                 return;
             }
             else
