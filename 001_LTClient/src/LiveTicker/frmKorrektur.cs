@@ -623,7 +623,7 @@ namespace LT.Client.LiveTicker
         private void showKorrekturSpielerWindow(int SpielerId)
         {
             
-            var fs = new frmKorrekturSpieler(SpielerId, iEditTeamId, m_SelectedSpiel.TeamHeimId == iEditTeamId ? m_SelectedSpiel.TeamHeimName : m_SelectedSpiel.TeamGastName, sCurrentPhaseText);
+            using var fs = new frmKorrekturSpieler(SpielerId, iEditTeamId, m_SelectedSpiel.TeamHeimId == iEditTeamId ? m_SelectedSpiel.TeamHeimName : m_SelectedSpiel.TeamGastName, sCurrentPhaseText);
 
             fs.OnDataSaved += new EventHandler(fs_OnDataSaved);
             // Changes are applied both on each OnDataSaved event and once more when the dialog
@@ -723,7 +723,7 @@ namespace LT.Client.LiveTicker
                 sTeamName = m_SelectedSpiel.TeamHeimName;
             }
 
-            frmKorrekturAddAction fs = new frmKorrekturAddAction(iTeamId, sTeamName);
+            using frmKorrekturAddAction fs = new frmKorrekturAddAction(iTeamId, sTeamName);
             fs.StartPosition = FormStartPosition.CenterScreen;
             fs.OnDataSaved += new EventHandler(frmKorr_OnDataSaved);
             fs.OnResetToreNeeded += new EventHandler(frmKorr_OnResetToreNeeded);

@@ -713,7 +713,7 @@ namespace LT.Client.LiveTicker
 
             if (ShowFinishWizard)
             {
-                frmFinishWizard fWiz = new frmFinishWizard(Program.ObjectModel);
+                using frmFinishWizard fWiz = new frmFinishWizard(Program.ObjectModel);
                 fWiz.StartPosition = FormStartPosition.CenterParent;
                 if (fWiz.ShowDialog(this) == DialogResult.OK)
                 {
@@ -738,7 +738,7 @@ namespace LT.Client.LiveTicker
         {
             if (Program.IsOnline == true)
             {
-                frmUploadGame fUG = new frmUploadGame(Program.ObjectModel, Finish);
+                using frmUploadGame fUG = new frmUploadGame(Program.ObjectModel, Finish);
                 fUG.StartPosition = FormStartPosition.CenterScreen;
                 fUG.ShowDialog();
             }
@@ -1326,7 +1326,7 @@ namespace LT.Client.LiveTicker
 
         private void btnCorrection_Click(object sender, EventArgs e)
         {
-            frmKorrektur fkor = new frmKorrektur();
+            using frmKorrektur fkor = new frmKorrektur();
             fkor.OnResetToreNeeded += new System.EventHandler(fkor_OnResetToreNeeded);
 
             if (fkor.ShowDialog() == DialogResult.OK)
@@ -1375,7 +1375,7 @@ namespace LT.Client.LiveTicker
 
         private void btnDefineKeyboardSettings_Click(object sender, EventArgs e)
         {
-            frmConfigureKeyboardKeys frmkbk = new frmConfigureKeyboardKeys();
+            using frmConfigureKeyboardKeys frmkbk = new frmConfigureKeyboardKeys();
             frmkbk.StartPosition = FormStartPosition.CenterParent;
             if (frmkbk.ShowDialog() == DialogResult.OK)
             {
@@ -1670,7 +1670,7 @@ namespace LT.Client.LiveTicker
                 int TeamId = (int)rView["DORLERIXTeamId"];
                 string TeamName = GetTeamControl(TeamId)?.TeamName ?? "";
 
-                frmKorrekturAction frmAction = new frmKorrekturAction(EntryId, TeamId, TeamName);
+                using frmKorrekturAction frmAction = new frmKorrekturAction(EntryId, TeamId, TeamName);
 
                 if (frmAction.ShowDialog() == DialogResult.OK)
                 {
