@@ -71,7 +71,7 @@ namespace LT.Client.Interface
                         ScoreHome = x.ToreHeim,
                         Seconds = x.SecondsTotal,
                         TeamId = x.DORLERIXTeamId,
-                        GoalKeeperTeamId = Spiel.TeamGastId == x.DORLERIXTeamId ? Spiel.TeamHeimId : x.DORLERIXTeamId,
+                        GoalKeeperTeamId = Spiel.TeamGastId == x.DORLERIXTeamId ? Spiel.TeamHeimId : Spiel.TeamGastId,
                         InternalSortId = x.SecondsTotal,
                         EventTimeUTC = (x.EntryDateTime ?? DateTime.Now).ToUniversalTime(),
                     });
