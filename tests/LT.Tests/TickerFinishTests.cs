@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -156,6 +157,107 @@ namespace LT.Tests
             }
         }
 
+        /// <summary>
+        /// Runs Steps on the dialog of type T once the program has opened it modally, in the
+        /// dialog's message loop as a user's clicks run; a failing step closes the dialog and is
+        /// kept in _Failed.
+        /// </summary>
+        private void WhenOpen<T>(Control Caller, Action<T> Steps) where T : Form
+        {
+            Caller.BeginInvoke(new Action(() =>
+            {
+                WaitFor(() => Application.OpenForms.OfType<T>().Any(x => x.Visible));
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                try { Steps(dialog); }
+                catch (Exception exc) { _Failed = exc; dialog?.Close(); }
+            }));
+        }
+
+        private Exception _Failed;
+
+        [Fact]
+        public void CorrectingAHistoryAction_SavesTheChosenPlayerAndTimeAndSendsThem()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            game.Started = true;
+            long entryId = LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
+            int chosen = CacheFixture.TeamHeimId * 10 + 3;
+            frmLiveTicker f = OpenTicker();
+            string shown = null;
+            try
+            {
+                WaitFor(() => ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId) == 1);
+                DataGridView history = Ctl<DataGridView>(f, "dgSpielverlauf");
+                WaitFor(() => history.Rows.Count == 1 && (bool)((DataRowView)history.Rows[0].DataBoundItem)["LTDone"]);
+                // The clock has run a minute: a changed tick goes to the server once the clock has passed its time.
+                Ctl<LT.Controls.Form.DigitalDisplay>(Ctl<ucClock>(f, "ucClock1"), "digitalDisplay1").ElapsedTicks = 60 * TimeSpan.TicksPerSecond;
+                // The user double-clicks the row, picks another player, types another time and saves.
+                WhenOpen<frmKorrekturAction>(f, dialog =>
+                {
+                    DataGridView grid = Ctl<DataGridView>(dialog, "dGSpieler");
+                    shown = (string)grid.Rows[0].Cells[1].FormattedValue;
+                    grid.CurrentCell = grid.Rows[0].Cells[1];
+                    grid.BeginEdit(true);
+                    ((ComboBox)grid.EditingControl).SelectedValue = chosen;
+                    grid.CurrentCell = grid.Rows[0].Cells[5];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "00:40";
+                    grid.EndEdit();
+                    Ctl<Button>(dialog, "btnSaveAndClose").PerformClick();
+                });
+                Invoke(f, "dgSpielverlauf_CellDoubleClick", history, new DataGridViewCellEventArgs(1, 0));
+                Assert.Null(_Failed);
+                vSpieler before = game.Spieler.Single(x => x.DORLERIXSpielerId == CacheFixture.TeamHeimId * 10 + 2);
+                Assert.Equal(before.DressNr + " - " + before.FullName, shown);
+                var entry = game.ActionLogManager.GetSpielverlauf(false, null).Single(x => x.EntryId == entryId);
+                Assert.Equal(chosen, entry.DORLERIXSpielerId);
+                Assert.Equal(40, entry.SecondsTotal);
+                WaitFor(() => chosen + " 40" == ServerValue("select SpielerId || ' ' || TotalSeconds from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId)?.ToString());
+                Assert.Equal(chosen + " 40", ServerValue("select SpielerId || ' ' || TotalSeconds from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId));
+            }
+            finally
+            {
+                f.CloseForm();
+            }
+        }
+
+        [Fact]
+        public void CorrectionDialogs_LoadTheTeamsAndAreDisposedWhenClosed()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            game.Started = true;
+            LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
+            frmLiveTicker f = OpenTicker();
+            frmKorrektur correction = null;
+            int loaded = 0;
+            var closed = new List<Form>();
+            try
+            {
+                // "Korrektur": once its worker has loaded the teams, the user double-clicks the home
+                // team's name and closes that dialog, then opens "add action" and closes it.
+                WhenOpen<frmKorrektur>(f, dialog =>
+                {
+                    correction = dialog;
+                    WaitFor(() => Ctl<DataGridView>(dialog, "dGHeim").Rows.Count == 3);
+                    loaded = Ctl<DataGridView>(dialog, "dGHeim").Rows.Count;
+                    WhenOpen<frmKorrekturSpieler>(dialog, x => { closed.Add(x); x.Close(); });
+                    Invoke(dialog, "txtTeam_DoubleClick", Ctl<Label>(dialog, "txtHeimTeam"), EventArgs.Empty);
+                    WhenOpen<frmKorrekturAddAction>(dialog, x => { closed.Add(x); x.Close(); });
+                    Invoke(dialog, "btnAddAction_Click", Ctl<Button>(dialog, "btnAddHeimAction"), EventArgs.Empty);
+                    dialog.Close();
+                });
+                Invoke(f, "btnCorrection_Click", null, EventArgs.Empty);
+            }
+            finally
+            {
+                f.CloseForm();
+            }
+            Assert.Null(_Failed);
+            Assert.Equal(3, loaded);
+            Assert.Equal(2, closed.Count);
+            Assert.All(closed.Append(correction), x => Assert.True(x.IsDisposed));
+        }
+
         [Fact]
         public void FinishingTheGame_UploadsItAndFixesIt()
         {
@@ -201,7 +303,7 @@ namespace LT.Tests
     }
 
     /// <summary>
-    /// Corrections and the cache clean-up the ticker's jobs rest on, over the cache only.
+    /// The cache clean-up the ticker's jobs rest on, over the cache only.
     /// </summary>
     [Collection("SelectedGame")]
     public class TickerCorrectionTests
@@ -218,33 +320,6 @@ namespace LT.Tests
         {
             var phase = Game.LC_ActiveSpielPhase;
             return Game.ActionLogManager.DoAction((int)ActionButtons.FeldTorDone, SpielerId, CacheFixture.TeamHeimId, CacheFixture.TeamGastId * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, ElapsedTicks);
-        }
-
-        [Fact]
-        public void EditingAHistoryRow_OffersThePlayersAndSavesTheNewTime()
-        {
-            vSpiel game = Program.ObjectModel.SelectedGame;
-            long entryId = LogGoal(game, CacheFixture.TeamHeimId * 10 + 2, 90 * TimeSpan.TicksPerSecond);
-            var f = new frmKorrekturAction(entryId, CacheFixture.TeamHeimId, "HC Heim");
-            f.Show();
-            try
-            {
-                var grid = (DataGridView)typeof(frmKorrekturAction).GetField("dGSpieler", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                var player = (DataGridViewComboBoxCell)grid.Rows[0].Cells[1];
-                Assert.Equal(3, ((DataView)player.DataSource).Count);
-
-                grid.Rows[0].Cells[5].Value = "01:40";
-                typeof(frmKorrekturAction).GetMethod("dGSpieler_CellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { grid, new DataGridViewCellEventArgs(5, 0) });
-                typeof(frmKorrekturAction).GetMethod("btnSaveAndClose_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
-
-                Assert.True(f.DataHasChanged);
-                Assert.Equal(100, game.ActionLogManager.GetSpielverlauf(false, null).Single(x => x.EntryId == entryId).SecondsTotal);
-            }
-            finally
-            {
-                f.Close();
-                game.ActionLogManager.RemoveActionLog(entryId);
-            }
         }
 
         [Fact]
