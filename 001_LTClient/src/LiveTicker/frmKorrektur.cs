@@ -160,7 +160,7 @@ namespace LT.Client.LiveTicker
             if (InvokeControl.InvokeRequired)
             {
                 var d = new Action<Control, bool>(InvokeIsOnline);
-                Invoke(d, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(d, new object[] { InvokeControl, value });
                 return;
             }
             else
@@ -399,7 +399,7 @@ namespace LT.Client.LiveTicker
             if (grid.InvokeRequired)
             {
                 var d = new Action<DataGridView, DataTable, IList<vTeamSpielerStatistik>>(setData);
-                Invoke(d, new object[] { grid, table, list });
+                grid.Invoke(d, new object[] { grid, table, list });
                 return;
             }
             else
@@ -624,7 +624,7 @@ namespace LT.Client.LiveTicker
         private void showKorrekturSpielerWindow(int SpielerId)
         {
             
-            var fs = new frmKorrekturSpieler(SpielerId, iEditTeamId, m_SelectedSpiel.TeamHeimId == iEditTeamId ? m_SelectedSpiel.TeamHeimName : m_SelectedSpiel.TeamGastName, sCurrentPhaseText);
+            using var fs = new frmKorrekturSpieler(SpielerId, iEditTeamId, m_SelectedSpiel.TeamHeimId == iEditTeamId ? m_SelectedSpiel.TeamHeimName : m_SelectedSpiel.TeamGastName, sCurrentPhaseText);
 
             fs.OnDataSaved += new EventHandler(fs_OnDataSaved);
             // Changes are applied both on each OnDataSaved event and once more when the dialog
@@ -724,7 +724,7 @@ namespace LT.Client.LiveTicker
                 sTeamName = m_SelectedSpiel.TeamHeimName;
             }
 
-            frmKorrekturAddAction fs = new frmKorrekturAddAction(iTeamId, sTeamName);
+            using frmKorrekturAddAction fs = new frmKorrekturAddAction(iTeamId, sTeamName);
             fs.StartPosition = FormStartPosition.CenterScreen;
             fs.OnDataSaved += new EventHandler(frmKorr_OnDataSaved);
             fs.OnResetToreNeeded += new EventHandler(frmKorr_OnResetToreNeeded);
