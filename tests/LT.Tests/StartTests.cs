@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LT.Client;
 using LT.Client.Data;
@@ -139,11 +138,12 @@ namespace LT.Tests
                 var cmd = model.SyncServiceClient.GetCommandForClientAndGame(model.SyncClientId, model.SelectedGameId.GetValueOrDefault());
                 Assert.Equal("ltreload", cmd.Command);
                 Assert.True(model.CheckLTCommandAndExecuteConfirmAction(cmd));
+                // The controller's reload and the confirmation answer on their own calls.
+                WaitFor(() => reloaded);
                 model.LiveTickerController.LiveTickerControllerVerfiyLoadCompleted -= onReload;
 
                 Assert.True(reloaded);
-                for (int i = 0; i < 100 && model.SyncServiceClient.GetCommandForClientAndGame(model.SyncClientId, game) != null; i++)
-                    Thread.Sleep(100);
+                WaitFor(() => model.SyncServiceClient.GetCommandForClientAndGame(model.SyncClientId, game) == null);
                 Assert.Null(model.SyncServiceClient.GetCommandForClientAndGame(model.SyncClientId, game));
             }
             finally
