@@ -55,6 +55,8 @@ namespace LT.Client.LiveTicker
     /// <summary>
     /// Which parts of a team panel take clicks (ucTeam.ValidateControls): bit 1 the players and
     /// goalkeepers, bit 4 the bench, bit 0x10 the time-out button, as in ActionControlsEnabled.
+    /// With no action chosen (BothEnabled, RightEnabled) players and bench take no click, so a
+    /// click does not book the last action again; BothEnabled is added to LeftEnabled for a 7m.
     /// </summary>
     [System.Flags]
     internal enum TeamControlEnabledOption
@@ -63,7 +65,7 @@ namespace LT.Client.LiveTicker
         LeftEnabled = (int)ActionControlsEnabled.Spieler,
         HomeEnabled = (int)(ActionControlsEnabled.Spieler | ActionControlsEnabled.Bank),
         RightEnabled = (int)ActionControlsEnabled.TimeOut,
-        BothEnabled = (int)(ActionControlsEnabled.Spieler | ActionControlsEnabled.Bank | ActionControlsEnabled.TimeOut)
+        BothEnabled = (int)(ActionControlsEnabled.Buttons | ActionControlsEnabled.TimeOut)
     }
 
     /// <summary>

@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using LT.Client;
 using LT.Client.Data;
 using LT.Client.LiveTicker;
+using LT.Client.LTSettings;
+using LT.Client.Windows.Forms;
 using LT.Controls.Form;
 using Xunit;
 using static LT.Tests.UI;
@@ -220,6 +222,44 @@ namespace LT.Tests
                 Assert.Equal((1, 0), (heim, gast));
                 t.Game.ActionLogManager.GetResultatForTime(t.Clock.TotalElapsedSeconds, out heim, out gast);
                 Assert.Equal((1, 1), (heim, gast));
+            }
+        }
+
+        [Fact]
+        public void KeysOfTheKeySetUp_DoTheirActions_AlsoWithShift()
+        {
+            // The user presses G in the field of "Tor" and Shift+2 in that of "2 Minuten", and saves.
+            using (var setUp = new frmConfigureKeyboardKeys())
+            {
+                setUp.Show();
+                var fields = Ctl<Panel>(setUp, "pKeyboardMapping").Controls.OfType<LTTextboxAssignment>().ToList();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fields.Single(x => x.ActionId == 8), new object[] { new KeyEventArgs(Keys.G) });
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fields.Single(x => x.ActionId == 64), new object[] { new KeyEventArgs(Keys.Shift | Keys.D2) });
+                Ctl<Button>(setUp, "btnSaveAndClose").PerformClick();
+            }
+            try
+            {
+                using (var t = new Ticker(_Fixture))
+                {
+                    t.KickOff();
+                    Action<Keys> press = key => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(t.Form, new object[] { new KeyEventArgs(key) });
+                    ucPlayer scorer = t.FieldPlayer(t.Home), player = t.FieldPlayer(t.Away);
+
+                    press(Keys.G);
+                    Ticker.Click(scorer);
+                    // Without a key or button, a click books nothing (not the goal again).
+                    Ticker.Click(player);
+                    press(Keys.Shift | Keys.D2);
+                    Ticker.Click(player);
+
+                    Assert.Equal(1, t.Clock.ToreHeim);
+                    Assert.Equal(new[] { "bFeldTor", "b2Min" }, t.History.Rows.Cast<DataRow>().OrderBy(x => (long)x["EntryId"]).Select(x => (string)x["ActionLCID"]));
+                    Assert.Equal("Shift + 2", Ctl<ToolTip>(t.Form, "m_ToolTip").GetToolTip(Ctl<cActionButton>(Ctl<ucActionButtons>(t.Form, "ucActionButtons1"), "btn2min")));
+                }
+            }
+            finally
+            {
+                _Fixture.Exec("delete from lc_tblSysLoginsActionKeyboardMapping where LoginId = @p0", Program.ObjectModel.LoggedInUser.LoginId.ToString());
             }
         }
     }

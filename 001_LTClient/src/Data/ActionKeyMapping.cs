@@ -79,7 +79,8 @@ namespace LT.Client.Data
 
         public ActionKeyMapping(System.Windows.Forms.KeyEventArgs EventArgs)
         {
-            KeyValue = EventArgs.KeyValue;
+            // The key code alone: Mono's KeyValue also carries the modifier bits.
+            KeyValue = (int)EventArgs.KeyCode;
             KeyText = EventArgs.KeyCode.ToString();
             KeyDataId = EventArgs.KeyValue;
             // Without a modifier, KeyDataId stays equal to KeyValue. With one, it takes KeyData,

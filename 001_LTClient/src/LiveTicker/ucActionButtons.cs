@@ -403,10 +403,10 @@ namespace LT.Client.LiveTicker
 
         internal void ProcessActionKey(int ActionId)
         {
-            // These ids are penalty combinations. The sub-button has the id one lower, and a key
-            // press steps through: check both, then check the sub-button, then uncheck the
-            // penalty.
-            if(new[] { 9, 5, 3, 17 }.Contains(ActionId))
+            // These ids are penalty combinations, unless a button has the id itself (the light
+            // ticker's 7m goal). The sub-button has the id one lower, and a key press steps
+            // through: check both, then check the sub-button, then uncheck the penalty.
+            if(new[] { 9, 5, 3, 17 }.Contains(ActionId) && GetActionButtonByActionId(ActionId) == null)
             {
                 cActionButton basicbtn = GetActionButtonByActionId((int)ActionButtonTyp.Penalty) as cActionButton;
                 cActionButton subBtn = GetActionButtonByActionId(ActionId-1) as cActionButton;
