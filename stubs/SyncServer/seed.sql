@@ -65,9 +65,9 @@ INSERT INTO srvLoginLeague VALUES
 ('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e02', 12, 0), ('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e02', 13, 0),
 ('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e03', 12, 0);
 INSERT INTO srvLoginKeyMapping VALUES
-('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 1, 'bFeldTor', 5, 0, 0, 84, '2024-01-01 00:00:00'),
-('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 2, 'bFeldParade', 6, 0, 0, 80, '2024-01-01 00:00:00'),
-('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 3, 'b2Min', 10, 0, 1, 50, '2024-01-01 00:00:00');
+('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 84, 'bFeldTor', 8, 0, 0, 84, '2024-01-01 00:00:00'),
+('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 80, 'bFeldParade', 4, 0, 0, 80, '2024-01-01 00:00:00'),
+('6f1d2c3b-4a59-4e68-8d7c-1a2b3c4d5e01', 65586, 'b2Min', 64, 0, 1, 50, '2024-01-01 00:00:00');
 
 -- venues, leagues, groups, colours, positions
 INSERT INTO tblHalle (DORLERIXHalleId, DORLERIXVereinId, strVereinName, strHalleName, lKategorieNr, sHalleKategorieId, bAktiv) VALUES
