@@ -119,10 +119,10 @@ namespace LT.Tests
             return f;
         }
 
-        private long LogGoal(vSpiel Game, int SpielerId)
+        private long LogGoal(vSpiel Game, int SpielerId, int TeamId = CacheFixture.TeamHeimId)
         {
             var phase = Game.LC_ActiveSpielPhase;
-            return Game.ActionLogManager.DoAction((int)ActionButtons.FeldTorDone, SpielerId, CacheFixture.TeamHeimId, CacheFixture.TeamGastId * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 0);
+            return Game.ActionLogManager.DoAction((int)ActionButtons.FeldTorDone, SpielerId, TeamId, CacheFixture.TeamGastId * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 0);
         }
 
         [Fact]
@@ -149,6 +149,32 @@ namespace LT.Tests
                 // The tick results go by their own call, which may answer after the removal.
                 WaitFor(() => ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") == 1);
                 Assert.Equal(1, ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'"));
+            }
+            finally
+            {
+                f.CloseForm();
+            }
+        }
+
+        [Fact]
+        public void DeletingAGoal_SendsTheTicksAfterItWithTheNewScore()
+        {
+            vSpiel game = Program.ObjectModel.SelectedGame;
+            game.Started = true;
+            LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
+            LogGoal(game, CacheFixture.TeamGastId * 10 + 2, CacheFixture.TeamGastId);
+            long after = LogGoal(game, CacheFixture.TeamHeimId * 10 + 3);
+            frmLiveTicker f = OpenTicker();
+            try
+            {
+                // The three ticks (1:0, 1:1, 2:1) are on the server when the away goal is deleted.
+                DataGridView grid = Ctl<DataGridView>(f, "dgSpielverlauf");
+                WaitFor(() => grid.Rows.Count == 3 && grid.Rows.Cast<DataGridViewRow>().All(x => (bool)((DataRowView)x.DataBoundItem)["LTDone"]));
+                Invoke(f, "dgSpielverlauf_CellContentClick", grid, new DataGridViewCellEventArgs((int)VerlaufColumns.Delete, 1));
+
+                string sent = "select ToreTotalHeim || ':' || ToreTotalGast from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1";
+                WaitFor(() => (string)ServerValue(sent, after) == "2:0");
+                Assert.Equal("2:0", ServerValue(sent, after));
             }
             finally
             {

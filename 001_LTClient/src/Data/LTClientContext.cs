@@ -89,19 +89,22 @@ namespace LT.Client.Data
     internal static class vObjectExtensions
     {
         /// <summary>
-        /// Copies the home and away goal counts of each entry onto the cached action log row with
-        /// the same EntryId. Entries without a matching row are skipped, and everything is saved in
-        /// one call.
+        /// Copies the home and away goal counts of each entry onto the cached action log row of the
+        /// game with the same EntryId. Entries without a matching row are skipped, and everything is
+        /// saved in one call. A row whose score changes (a goal before it was deleted) gets a server
+        /// update, so the tick controller sends its tick again with that score.
         /// </summary>
-        internal static void SyncToActionLogResult(this System.Collections.Generic.List<LT.Client.Data.vSpielverlaufEntry> entries)
+        internal static void SyncToActionLogResult(this System.Collections.Generic.List<LT.Client.Data.vSpielverlaufEntry> entries, int DORLERIXSpielId)
         {
             // This context is never disposed here.
             var ctx = new LTClientContext(_LTObjectModel.ClientCacheDataModelConnectionString);
             entries.ForEach(x =>
             {
-                LT.Client.SyncClient.lc_CurrentActionLog actionLog = ctx.lc_CurrentActionLog.Where(y => y.EntryId == x.EntryId).FirstOrDefault();
+                LT.Client.SyncClient.lc_CurrentActionLog actionLog = ctx.lc_CurrentActionLog.Where(y => y.EntryId == x.EntryId && y.DORLERIXSpielId == DORLERIXSpielId).FirstOrDefault();
                 if(actionLog != null)
                 {
+                    if ((actionLog.ToreHeim != x.ToreHeim || actionLog.ToreGast != x.ToreGast) && !ctx.lc_UpdateServerActionLog.Any(y => y.EntryId == x.EntryId && y.DORLERIXSpielId == DORLERIXSpielId))
+                        ctx.AddTolc_UpdateServerActionLog(new LT.Client.SyncClient.lc_UpdateServerActionLog { EntryId = x.EntryId, DORLERIXSpielId = DORLERIXSpielId, bRemove = false });
                     actionLog.ToreHeim = x.ToreHeim;
                     actionLog.ToreGast = x.ToreGast;
                 }

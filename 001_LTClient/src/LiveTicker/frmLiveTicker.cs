@@ -1442,7 +1442,7 @@ namespace LT.Client.LiveTicker
         {
             try
             {
-                verlauf.SyncToActionLogResult();
+                verlauf.SyncToActionLogResult(m_SelectedSpiel.DORLERIXSpielId);
             }
             catch
             {
