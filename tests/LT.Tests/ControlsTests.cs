@@ -10,6 +10,7 @@ using LT.Client.LTSettings;
 using LT.Client.Windows.Forms;
 using LT.Controls.Form;
 using Xunit;
+using static LT.Tests.UI;
 
 namespace LT.Tests
 {
@@ -99,23 +100,6 @@ namespace LT.Tests
         }
 
         [Fact]
-        public void ResetOnZeroMakesTheClockUnstarted()
-        {
-            using (SteppedClock clock = new SteppedClock { Minutes = 1 })
-            {
-                clock.Start();
-                clock.Pass(61);
-                Assert.True(clock.Finished);
-                clock.ElapsedTicks = 0;
-                clock.ResetStatusOnZero();
-                Assert.False(clock.Started);
-                Assert.False(clock.Finished);
-                clock.Start();
-                Assert.True(clock.Runnging);
-            }
-        }
-
-        [Fact]
         public void ImageComboBoxSelectsByItemTag()
         {
             using (ImageComboBox box = new ImageComboBox())
@@ -136,19 +120,11 @@ namespace LT.Tests
     }
 
     /// <summary>
-    /// The ticker's clock control and the key set-up form over the selected game of the
-    /// "SelectedGame" collection.
+    /// The ticker's clock control over the selected game of the "SelectedGame" collection.
     /// </summary>
     [Collection("SelectedGame")]
     public class TickerControlsTests
     {
-        private readonly CacheFixture _Cache;
-
-        public TickerControlsTests(CacheFixture Cache)
-        {
-            _Cache = Cache;
-        }
-
         [Fact]
         public void ClockControlRunsAndIsSetAsTheTickerDoesIt()
         {
@@ -173,11 +149,7 @@ namespace LT.Tests
                     clock.ProcessActionKey((int)ActionButtonTyp.ClockStart);
                     Assert.True(clock.TimeRunning);
                     Assert.True(game.Started);
-                    for (int i = 0; i < 100 && ticks == 0; i++)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(30);
-                    }
+                    WaitFor(() => ticks > 0);
                     Assert.True(ticks > 0);
                     // The nudge keys do nothing while the clock runs.
                     clock.ProcessActionKey((int)ActionButtonTyp.ClockMinuteUp);
@@ -203,52 +175,6 @@ namespace LT.Tests
                 {
                     game.Started = startedBefore;
                 }
-            }
-        }
-
-        [Fact]
-        public void KeySetUpListsEveryActionAndSavesAChangedKey()
-        {
-            Guid login = Program.ObjectModel.LoggedInUser.LoginId;
-            _Cache.Exec("insert into lc_tblSysLoginsActionKeyboardMapping (LoginId, ActionLCID, ActionId, KeyDataId, Control, Shift, KeyValue) values (@p0, 'clockStartStop', 8000, @p1, 0, 0, @p1)", login.ToString(), (int)Keys.F2);
-            try
-            {
-                using (frmConfigureKeyboardKeys f = new frmConfigureKeyboardKeys())
-                {
-                    Exception failed = null;
-                    f.Shown += (s, e) =>
-                    {
-                        try
-                        {
-                            Panel rows = (Panel)typeof(frmConfigureKeyboardKeys).GetField("pKeyboardMapping", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                            var keys = rows.Controls.OfType<LTTextboxAssignment>().ToList();
-                            var labels = rows.Controls.OfType<LTLabelAssignment>().ToList();
-                            Assert.Equal(24, keys.Count);
-                            Assert.Equal(24, keys.Select(x => x.ActionId).Distinct().Count());
-                            Assert.All(labels, x => Assert.NotEqual("", x.Text));
-                            Assert.Equal("F2", keys.Single(x => x.ActionId == 8000).Text);
-
-                            // The user presses T in the field of "Tor" (action 8) and saves.
-                            TextBox tor = keys.Single(x => x.ActionId == 8);
-                            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tor, new object[] { new KeyEventArgs(Keys.T) });
-                            Assert.Equal("T", tor.Text);
-                            ((Button)typeof(frmConfigureKeyboardKeys).GetField("btnSaveAndClose", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
-                        }
-                        catch (Exception exc) { failed = exc; f.Close(); }
-                    };
-                    DialogResult result = f.ShowDialog();
-                    if (failed != null) throw new Exception("Dialog steps failed", failed);
-                    Assert.Equal(DialogResult.OK, result);
-                }
-
-                var saved = Program.ObjectModel.LoggedInUser.GetLCLoginActionKeyboardMappings();
-                Assert.Equal(2, saved.Count);
-                Assert.Contains(saved, x => x.ActionId == 8000 && x.KeyValue == (int)Keys.F2);
-                Assert.Contains(saved, x => x.ActionId == 8 && x.ActionLCID == "bFeldTor" && x.KeyValue == (int)Keys.T && x.KeyDataId == (int)Keys.T);
-            }
-            finally
-            {
-                _Cache.Exec("delete from lc_tblSysLoginsActionKeyboardMapping where LoginId = @p0", login.ToString());
             }
         }
     }

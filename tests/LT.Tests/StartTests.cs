@@ -63,8 +63,7 @@ namespace LT.Tests
         [Fact]
         public void Login_ANewerVersionOnTheServerIsAnUpdate()
         {
-            // The login's question once signed in online (frmSplash.btnOK_Click): true leads to
-            // the download and Updater.exe.
+            // Asked at the online login (frmSplash.btnOK_Click): true leads to the download and Updater.exe.
             _LTObjectModel model = Program.ObjectModel;
             var config = model.ConfigInfo;
             using (var online = CacheFixture.GoOnline())

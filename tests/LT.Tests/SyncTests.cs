@@ -110,7 +110,7 @@ namespace LT.Tests
             try { Directory.Delete(_Dir, true); } catch { }
         }
 
-        private int syncedLast(Guid SyncSetId, Action<LTClientCacheSyncAgent> Before = null)
+        private int syncedLast(Guid SyncSetId)
         {
             int percent = -1;
             var agent = new LTClientCacheSyncAgent(Program.ObjectModel.SyncServiceClient) { SyncSetId = SyncSetId };
@@ -138,32 +138,17 @@ namespace LT.Tests
         private SyncServerFixture Server => _Online.Server;
 
         [Fact]
-        public void CacheSync_BringsTheSetsGamesTeamsAndPlayers()
+        public void CacheSync_BringsTheSetsGames_AgainUpdatesAChangedRowAndRecreatesDroppedTables()
         {
             Guid set = Guid.NewGuid();
             Assert.True(Program.ObjectModel.LogIn("tester", "x", out _));
-            Assert.True(Program.ObjectModel.sendSyncSetInfos(set, new List<int> { 3002 }));
-
+            Assert.True(Program.ObjectModel.sendSyncSetInfos(set, new List<int> { 3005 }));
             Assert.Equal(100, syncedLast(set));
-
             using (LTClientContext ctx = Objects.GetNewDataContext())
             {
-                Assert.Equal(new[] { 3002 }, ctx.tblSpiel.Select(x => x.DORLERIXSpielId).ToArray());
-                Assert.Equal(new[] { 203, 204 }, ctx.tblTeam.Select(x => x.DORLERIXTeamId).OrderBy(x => x).ToArray());
+                Assert.Equal(new[] { 3005 }, ctx.tblSpiel.Select(x => x.DORLERIXSpielId).ToArray());
+                Assert.Equal(new[] { 201, 204 }, ctx.tblTeam.Select(x => x.DORLERIXTeamId).OrderBy(x => x).ToArray());
             }
-            vSpiel game = Objects.GetGame(3002);
-            game.LoadSpielDetails();
-            Assert.Equal("HSG Bergli", game.TeamHeimName);
-            Assert.Contains(game.Spieler, x => x.DORLERIXTeamId == 203);
-            Assert.Contains(game.Spieler, x => x.DORLERIXTeamId == 204);
-        }
-
-        [Fact]
-        public void CacheSync_AgainUpdatesAChangedRowAndRecreatesDroppedTables()
-        {
-            Guid set = Guid.NewGuid();
-            Assert.True(Program.ObjectModel.SyncServiceClient.SendSyncSet(set, new[] { 3005 }, TesterId));
-            Assert.Equal(100, syncedLast(set));
 
             Server.Query("update tblTeam set strTeamName = 'SC Talweg 1925' where DORLERIXTeamId = 204");
             Assert.Equal(100, syncedLast(set));
@@ -174,7 +159,8 @@ namespace LT.Tests
             vSpiel game = Objects.GetGame(3005);
             game.LoadSpielDetails();
             Assert.Equal("HC Nordstadt", game.TeamGastName);
-            Assert.NotEmpty(game.Spieler);
+            Assert.Contains(game.Spieler, x => x.DORLERIXTeamId == 204);
+            Assert.Contains(game.Spieler, x => x.DORLERIXTeamId == 201);
         }
     }
 }

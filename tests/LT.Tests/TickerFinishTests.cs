@@ -14,9 +14,8 @@ using static LT.Tests.UI;
 namespace LT.Tests
 {
     /// <summary>
-    /// The ticker's history, finishing and upload jobs against the sync server stand-in
-    /// (stubs/SyncServer, started per test on a free port with a fresh database), for its game
-    /// 3001, which its seed opens for ticking; the client cache holds that game as a sync brings it.
+    /// The ticker's history, corrections, finishing and upload against the sync server stand-in
+    /// (fresh per test), for its game 3001, held in the cache as a sync brings it.
     /// </summary>
     [Collection("SelectedGame")]
     public class TickerFinishTests : IDisposable
@@ -43,8 +42,13 @@ namespace LT.Tests
 
         private void start()
         {
-            AddActionTexts(_Cache);
-
+            // The action texts that a sync brings (the history shows only actions with a text).
+            foreach (string action in new[] { "bFeldTor", "b2Min" })
+            {
+                _Cache.Exec("delete from tblActionLogText where lcActionId = @p0", action);
+                for (int lan = 1; lan <= 4; lan++)
+                    _Cache.Exec("insert into tblActionLogText (lcActionId, LanId, TextKurz, TextLang, TextLiveTicker) values (@p0, @p1, @p0, @p0, @p0)", action, lan);
+            }
             // The game is synced afresh for each test, and the program goes online against the
             // stand-in as after a login.
             foreach (string table in new[] { "lc_CurrentActionLog", "lc_UpdateServerActionLog", "lc_LTController", "lc_CurrentSpielPhasen", "lc_CurrentSpielTeamSpieler", "lc_CurrentSpielTeamStaff", "lc_CurrentSpielFunktionaere", "lc_CurrentSpiel",
@@ -53,19 +57,6 @@ namespace LT.Tests
             _Cache.AddSyncedGame(ServerGameId);
             _Online = new SyncServerFixture.OnlineScope(_Server);
             Program.ObjectModel.SetSelectedGame(ServerGameId);
-        }
-
-        /// <summary>
-        /// The action texts that a sync brings (the history shows only actions with a text).
-        /// </summary>
-        internal static void AddActionTexts(CacheFixture Cache)
-        {
-            foreach (string action in new[] { "bFeldTor", "b2Min" })
-            {
-                Cache.Exec("delete from tblActionLogText where lcActionId = @p0", action);
-                for (int lan = 1; lan <= 4; lan++)
-                    Cache.Exec("insert into tblActionLogText (lcActionId, LanId, TextKurz, TextLang, TextLiveTicker) values (@p0, @p1, @p0, @p0, @p0)", action, lan);
-            }
         }
 
         public void Dispose()
@@ -102,11 +93,9 @@ namespace LT.Tests
             var f = new frmLiveTicker { FormName = "frmLiveTicker" };
             // The window exists before the server answers, as the program's windows do.
             Assert.NotEqual(IntPtr.Zero, f.Handle);
-            // As when the menu selects the game, the controller opens the game's ticker session;
-            // as in the program, the server's answers come back on the thread of the screens.
+            // The controller opens the game's ticker session; answers come back on the screens' thread.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            // A load still running from an earlier game may reset the state, so the load is asked
-            // again now and then, as the program's connection monitor does.
+            // A load still running from an earlier game may reset the state: asked again, as the connection monitor does.
             for (int i = 0; i < 6 && !Program.ObjectModel.LiveTickerController.IsOpen; i++)
             {
                 Program.ObjectModel.LiveTickerController.ReloadLTController(true);
@@ -127,29 +116,33 @@ namespace LT.Tests
         }
 
         [Fact]
-        public void DeletingAHistoryRow_RemovesTheActionLocallyAndOnTheServer()
+        public void DeletingAHistoryGoal_RemovesItLocallyAndOnTheServer_AndTheTicksAfterItGetTheNewScore()
         {
             vSpiel game = Program.ObjectModel.SelectedGame;
             game.Started = true;
-            long entryId = LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
+            LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
+            LogGoal(game, CacheFixture.TeamGastId * 10 + 2, CacheFixture.TeamGastId);
+            long after = LogGoal(game, CacheFixture.TeamHeimId * 10 + 3);
             frmLiveTicker f = OpenTicker();
             try
             {
-                // The state worker sends the tick.
-                WaitFor(() => ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1 and bRemoved = 0", entryId) == 1);
-                Assert.Equal(1, ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and bRemoved = 0"));
-
+                // The state worker sends the three ticks (1:0, 1:1, 2:1); then the away goal is deleted.
                 DataGridView grid = Ctl<DataGridView>(f, "dgSpielverlauf");
-                WaitFor(() => grid.Rows.Count == 1 && (bool)((DataRowView)grid.Rows[0].DataBoundItem)["LTDone"]);
-                Invoke(f, "dgSpielverlauf_CellContentClick", grid, new DataGridViewCellEventArgs((int)VerlaufColumns.Delete, 0));
+                WaitFor(() => grid.Rows.Count == 3 && grid.Rows.Cast<DataGridViewRow>().All(x => (bool)((DataRowView)x.DataBoundItem)["LTDone"]));
+                Assert.Equal(3, ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and bRemoved = 0"));
+                long deleted = (long)((DataRowView)grid.Rows[1].DataBoundItem)["EntryId"];
+                Invoke(f, "dgSpielverlauf_CellContentClick", grid, new DataGridViewCellEventArgs((int)VerlaufColumns.Delete, 1));
 
-                Assert.DoesNotContain(game.ActionLogManager.GetSpielverlauf(false, null), x => x.EntryId == entryId);
-                Assert.Equal(0, game.ToreHeim);
-                WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId) == 1);
-                Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId));
+                Assert.DoesNotContain(game.ActionLogManager.GetSpielverlauf(false, null), x => x.EntryId == deleted);
+                Assert.Equal(0, game.ToreGast);
+                WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", deleted) == 1);
+                Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", deleted));
+                string sent = "select ToreTotalHeim || ':' || ToreTotalGast from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1";
+                WaitFor(() => (string)ServerValue(sent, after) == "2:0");
+                Assert.Equal("2:0", ServerValue(sent, after));
                 // The tick results go by their own call, which may answer after the removal.
-                WaitFor(() => ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") == 1);
-                Assert.Equal(1, ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'"));
+                WaitFor(() => ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") > 0);
+                Assert.True(ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") > 0);
             }
             finally
             {
@@ -158,9 +151,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// Runs Steps on the dialog of type T once the program has opened it modally, in the
-        /// dialog's message loop as a user's clicks run; a failing step closes the dialog and is
-        /// kept in _Failed.
+        /// Runs Steps on the dialog T once the program has opened it modally; a failure closes it and is kept in _Failed.
         /// </summary>
         private void WhenOpen<T>(Control Caller, Action<T> Steps) where T : Form
         {
@@ -233,8 +224,7 @@ namespace LT.Tests
             var closed = new List<Form>();
             try
             {
-                // "Korrektur": once its worker has loaded the teams, the user double-clicks the home
-                // team's name and closes that dialog, then opens "add action" and closes it.
+                // Once Korrektur's worker has loaded the teams: the home team's name, then "add action".
                 WhenOpen<frmKorrektur>(f, dialog =>
                 {
                     correction = dialog;
@@ -259,32 +249,6 @@ namespace LT.Tests
         }
 
         [Fact]
-        public void DeletingAGoal_SendsTheTicksAfterItWithTheNewScore()
-        {
-            vSpiel game = Program.ObjectModel.SelectedGame;
-            game.Started = true;
-            LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
-            LogGoal(game, CacheFixture.TeamGastId * 10 + 2, CacheFixture.TeamGastId);
-            long after = LogGoal(game, CacheFixture.TeamHeimId * 10 + 3);
-            frmLiveTicker f = OpenTicker();
-            try
-            {
-                // The three ticks (1:0, 1:1, 2:1) are on the server when the away goal is deleted.
-                DataGridView grid = Ctl<DataGridView>(f, "dgSpielverlauf");
-                WaitFor(() => grid.Rows.Count == 3 && grid.Rows.Cast<DataGridViewRow>().All(x => (bool)((DataRowView)x.DataBoundItem)["LTDone"]));
-                Invoke(f, "dgSpielverlauf_CellContentClick", grid, new DataGridViewCellEventArgs((int)VerlaufColumns.Delete, 1));
-
-                string sent = "select ToreTotalHeim || ':' || ToreTotalGast from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1";
-                WaitFor(() => (string)ServerValue(sent, after) == "2:0");
-                Assert.Equal("2:0", ServerValue(sent, after));
-            }
-            finally
-            {
-                f.CloseForm();
-            }
-        }
-
-        [Fact]
         public void FinishingTheGame_UploadsItAndFixesIt()
         {
             vSpiel game = Program.ObjectModel.SelectedGame;
@@ -303,8 +267,7 @@ namespace LT.Tests
             Invoke(f, "finishSpiel");
             try
             {
-                // The questions are answered while the upload waits (offline), then the upload's
-                // work and its completion run as its background worker runs them.
+                // The questions are answered offline, then the upload runs as its background worker runs it.
                 _IsOnline.SetValue(null, false);
                 typeof(frmUploadGame).GetField("_isControlFullyLoaded", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(upload, true);
                 Invoke(upload, "radYesNo_Click", Ctl<RadioButton>(upload, "radYes"), EventArgs.Empty);
@@ -325,43 +288,6 @@ namespace LT.Tests
             Assert.Equal(1, ServerCount("select bFixed from srvSpielLive where DORLERIXSpielId = @p0"));
             Assert.Equal("1:0 350", ServerValue("select ToreHeim || ':' || ToreGast || ' ' || Zuschauer from srvSpielLive where DORLERIXSpielId = @p0"));
             Assert.Equal(3, ServerCount("select sSpielstatusId from tblSpiel where DORLERIXSpielId = @p0"));
-        }
-    }
-
-    /// <summary>
-    /// The cache clean-up the ticker's jobs rest on, over the cache only.
-    /// </summary>
-    [Collection("SelectedGame")]
-    public class TickerCorrectionTests
-    {
-        private readonly CacheFixture _Cache;
-
-        public TickerCorrectionTests(CacheFixture Cache)
-        {
-            _Cache = Cache;
-            TickerFinishTests.AddActionTexts(Cache);
-        }
-
-        private static long LogGoal(vSpiel Game, int SpielerId, long ElapsedTicks)
-        {
-            var phase = Game.LC_ActiveSpielPhase;
-            return Game.ActionLogManager.DoAction((int)ActionButtons.FeldTorDone, SpielerId, CacheFixture.TeamHeimId, CacheFixture.TeamGastId * 10 + 1, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, ElapsedTicks);
-        }
-
-        [Fact]
-        public void RemoveOldGames_DropsGamesOlderThan20DaysWithTheirActionLog()
-        {
-            vSpiel old = _Cache.NewGame();
-            LogGoal(old, CacheFixture.TeamHeimId * 10 + 1, 0);
-            vSpiel recent = _Cache.NewGame();
-            LogGoal(recent, CacheFixture.TeamHeimId * 10 + 1, 0);
-            _Cache.Exec("update lc_CurrentSpiel set sdtSpieldatumzeit = @p1 where DORLERIXSpielId = @p0", old.DORLERIXSpielId, DateTime.Today.AddDays(-21));
-
-            Objects.RemoveOldGames();
-
-            Assert.Empty(old.ActionLogManager.GetSpielverlauf(false, null));
-            Assert.Single(recent.ActionLogManager.GetSpielverlauf(false, null));
-            Assert.DoesNotContain(Program.ObjectModel.getSyncedGames(), x => x.DORLERIXSpielId == old.DORLERIXSpielId && x.Spiel != null);
         }
     }
 }

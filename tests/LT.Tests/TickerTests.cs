@@ -228,13 +228,16 @@ namespace LT.Tests
         [Fact]
         public void KeysOfTheKeySetUp_DoTheirActions_AlsoWithShift()
         {
+            Action<Control, Keys> press = (target, key) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { new KeyEventArgs(key) });
             // The user presses G in the field of "Tor" and Shift+2 in that of "2 Minuten", and saves.
             using (var setUp = new frmConfigureKeyboardKeys())
             {
                 setUp.Show();
                 var fields = Ctl<Panel>(setUp, "pKeyboardMapping").Controls.OfType<LTTextboxAssignment>().ToList();
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fields.Single(x => x.ActionId == 8), new object[] { new KeyEventArgs(Keys.G) });
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fields.Single(x => x.ActionId == 64), new object[] { new KeyEventArgs(Keys.Shift | Keys.D2) });
+                // One field for each of the 24 actions.
+                Assert.Equal(24, fields.Select(x => x.ActionId).Distinct().Count());
+                press(fields.Single(x => x.ActionId == 8), Keys.G);
+                press(fields.Single(x => x.ActionId == 64), Keys.Shift | Keys.D2);
                 Ctl<Button>(setUp, "btnSaveAndClose").PerformClick();
             }
             try
@@ -242,14 +245,13 @@ namespace LT.Tests
                 using (var t = new Ticker(_Fixture))
                 {
                     t.KickOff();
-                    Action<Keys> press = key => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(t.Form, new object[] { new KeyEventArgs(key) });
                     ucPlayer scorer = t.FieldPlayer(t.Home), player = t.FieldPlayer(t.Away);
 
-                    press(Keys.G);
+                    press(t.Form, Keys.G);
                     Ticker.Click(scorer);
                     // Without a key or button, a click books nothing (not the goal again).
                     Ticker.Click(player);
-                    press(Keys.Shift | Keys.D2);
+                    press(t.Form, Keys.Shift | Keys.D2);
                     Ticker.Click(player);
 
                     Assert.Equal(1, t.Clock.ToreHeim);

@@ -7,8 +7,7 @@ using Microsoft.Win32;
 namespace LT.Tests
 {
     /// <summary>
-    /// What the screen tests share: a form's or control's own (designer) field, and waiting with
-    /// the message loop running, as a user waits for a screen.
+    /// A form's or control's own (designer) field, and waiting with the message loop running.
     /// </summary>
     internal static class UI
     {
