@@ -159,7 +159,7 @@ namespace LT.Client.LTSettings
             if (InvokeControl.InvokeRequired)
             {
                 Action<Control, bool> del = new Action<Control, bool>(InvokeIsEnabled);
-                this.Invoke(del, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(del, new object[] { InvokeControl, value });
             }
             else
             {
@@ -195,7 +195,7 @@ namespace LT.Client.LTSettings
             if (drpVenue.InvokeRequired)
             {
                 Action del = new Action(loadVenueDropdowns);
-                this.Invoke(del);
+                drpVenue.Invoke(del);
             }
             else
             {
@@ -317,7 +317,7 @@ namespace LT.Client.LTSettings
             if (lvGNextGames.InvokeRequired)
             {
                 Action del = new Action(loadNextGames);
-                this.Invoke(del);
+                lvGNextGames.Invoke(del);
             }
             else
             {
@@ -597,7 +597,7 @@ namespace LT.Client.LTSettings
             if (lblDBSync.InvokeRequired)
             {
                 Action<string> del = new Action<string>(setDBSyncText);
-                this.Invoke(del, new object[] { Text });
+                lblDBSync.Invoke(del, new object[] { Text });
             }
             else
             {
@@ -610,7 +610,7 @@ namespace LT.Client.LTSettings
             if (lblSyncStatus.InvokeRequired)
             {
                 Action<string> del = new Action<string>(setSyncStatusText);
-                this.Invoke(del, new object[] { Text });
+                lblSyncStatus.Invoke(del, new object[] { Text });
             }
             else
             {

@@ -177,7 +177,7 @@ namespace LT.Client.LTSettings
         {
             if (InvokeControl.InvokeRequired)
             {
-                this.Invoke(new Action<Control, bool>(InvokeIsEnabled), new object[] { InvokeControl, value});
+                InvokeControl.Invoke(new Action<Control, bool>(InvokeIsEnabled), new object[] { InvokeControl, value});
             }
             else
             {
@@ -333,7 +333,7 @@ namespace LT.Client.LTSettings
         {
             if (lblDBSync.InvokeRequired)
             {
-                this.Invoke(new Action<string>(setDBSyncText), new object[] { Text });
+                lblDBSync.Invoke(new Action<string>(setDBSyncText), new object[] { Text });
             }
             else
             {
@@ -346,7 +346,7 @@ namespace LT.Client.LTSettings
         {
             if (lblSyncStatus.InvokeRequired)
             {
-                this.Invoke(new Action<string>(setSyncStatusText), new object[] { Text });
+                lblSyncStatus.Invoke(new Action<string>(setSyncStatusText), new object[] { Text });
             }
             else
             {
@@ -720,7 +720,7 @@ namespace LT.Client.LTSettings
             {
                 Action a = new Action(this.loadVenueDropdowns);
 
-                this.Invoke(a);
+                drpVenueOther.Invoke(a);
                 return;
             }
 
@@ -800,7 +800,7 @@ namespace LT.Client.LTSettings
             if (this.pGames.InvokeRequired)
             {
                 Action a = new Action(this.loadLoadedGames);
-                this.Invoke(a);
+                this.pGames.Invoke(a);
                 return;
             }
             //load Cached Games
@@ -880,7 +880,7 @@ namespace LT.Client.LTSettings
             if (pGames.InvokeRequired)
             {
                 Action a = new Action(this.loadNextGames);
-                this.Invoke(a);
+                pGames.Invoke(a);
                 return;
             }
             int iVenueId = (int)this.drpVenueOther.SelectedValue;

@@ -168,7 +168,7 @@ namespace LT.Client.LiveTicker
             if (InvokeControl.InvokeRequired)
             {
                 // Re-enters itself on the UI thread with the same arguments.
-                this.Invoke(new Action<Control, bool>(InvokeIsOnline), InvokeControl, value);
+                InvokeControl.Invoke(new Action<Control, bool>(InvokeIsOnline), InvokeControl, value);
                 return;
             }
 
@@ -400,10 +400,9 @@ namespace LT.Client.LiveTicker
                         {
                             MessageBox.Show(this, ErrMsg
                             , ResManager.Instance.GetText("txt0165"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            // Restores the displayed time from the original value, not the last
-                            // accepted one, so a failed edit also discards an earlier valid change
-                            // in the cell while Totelseconds_New keeps it.
-                            dGSpieler.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Helper.GetTimeStringFromSeconds(EditItem.Totelseconds_Old);
+                            // Restores the displayed time from the last accepted value, the one
+                            // that is saved.
+                            dGSpieler.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Helper.GetTimeStringFromSeconds(EditItem.Totelseconds_New);
                         }
                         break;
                     default:
