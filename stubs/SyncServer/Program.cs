@@ -21,7 +21,7 @@ namespace SyncServer
 			Directory.CreateDirectory(dataDir);
 			string dbFile = Path.Combine(dataDir, "SyncServer.sqlite");
 			Db.Create(dbFile, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.sql"));
-			Db.Exec("UPDATE tblSysConfiguration SET configValue = @url WHERE configType = 'interface' AND configSection = 'medialogger' AND configParam = 'url'", new { url = "http://127.0.0.1:" + livePort });
+			Db.Exec("UPDATE tblSysConfiguration SET configValue = @url WHERE configType = @type AND configSection = @section AND configParam = @param", new { url = "http://127.0.0.1:" + livePort, type = "interface", section = "medialogger", param = "url" });
 
 			// The same message sizes and reader quotas as the client's binding.
 			var binding = new BasicHttpBinding(BasicHttpSecurityMode.None)

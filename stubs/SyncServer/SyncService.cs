@@ -422,6 +422,12 @@ namespace SyncServer
 			Log("UpdateActionTickResult", SpielId, dtActionTickResult);
 			if (!SessionOpen(SpielId, SessionKey)) { return false; }
 			KeepTable("UpdateActionTickResult", SpielId, null, SessionKey, dtActionTickResult);
+			// The running score of each tick as the client's log now holds it (after a deletion).
+			foreach (DataRow r in dtActionTickResult.Rows)
+			{
+				Db.Exec("UPDATE srvTick SET ToreTotalHeim = @heim, ToreTotalGast = @gast, dtUpdated = @now WHERE DORLERIXSpielId = @SpielId AND EntryId = @id",
+					new { SpielId, id = r.V<long>("LCEntryId"), heim = r.V<int?>("iToreHeim"), gast = r.V<int?>("iToreGast"), now = DateTime.Now });
+			}
 			return true;
 		}
 
@@ -455,7 +461,7 @@ namespace SyncServer
 		const string SetTeams = "(SELECT lTeamA FROM tblSpiel WHERE DORLERIXSpielId IN " + SetGames + " UNION SELECT lTeamB FROM tblSpiel WHERE DORLERIXSpielId IN " + SetGames + ")";
 
 		/// <summary>The rows of a table that the sync set's client holds: the set's games with their
-		/// teams, core squads (the rest of a roster is found through GetKaderlisteSpieler), players, line-ups, officials and livestream rows; the other tables whole.</summary>
+		/// teams, core squads and players entered by hand, guests too (the rest of a roster is found through GetKaderlisteSpieler), players, line-ups, officials and livestream rows; the other tables whole.</summary>
 		static readonly Dictionary<string, string> SetFilters = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
 		{
 			{ "tblSpiel", "DORLERIXSpielId IN " + SetGames },
@@ -464,7 +470,7 @@ namespace SyncServer
 			{ "tblEinsatzFunktionaer", "DORLERIXSpielId IN " + SetGames },
 			{ "tblSpielLivestreamInterface", "DORLERIXSpielId IN " + SetGames },
 			{ "tblTeam", "DORLERIXTeamId IN " + SetTeams },
-			{ "tblTeamSpieler", "DORLERIXTeamId IN " + SetTeams + " AND bStammKader = 1" },
+			{ "tblTeamSpieler", "DORLERIXTeamId IN " + SetTeams + " AND (bStammKader = 1 OR DORLERIXSpielerId IN (SELECT ManuellSpielerId FROM tblSpielerManuell))" },
 			{ "tblSpieler", "DORLERIXSpielerId IN (SELECT DORLERIXSpielerId FROM tblTeamSpieler WHERE DORLERIXTeamId IN " + SetTeams + ")" },
 			{ "tblFunktionaer", "DORLERIXFunktionaerId IN (SELECT v FROM (" + string.Join(" UNION ", new[] { "SR1Id", "SR2Id", "Insp1Id", "Insp2Id", "Del1Id", "Del2Id", "ZN1Id", "ZN2Id" }
 				.Select(c => "SELECT " + c + " AS v FROM tblEinsatzFunktionaer WHERE DORLERIXSpielId IN " + SetGames)) + "))" },

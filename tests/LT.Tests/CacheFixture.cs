@@ -83,6 +83,7 @@ namespace LT.Tests
             foreach (string action in new[] { "bFeldTor", "b7mTor", "bFeldParade", "bVerwarnung", "b2Min", "bTO" })
                 Exec("insert into tblActionLogText (lcActionId, LanId, TextKurz, TextLang) values (@p0, 1, @p0, @p1)", action, action + " lang");
             Exec("insert into tblFunktionaer (DORLERIXPersonId, DORLERIXFunktionaerId, strName, strVorname, sdtGeburtGruendung, DORLERIXFunktion) values (7001, 801, 'Schiri', 'Sepp', @p0, 'SR')", new DateTime(1980, 5, 5));
+            Exec("insert into tblFunktionaer (DORLERIXPersonId, DORLERIXFunktionaerId, strName, strVorname, sdtGeburtGruendung, DORLERIXFunktion) values (7002, 802, 'Uhr', 'Ueli', @p0, 'ZN')", new DateTime(1980, 5, 5));
             AddSyncedGame(GameId);
             Exec("insert into lc_CurrentSpielLivestreamSettings (DORLERIXSpielId, InterfaceTenantId, Enabled, LogAPIRequestAndResponse) values (@p0, 10, 1, 0)", GameId);
 
@@ -96,7 +97,7 @@ namespace LT.Tests
 
         /// <summary>
         /// Adds a game as a sync brings it: today 19:30, both teams, three players of each team in
-        /// the line-up, one official per team and the first referee.
+        /// the line-up, one official per team, the first referee and the timekeeper.
         /// </summary>
         public void AddSyncedGame(int DORLERIXSpielId)
         {
@@ -109,7 +110,7 @@ namespace LT.Tests
                     Exec("insert into tblTeamSpielerEinsatz (DORLERIXSpielId, DORLERIXTeamId, DORLERIXSpielerId, sDressNr) values (@p0, @p1, @p2, @p3)", DORLERIXSpielId, team, team * 10 + i, i + 10);
                 Exec("insert into tblTeamStaffEinsatz (DORLERIXSpielId, DORLERIXTeamId, iOfficialRank, strName, bIsLizTrainer) values (@p0, @p1, 1, @p2, 1)", DORLERIXSpielId, team, team == TeamHeimId ? "Trainer Heim" : "Trainer Gast");
             }
-            Exec("insert into tblEinsatzFunktionaer (DORLERIXSpielId, SR1Id, bManuell) values (@p0, 801, 0)", DORLERIXSpielId);
+            Exec("insert into tblEinsatzFunktionaer (DORLERIXSpielId, SR1Id, ZN1Id, bManuell) values (@p0, 801, 802, 0)", DORLERIXSpielId);
             Exec("insert into tblSpielLivestreamInterface (DORLERIXSpielId, bDorreMex, bAsport, bNEP, bRED) values (@p0, 0, 0, 0, 0)", DORLERIXSpielId);
         }
 

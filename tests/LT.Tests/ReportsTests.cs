@@ -83,6 +83,8 @@ namespace LT.Tests
             Assert.Contains("2:1", spielbericht);
             Assert.Contains("12:00", spielbericht);
             Assert.Contains("20:00", spielbericht);
+            // The headings over the licence number, the goals and the 7m goals.
+            Assert.Contains("Lizenz\nTore\n7m-Tore\n", spielbericht);
 
             string medien = textOf(Factory.CreateReport(ReportType.Medienreport, game));
             Assert.Contains("HC Heim - TV Gast", medien);
@@ -90,9 +92,11 @@ namespace LT.Tests
             Assert.Contains("12:00", medien);
             Assert.Contains("20:00", medien);
 
+            game.Funktionaere.Add(new vFunktionaere { Funktion = (int)DORLERIXFunktion.ZN2, Name = "Feder", Vorname = "Fritz" });
             string matchblatt = textOf(Factory.CreateReport(ReportType.Matchblatt, game));
             Assert.Contains("HC Heim - TV Gast", matchblatt);
             Assert.Contains("Rückraum Hans", matchblatt);
+            Assert.Contains("Uhr Ueli / Feder Fritz", matchblatt);
         }
 
         [Fact]

@@ -86,6 +86,8 @@ namespace LT.Tests
             {
                 Assert.Equal(zuschauerBefore ?? 0, (int)Ctl<NumericUpDown>(f, "numZuschauer").Value);
                 Ctl<NumericUpDown>(f, "numZuschauer").Value = (zuschauerBefore ?? 0) + 7;
+                // Row 5 is the timekeeper (ZN1) that the server assigns.
+                Assert.Equal("Uhr Ueli", Ctl<DataTable>(f, "_dtFunktionaere").Rows[5]["FullName"]);
                 // Row 0 is the first referee (SR1).
                 f.SetFunktionaer(0, new vFunktionaere { DORLERIXFunktionaerId = 424242, Name = "Pfiff", Vorname = "Paul" });
                 DataRow official = Ctl<DataTable>(f, "_dtOfficials").Rows[0];

@@ -68,8 +68,8 @@ namespace LT.Tests
             var config = model.ConfigInfo;
             using (var online = CacheFixture.GoOnline())
             {
-                object version = online.Server.Query("SELECT Value FROM srvConfig WHERE Param = 'CurrentVersion'").Rows[0][0];
-                online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = 'CurrentVersion'", "99.0.0.0");
+                object version = online.Server.Query("SELECT Value FROM srvConfig WHERE Param = @p0", "CurrentVersion").Rows[0][0];
+                online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = @p1", "99.0.0.0", "CurrentVersion");
                 try
                 {
                     Assert.True(model.CheckAndDoUpdate());
@@ -77,7 +77,7 @@ namespace LT.Tests
                 }
                 finally
                 {
-                    online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = 'CurrentVersion'", version);
+                    online.Server.Query("UPDATE srvConfig SET Value = @p0 WHERE Param = @p1", version, "CurrentVersion");
                     model.ConfigInfo = config;
                 }
             }

@@ -138,17 +138,17 @@ namespace LT.Tests
                 WaitFor(() => ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", deleted) == 1);
                 Assert.Equal(1, ServerCount("select bRemoved from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", deleted));
                 string sent = "select ToreTotalHeim || ':' || ToreTotalGast from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1";
+                // The running scores go by the tick results call, which may answer after the removal.
                 WaitFor(() => (string)ServerValue(sent, after) == "2:0");
                 Assert.Equal("2:0", ServerValue(sent, after));
-                // The tick results go by their own call, which may answer after the removal.
-                WaitFor(() => ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") > 0);
-                Assert.True(ServerCount("select count(*) from srvUpload where DORLERIXSpielId = @p0 and Operation = 'UpdateActionTickResult'") > 0);
             }
             finally
             {
                 f.CloseForm();
             }
         }
+
+        private static Form Message() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm");
 
         /// <summary>
         /// Runs Steps on the dialog T once the program has opened it modally; a failure closes it and is kept in _Failed.
@@ -174,7 +174,7 @@ namespace LT.Tests
             long entryId = LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
             int chosen = CacheFixture.TeamHeimId * 10 + 3;
             frmLiveTicker f = OpenTicker();
-            string shown = null;
+            string shown = null, refused = null;
             try
             {
                 WaitFor(() => ServerCount("select count(*) from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId) == 1);
@@ -194,6 +194,12 @@ namespace LT.Tests
                     grid.BeginEdit(true);
                     grid.EditingControl.Text = "00:40";
                     grid.EndEdit();
+                    // A refused time: its message is closed, and the cell shows the time that is saved.
+                    grid.BeginInvoke(new Action(() => { WaitFor(() => Message() != null); Message().Close(); }));
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "99:99";
+                    grid.EndEdit();
+                    refused = (string)grid.Rows[0].Cells[5].FormattedValue;
                     Ctl<Button>(dialog, "btnSaveAndClose").PerformClick();
                 });
                 Invoke(f, "dgSpielverlauf_CellDoubleClick", history, new DataGridViewCellEventArgs(1, 0));
@@ -203,6 +209,7 @@ namespace LT.Tests
                 var entry = game.ActionLogManager.GetSpielverlauf(false, null).Single(x => x.EntryId == entryId);
                 Assert.Equal(chosen, entry.DORLERIXSpielerId);
                 Assert.Equal(40, entry.SecondsTotal);
+                Assert.Equal("00:40", refused);
                 WaitFor(() => chosen + " 40" == ServerValue("select SpielerId || ' ' || TotalSeconds from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId)?.ToString());
                 Assert.Equal(chosen + " 40", ServerValue("select SpielerId || ' ' || TotalSeconds from srvTick where DORLERIXSpielId = @p0 and EntryId = @p1", entryId));
             }
@@ -218,9 +225,12 @@ namespace LT.Tests
             vSpiel game = Program.ObjectModel.SelectedGame;
             game.Started = true;
             LogGoal(game, CacheFixture.TeamHeimId * 10 + 2);
+            var phase = game.LC_ActiveSpielPhase;
+            game.ActionLogManager.DoTimeOut(CacheFixture.TeamHeimId, phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, 0);
             frmLiveTicker f = OpenTicker();
             frmKorrektur correction = null;
             int loaded = 0;
+            string timeout = null;
             var closed = new List<Form>();
             try
             {
@@ -230,7 +240,7 @@ namespace LT.Tests
                     correction = dialog;
                     WaitFor(() => Ctl<DataGridView>(dialog, "dGHeim").Rows.Count == 3);
                     loaded = Ctl<DataGridView>(dialog, "dGHeim").Rows.Count;
-                    WhenOpen<frmKorrekturSpieler>(dialog, x => { closed.Add(x); x.Close(); });
+                    WhenOpen<frmKorrekturSpieler>(dialog, x => { closed.Add(x); var cell = Ctl<DataGridView>(x, "dGSpieler").Rows.Cast<DataGridViewRow>().Single(r => (int)((DataRowView)r.DataBoundItem)["DORLERIXSpielerId"] == -1).Cells[1]; timeout = cell.FormattedValue + (cell.ReadOnly ? " read-only" : ""); x.Close(); });
                     Invoke(dialog, "txtTeam_DoubleClick", Ctl<Label>(dialog, "txtHeimTeam"), EventArgs.Empty);
                     WhenOpen<frmKorrekturAddAction>(dialog, x => { closed.Add(x); x.Close(); });
                     Invoke(dialog, "btnAddAction_Click", Ctl<Button>(dialog, "btnAddHeimAction"), EventArgs.Empty);
@@ -245,6 +255,8 @@ namespace LT.Tests
             Assert.Null(_Failed);
             Assert.Equal(3, loaded);
             Assert.Equal(2, closed.Count);
+            // The team's own rows (its timeout) show its name and are locked.
+            Assert.Equal(game.TeamHeimName + " read-only", timeout);
             Assert.All(closed.Append(correction), x => Assert.True(x.IsDisposed));
         }
 

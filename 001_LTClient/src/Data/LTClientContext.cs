@@ -91,8 +91,7 @@ namespace LT.Client.Data
         /// <summary>
         /// Copies the home and away goal counts of each entry onto the cached action log row of the
         /// game with the same EntryId. Entries without a matching row are skipped, and everything is
-        /// saved in one call. A row whose score changes (a goal before it was deleted) gets a server
-        /// update, so the tick controller sends its tick again with that score.
+        /// saved in one call.
         /// </summary>
         internal static void SyncToActionLogResult(this System.Collections.Generic.List<LT.Client.Data.vSpielverlaufEntry> entries, int DORLERIXSpielId)
         {
@@ -103,8 +102,6 @@ namespace LT.Client.Data
                 LT.Client.SyncClient.lc_CurrentActionLog actionLog = ctx.lc_CurrentActionLog.Where(y => y.EntryId == x.EntryId && y.DORLERIXSpielId == DORLERIXSpielId).FirstOrDefault();
                 if(actionLog != null)
                 {
-                    if ((actionLog.ToreHeim != x.ToreHeim || actionLog.ToreGast != x.ToreGast) && !ctx.lc_UpdateServerActionLog.Any(y => y.EntryId == x.EntryId && y.DORLERIXSpielId == DORLERIXSpielId))
-                        ctx.AddTolc_UpdateServerActionLog(new LT.Client.SyncClient.lc_UpdateServerActionLog { EntryId = x.EntryId, DORLERIXSpielId = DORLERIXSpielId, bRemove = false });
                     actionLog.ToreHeim = x.ToreHeim;
                     actionLog.ToreGast = x.ToreGast;
                 }

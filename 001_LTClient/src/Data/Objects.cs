@@ -294,7 +294,7 @@ namespace LT.Client.Data
             {
                 // Each slot joins tblEinsatzFunktionaer on its own id column and also requires a
                 // matching DORLERIXFunktion code. The slots are SR1→1, SR2→2, Insp1→3, Insp2→4, Del1→5,
-                // Del2→6 and ZN2→8. Slot 7 is never filled from synchronized data.
+                // Del2→6, ZN1→7 and ZN2→8.
                 List<vFunktionaere> funks = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.SR1Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "SR")).Select(
                         iPerson => new vFunktionaere
                         {
@@ -379,6 +379,21 @@ namespace LT.Client.Data
                         Name = iPerson.iPerson.strName,
                         Vorname = iPerson.iPerson.strVorname,
                         DORLERIXFunktionaerId = (iPerson.iEinsatzFunk.Del2Id ?? 0),
+                        DORLERIXPersonId = iPerson.iPerson.DORLERIXPersonId,
+                        ManualSet = true
+                    }).ToList();
+                if (found.Count > 0)
+                    funks.Add(found.First());
+
+                found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.ZN1Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "ZN")).Select(
+                    iPerson => new vFunktionaere
+                    {
+                        Funktion = 7,
+                        DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
+                        GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
+                        Name = iPerson.iPerson.strName,
+                        Vorname = iPerson.iPerson.strVorname,
+                        DORLERIXFunktionaerId = (iPerson.iEinsatzFunk.ZN1Id ?? 0),
                         DORLERIXPersonId = iPerson.iPerson.DORLERIXPersonId,
                         ManualSet = true
                     }).ToList();

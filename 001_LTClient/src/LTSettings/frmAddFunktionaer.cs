@@ -27,14 +27,17 @@ namespace LT.Client.LTSettings
 			DGKaderliste.AutoGenerateColumns = false;
 			
 			this.DORLERIXFunktion = funktion;
-			// The handler is never removed, so Program keeps a reference to this form after it
-			// closes.
 			Program.OnWebSerivceConnectionChanged += new LT.Library.Events.WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
-			FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+			FormClosed += new FormClosedEventHandler(frmAddFunktionaer_FormClosed);
 			this.setInitialOnlineOffline(Program.IsOnline);
 			this.Funktion = Objects.DORLERIXFunktionToString(funktion);
 			this._FilterFunkionaerId = new List<Int32>();
 			ReloadLanguage();
+		}
+
+		private void frmAddFunktionaer_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
 		}
 
 		private void Program_OnWebSerivceConnectionChanged(bool Connected)
@@ -54,7 +57,7 @@ namespace LT.Client.LTSettings
 				Action<Control , bool> act = new Action<Control, bool>(InvokeIsOnline);
 				// Marshals to the UI thread, because the connection event can be raised from
 				// another thread.
-				this.Invoke(act, new object[] { InvokeControl , value });
+				InvokeControl.Invoke(act, new object[] { InvokeControl , value });
 				return;
 			}
 
@@ -169,7 +172,7 @@ namespace LT.Client.LTSettings
 				Action<Object> act = new Action<Object>(setDataSource);
 				// Passes null as the argument array. The delegate takes one parameter, so this
 				// call relies on Invoke's handling of a null argument list.
-				this.Invoke(act, null);
+				DGKaderliste.Invoke(act, null);
 				return;
 			}
 		  this.DGKaderliste.DataSource = this._dtFunktionaere.DefaultView;

@@ -52,7 +52,7 @@ namespace LT.Client.LTSettings
             ResManager.Instance.SetControlText(pSearch, typeof(Label));
             colName.HeaderText = ResManager.Instance.GetText("txt0057");
             colGebDatum.HeaderText = ResManager.Instance.GetText("txt0073");
-            colLizenz.HeaderText = ResManager.Instance.GetText("txt0109");
+            colLizenz.HeaderText = ResManager.Instance.GetText("txt0290");
             btnAdd.Text = ResManager.Instance.GetText(btnAdd.Tag.ToString());
             btnAddGast.Text = ResManager.Instance.GetText(btnAddGast.Tag.ToString());
             btnClose.Text = ResManager.Instance.GetText(btnClose.Tag.ToString());
@@ -77,7 +77,7 @@ namespace LT.Client.LTSettings
                 try
                 {
                     Action<Control, bool> act = new Action<Control, bool>(InvokeIsOnline);
-                    this.Invoke(act, new object[] { InvokeControl, value });
+                    InvokeControl.Invoke(act, new object[] { InvokeControl, value });
                 }
                 catch { }
                 return;

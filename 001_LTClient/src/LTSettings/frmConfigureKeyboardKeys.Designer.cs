@@ -48,11 +48,16 @@ namespace LT.Client.LTSettings
             InitializeComponent();
 
             Program.OnWebSerivceConnectionChanged += Program_OnWebSerivceConnectionChanged;
-            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+            FormClosed += new FormClosedEventHandler(frmConfigureKeyboardKeys_FormClosed);
 
             loadLables();
 
             loadStaticData();
+        }
+
+        private void frmConfigureKeyboardKeys_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
         }
 
         private void Program_OnWebSerivceConnectionChanged(bool Connected)
@@ -70,7 +75,7 @@ namespace LT.Client.LTSettings
             if (InvokeControl.InvokeRequired)
             {
                 Action<Control, bool> a = new Action<Control, bool>(InvokeIsOnline);
-                this.Invoke(a, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(a, new object[] { InvokeControl, value });
             }
             else
             {

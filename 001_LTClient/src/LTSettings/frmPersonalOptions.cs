@@ -55,10 +55,8 @@ namespace LT.Client.LTSettings
             InitializeComponent();
             m_LoggedInUser = Program.ObjectModel.LoggedInUser;
 
-            // The handler stays subscribed to a program-wide event after the form closes, and it
-            // keeps the form referenced.
             Program.OnWebSerivceConnectionChanged += Program_OnWebSerivceConnectionChanged;
-            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+            FormClosed += new FormClosedEventHandler(frmPersonalOptions_FormClosed);
 
             // This empty dropdown table stays in place when the user has no favourite venues.
             m_dtMyFavVenues = Objects.GetDefaultTableForDropdown();
@@ -176,6 +174,11 @@ namespace LT.Client.LTSettings
             }
         }
 
+        private void frmPersonalOptions_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+        }
+
         /// <summary>
         ///     globales Program Event Web Server Verbindung beendet
         ///     visuelle Darstellung des Button online OF
@@ -204,7 +207,7 @@ namespace LT.Client.LTSettings
             if (InvokeControl.InvokeRequired)
             {
                 var d = new Action<Control, bool>(InvokeIsOnline);
-                Invoke(d, new object[] {InvokeControl, value});
+                InvokeControl.Invoke(d, new object[] {InvokeControl, value});
             }
             else
             {

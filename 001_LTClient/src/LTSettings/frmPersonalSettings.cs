@@ -24,7 +24,7 @@ namespace LT.Client.LTSettings
             // apply to that instance before SaveLoggedInUser persists it.
             m_LoggedInUser = Program.ObjectModel.LoggedInUser.LCLogin;
             Program.OnWebSerivceConnectionChanged += Program_OnWebSerivceConnectionChanged;
-            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+            FormClosed += new FormClosedEventHandler(frmPersonalSettings_FormClosed);
             loadLables();
             loadStaticData();
         }
@@ -96,6 +96,11 @@ namespace LT.Client.LTSettings
             //Refresh others
             drpMatchUhr_SelectionChangeCommitted(null, null);
         }
+        private void frmPersonalSettings_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+        }
+
         /// <summary>
         /// When we lose the connection to webserver we still want to work offline. We disable only the datasync options
         /// </summary>
@@ -131,7 +136,7 @@ namespace LT.Client.LTSettings
             if (InvokeControl.InvokeRequired)
             {
                 Action<Control, bool> d = new Action<Control, bool>(InvokeIsOnline);
-                Invoke(d, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(d, new object[] { InvokeControl, value });
             }
             else
             {

@@ -45,7 +45,7 @@ namespace LT.Client.LiveTicker
             InitializeComponent();
 
             Program.OnWebSerivceConnectionChanged += new LT.Library.Events.WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
-            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+            FormClosed += new FormClosedEventHandler(frmKorrektur_FormClosed);
 
             m_SelectedSpiel = Program.ObjectModel.SelectedGame;
             dGHeim.AutoGenerateColumns = false;
@@ -140,6 +140,11 @@ namespace LT.Client.LiveTicker
         #endregion
 
         #region Event Handler
+
+        private void frmKorrektur_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+        }
 
         protected void Program_OnWebSerivceConnectionChanged(bool Connected)
         {
@@ -301,7 +306,7 @@ namespace LT.Client.LiveTicker
             if (drpSpielphase.InvokeRequired)
             {
                 var d = new Action<DataTable, string>(setDrpSource);
-                Invoke(d, new object[] { dt, selPhase });
+                drpSpielphase.Invoke(d, new object[] { dt, selPhase });
                 return;
             }
             else
@@ -624,14 +629,15 @@ namespace LT.Client.LiveTicker
         private void showKorrekturSpielerWindow(int SpielerId)
         {
             
-            using var fs = new frmKorrekturSpieler(SpielerId, iEditTeamId, m_SelectedSpiel.TeamHeimId == iEditTeamId ? m_SelectedSpiel.TeamHeimName : m_SelectedSpiel.TeamGastName, sCurrentPhaseText);
-
-            fs.OnDataSaved += new EventHandler(fs_OnDataSaved);
-            // Changes are applied both on each OnDataSaved event and once more when the dialog
-            // closes with OK. The duplicate checks below keep the reload lists free of repeats.
-            if (fs.ShowDialog() == DialogResult.OK)
+            using (frmKorrekturSpieler fs = new frmKorrekturSpieler(SpielerId, iEditTeamId, m_SelectedSpiel.TeamHeimId == iEditTeamId ? m_SelectedSpiel.TeamHeimName : m_SelectedSpiel.TeamGastName, sCurrentPhaseText))
             {
-                updateFromManualEdit(fs);
+                fs.OnDataSaved += new EventHandler(fs_OnDataSaved);
+                // Changes are applied both on each OnDataSaved event and once more when the dialog
+                // closes with OK. The duplicate checks below keep the reload lists free of repeats.
+                if (fs.ShowDialog() == DialogResult.OK)
+                {
+                    updateFromManualEdit(fs);
+                }
             }
         }
 
@@ -724,13 +730,15 @@ namespace LT.Client.LiveTicker
                 sTeamName = m_SelectedSpiel.TeamHeimName;
             }
 
-            using frmKorrekturAddAction fs = new frmKorrekturAddAction(iTeamId, sTeamName);
-            fs.StartPosition = FormStartPosition.CenterScreen;
-            fs.OnDataSaved += new EventHandler(frmKorr_OnDataSaved);
-            fs.OnResetToreNeeded += new EventHandler(frmKorr_OnResetToreNeeded);
-            if (fs.ShowDialog() == DialogResult.OK)
+            using (frmKorrekturAddAction fs = new frmKorrekturAddAction(iTeamId, sTeamName))
             {
-                DataChanged = true;
+                fs.StartPosition = FormStartPosition.CenterScreen;
+                fs.OnDataSaved += new EventHandler(frmKorr_OnDataSaved);
+                fs.OnResetToreNeeded += new EventHandler(frmKorr_OnResetToreNeeded);
+                if (fs.ShowDialog() == DialogResult.OK)
+                {
+                    DataChanged = true;
+                }
             }
         }
 

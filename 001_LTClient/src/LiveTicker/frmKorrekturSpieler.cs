@@ -38,10 +38,8 @@ namespace LT.Client.LiveTicker
             m_iSelSpielerId = selSpielerId;
             m_iSelTeamId = selTeamId;
             m_sSelTeamName = TeamName;
-            // The handler is added to a static event and this class never removes it, so Program
-            // keeps a reference to the form after it closes.
             Program.OnWebSerivceConnectionChanged += new Library.Events.WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
-            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+            FormClosed += new FormClosedEventHandler(frmKorrekturSpieler_FormClosed);
             dGSpieler.AutoGenerateColumns = false;
             setInitialOnlineOffline(Program.IsOnline);
             grpHeim.Text = sPhaseText;
@@ -109,6 +107,11 @@ namespace LT.Client.LiveTicker
             this.Close();
         }
 
+        private void frmKorrekturSpieler_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+        }
+
         protected void Program_OnWebSerivceConnectionChanged(bool Connected)
         {
             InvokeIsOnline(imgOnlineStatus, Connected);
@@ -126,7 +129,7 @@ namespace LT.Client.LiveTicker
             if (InvokeControl.InvokeRequired)
             {
                 Action<Control, bool> action = InvokeIsOnline;
-                Invoke(action, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(action, new object[] { InvokeControl, value });
             }
             else
             {
@@ -277,6 +280,8 @@ namespace LT.Client.LiveTicker
             {
                 ((DataView)dGSpieler.DataSource).RowFilter = "";
             }
+            // Mono rebuilds the rows on a new sort or filter without a DataBindingComplete.
+            dGSpieler_DataBindingComplete(dGSpieler, null);
         }
 
         private void loadActionDropdown()

@@ -272,7 +272,7 @@ namespace LT.Client.LiveTicker
             if (InvokeControl.InvokeRequired)
             {
                 // Cross-thread calls are re-entered on the UI thread with the same arguments.
-                this.Invoke(new Action<Control, bool>(InvokeIsOnline), InvokeControl, value);
+                InvokeControl.Invoke(new Action<Control, bool>(InvokeIsOnline), InvokeControl, value);
                 return;
             }
 
@@ -311,7 +311,7 @@ namespace LT.Client.LiveTicker
         {
             if (this.pLiveTickerLiveStream.InvokeRequired)
             {
-                this.Invoke(new Action<bool>(DisplayLiveStream), Connected);
+                this.pLiveTickerLiveStream.Invoke(new Action<bool>(DisplayLiveStream), Connected);
                 return;
             }
 
@@ -335,7 +335,7 @@ namespace LT.Client.LiveTicker
         {
             if (this.imgLiveStream.InvokeRequired)
             {
-                this.Invoke(new Action<bool>(InvokeLiveStreamIsConnected), value);
+                this.imgLiveStream.Invoke(new Action<bool>(InvokeLiveStreamIsConnected), value);
                 return;
             }
 
@@ -713,22 +713,24 @@ namespace LT.Client.LiveTicker
 
             if (ShowFinishWizard)
             {
-                using frmFinishWizard fWiz = new frmFinishWizard(Program.ObjectModel);
-                fWiz.StartPosition = FormStartPosition.CenterParent;
-                if (fWiz.ShowDialog(this) == DialogResult.OK)
+                using (frmFinishWizard fWiz = new frmFinishWizard(Program.ObjectModel))
                 {
-                    if (fWiz.SpielFinished == false)
+                    fWiz.StartPosition = FormStartPosition.CenterParent;
+                    if (fWiz.ShowDialog(this) == DialogResult.OK)
                     {
-                        uploadGameStatistics(false);
-                        m_SelectedSpiel.FinishActiveSegment(m_SelectedSpiel.ToreHeim, m_SelectedSpiel.ToreGast);
-                        m_SelectedSpiel.CreateNextPhasen(fWiz.SelectedPhase, fWiz.AnzVerlaengerungen, fWiz.AnzSegmenteProVerlaengerung, fWiz.AnzMinProSegment);
-                        m_SelectedSpiel.SetActivePhase(m_SelectedSpiel.LC_ActiveSpielPhase.PhaseId + 1);
-                        m_SelectedSpiel.LoadElapsedAndMaxSeconds();
-                        finishSegmentSpiel();
-                    }
-                    else
-                    {
-                        finishSpiel();
+                        if (fWiz.SpielFinished == false)
+                        {
+                            uploadGameStatistics(false);
+                            m_SelectedSpiel.FinishActiveSegment(m_SelectedSpiel.ToreHeim, m_SelectedSpiel.ToreGast);
+                            m_SelectedSpiel.CreateNextPhasen(fWiz.SelectedPhase, fWiz.AnzVerlaengerungen, fWiz.AnzSegmenteProVerlaengerung, fWiz.AnzMinProSegment);
+                            m_SelectedSpiel.SetActivePhase(m_SelectedSpiel.LC_ActiveSpielPhase.PhaseId + 1);
+                            m_SelectedSpiel.LoadElapsedAndMaxSeconds();
+                            finishSegmentSpiel();
+                        }
+                        else
+                        {
+                            finishSpiel();
+                        }
                     }
                 }
             }
@@ -738,9 +740,11 @@ namespace LT.Client.LiveTicker
         {
             if (Program.IsOnline == true)
             {
-                using frmUploadGame fUG = new frmUploadGame(Program.ObjectModel, Finish);
-                fUG.StartPosition = FormStartPosition.CenterScreen;
-                fUG.ShowDialog();
+                using (frmUploadGame fUG = new frmUploadGame(Program.ObjectModel, Finish))
+                {
+                    fUG.StartPosition = FormStartPosition.CenterScreen;
+                    fUG.ShowDialog();
+                }
             }
             else
             {
@@ -1326,29 +1330,31 @@ namespace LT.Client.LiveTicker
 
         private void btnCorrection_Click(object sender, EventArgs e)
         {
-            using frmKorrektur fkor = new frmKorrektur();
-            fkor.OnResetToreNeeded += new System.EventHandler(fkor_OnResetToreNeeded);
-
-            if (fkor.ShowDialog() == DialogResult.OK)
+            using (frmKorrektur fkor = new frmKorrektur())
             {
-                try
-                {
-                    loadInitialSpielVerlauf();
-                }
-                catch { };
-                try
-                {
-                    this.ucTeamHome.SyncSpielerFromManualCorrection(fkor.ReloadActionList, fkor.ReloadSpielerList, this.ucClock1.TotalElapsedSeconds);
-                    this.ucTeamAway.SyncSpielerFromManualCorrection(fkor.ReloadActionList, fkor.ReloadSpielerList, this.ucClock1.TotalElapsedSeconds);
-                }
-                catch { };
+                fkor.OnResetToreNeeded += new System.EventHandler(fkor_OnResetToreNeeded);
 
-                ucClock1.RefreshTore();
-                Program.ObjectModel.SendSpielHeaderInfo(m_SelectedSpiel, Program.ObjectModel.LiveTickerController.LTSessionKey);
-                Program.ObjectModel.UploadSummaryTables();
-                Program.ObjectModel.UpdateActionTickResult(true);
+                if (fkor.ShowDialog() == DialogResult.OK)
+                {
+                    try
+                    {
+                        loadInitialSpielVerlauf();
+                    }
+                    catch { };
+                    try
+                    {
+                        this.ucTeamHome.SyncSpielerFromManualCorrection(fkor.ReloadActionList, fkor.ReloadSpielerList, this.ucClock1.TotalElapsedSeconds);
+                        this.ucTeamAway.SyncSpielerFromManualCorrection(fkor.ReloadActionList, fkor.ReloadSpielerList, this.ucClock1.TotalElapsedSeconds);
+                    }
+                    catch { };
 
-                Program.LiveStreamDataServiceController.SendComplete();
+                    ucClock1.RefreshTore();
+                    Program.ObjectModel.SendSpielHeaderInfo(m_SelectedSpiel, Program.ObjectModel.LiveTickerController.LTSessionKey);
+                    Program.ObjectModel.UploadSummaryTables();
+                    Program.ObjectModel.UpdateActionTickResult(true);
+
+                    Program.LiveStreamDataServiceController.SendComplete();
+                }
             }
         }
 
@@ -1375,11 +1381,13 @@ namespace LT.Client.LiveTicker
 
         private void btnDefineKeyboardSettings_Click(object sender, EventArgs e)
         {
-            using frmConfigureKeyboardKeys frmkbk = new frmConfigureKeyboardKeys();
-            frmkbk.StartPosition = FormStartPosition.CenterParent;
-            if (frmkbk.ShowDialog() == DialogResult.OK)
+            using (frmConfigureKeyboardKeys frmkbk = new frmConfigureKeyboardKeys())
             {
-                this.LoadActionKeyMappings();
+                frmkbk.StartPosition = FormStartPosition.CenterParent;
+                if (frmkbk.ShowDialog() == DialogResult.OK)
+                {
+                    this.LoadActionKeyMappings();
+                }
             }
         }
 
@@ -1453,7 +1461,7 @@ namespace LT.Client.LiveTicker
         {
             if (dgSpielverlauf.InvokeRequired)
             {
-                this.Invoke(new Action(setData));
+                dgSpielverlauf.Invoke(new Action(setData));
                 return;
             }
 
@@ -1498,7 +1506,7 @@ namespace LT.Client.LiveTicker
         {
             if (dgSpielverlauf.InvokeRequired)
             {
-                this.Invoke(new Action(setDataAfterManipulation));
+                dgSpielverlauf.Invoke(new Action(setDataAfterManipulation));
                 return;
             }
 
@@ -1670,31 +1678,32 @@ namespace LT.Client.LiveTicker
                 int TeamId = (int)rView["DORLERIXTeamId"];
                 string TeamName = GetTeamControl(TeamId)?.TeamName ?? "";
 
-                using frmKorrekturAction frmAction = new frmKorrekturAction(EntryId, TeamId, TeamName);
-
-                if (frmAction.ShowDialog() == DialogResult.OK)
+                using (frmKorrekturAction frmAction = new frmKorrekturAction(EntryId, TeamId, TeamName))
                 {
-                    if (frmAction.DataHasChanged)
+                    if (frmAction.ShowDialog() == DialogResult.OK)
                     {
-                        try
+                        if (frmAction.DataHasChanged)
                         {
-                            loadInitialSpielVerlauf();
+                            try
+                            {
+                                loadInitialSpielVerlauf();
+                            }
+                            catch { };
+                            try
+                            {
+                                GetTeamControl(TeamId).SyncSpielerFromManualCorrection(frmAction.ReloadActionList, frmAction.ReloadSpielerList, this.ucClock1.TotalElapsedSeconds);
+                            }
+                            catch { };
+
+                            ucClock1.RefreshTore();
+                            Program.ObjectModel.SendSpielHeaderInfo(m_SelectedSpiel, Program.ObjectModel.LiveTickerController.LTSessionKey);
+                            Program.ObjectModel.UploadSummaryTables();
+                            Program.ObjectModel.UpdateActionTickResult(true);
+
+                            Program.LiveStreamDataServiceController.SendComplete();
+
+                            this.CheckTWIsSetAndBlink();
                         }
-                        catch { };
-                        try
-                        {
-                            GetTeamControl(TeamId).SyncSpielerFromManualCorrection(frmAction.ReloadActionList, frmAction.ReloadSpielerList, this.ucClock1.TotalElapsedSeconds);
-                        }
-                        catch { };
-
-                        ucClock1.RefreshTore();
-                        Program.ObjectModel.SendSpielHeaderInfo(m_SelectedSpiel, Program.ObjectModel.LiveTickerController.LTSessionKey);
-                        Program.ObjectModel.UploadSummaryTables();
-                        Program.ObjectModel.UpdateActionTickResult(true);
-
-                        Program.LiveStreamDataServiceController.SendComplete();
-
-                        this.CheckTWIsSetAndBlink();
                     }
                 }
             }

@@ -51,7 +51,7 @@ namespace LT.Client.LiveTicker
             Program.ObjectModel.LiveTickerController.VerfiyLoaded();
 
              Program.OnWebSerivceConnectionChanged += new WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
-             FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+             FormClosed += new FormClosedEventHandler(frmUploadGame_FormClosed);
              InvokeIsOnline(Program.IsOnline);
         }
 
@@ -188,6 +188,11 @@ namespace LT.Client.LiveTicker
             }
         }
 
+        private void frmUploadGame_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
+        }
+
         private void Program_OnWebSerivceConnectionChanged(Boolean Connected)
         {
             InvokeIsOnline(Connected);
@@ -225,7 +230,7 @@ namespace LT.Client.LiveTicker
             if (InvokeControl.InvokeRequired)
             {
                 Action<Control, bool> actionDelegate = InvokeIsEnabled;
-                this.Invoke(actionDelegate, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(actionDelegate, new object[] { InvokeControl, value });
                 return;
             }
             InvokeControl.Enabled = value;
@@ -537,7 +542,7 @@ namespace LT.Client.LiveTicker
             if (lblSyncProgress.InvokeRequired)
             {
                 Action<String> actionDelegate = setSubStatusText;
-                this.Invoke(actionDelegate, new object[] { Text });
+                lblSyncProgress.Invoke(actionDelegate, new object[] { Text });
                 return;
             }
 

@@ -63,9 +63,7 @@ namespace LT.Client.LTSettings
             dGHeim.AutoGenerateColumns = false;
             dGGast.AutoGenerateColumns = false;
 
-            // The handler stays on this static event for the life of the program's event source.
             Program.OnWebSerivceConnectionChanged += new WebServiceConnectionStateChangedEventHandler(Program_OnWebSerivceConnectionChanged);
-            FormClosed += (s, e) => Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
             setInitialOnlineOffline(Program.IsOnline);
 
             this.ReloadLanguage();
@@ -383,7 +381,7 @@ namespace LT.Client.LTSettings
             if (InvokeControl.InvokeRequired)
             {
                 var d = new Action<Control, bool>(InvokeIsOnline);
-                Invoke(d, new object[] { InvokeControl, value });
+                InvokeControl.Invoke(d, new object[] { InvokeControl, value });
             }
             else
             {
@@ -631,11 +629,12 @@ namespace LT.Client.LTSettings
 
         /// <summary>
         /// Removes this form from the program's list of open forms under the name it was registered
-        /// with.
+        /// with, and leaves the connection change.
         /// </summary>
         private void frmTeamSettings_FormClosed(object sender, FormClosedEventArgs e)
         {
             Program.RemoveOpenForm(FormName);
+            Program.OnWebSerivceConnectionChanged -= Program_OnWebSerivceConnectionChanged;
         }
 
         private void frmTeamSettings_Load(object sender, EventArgs e)

@@ -306,14 +306,14 @@ namespace LT.Client.Reports.PDF
             var sSEK = "";
             try
             {
-                // Timekeeper is role 5 and secretary role 6; a missing entry throws inside the
-                // try, so the value stays empty.
-                sZN = m_oGame.Funktionaere.Where(x => x.Funktion == 5).FirstOrDefault().FullName ?? "";
+                // Timekeeper is role 7 (ZN1) and secretary role 8 (ZN2); a missing entry throws
+                // inside the try, so the value stays empty.
+                sZN = m_oGame.Funktionaere.Where(x => x.Funktion == 7).FirstOrDefault().FullName ?? "";
             }
             catch { }
             try
             {
-                sSEK = m_oGame.Funktionaere.Where(x => x.Funktion == 6).FirstOrDefault().FullName ?? "";
+                sSEK = m_oGame.Funktionaere.Where(x => x.Funktion == 8).FirstOrDefault().FullName ?? "";
             }
             catch { }
 
