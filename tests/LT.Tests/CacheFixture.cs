@@ -10,8 +10,7 @@ using Xunit;
 namespace LT.Tests
 {
     /// <summary>
-    /// The tests that need Program.ObjectModel with a logged-in user and a selected game share one
-    /// cache and run one after the other.
+    /// Tests needing a logged-in user and a selected game share one cache and run one at a time.
     /// </summary>
     [CollectionDefinition("SelectedGame")]
     public class SelectedGameCollection : ICollectionFixture<CacheFixture>
@@ -19,9 +18,8 @@ namespace LT.Tests
     }
 
     /// <summary>
-    /// Mono's WinForms context posts to the thread of the process's first control, in a test run
-    /// maybe another test class's thread: while this scope lasts, what a dialog's BackgroundWorker
-    /// posts goes to the dialog itself.
+    /// Mono's WinForms context posts to the thread of the process's first control (maybe another
+    /// test class's): in this scope a dialog's BackgroundWorker posts to the dialog itself.
     /// </summary>
     internal class PostToForm : System.Threading.SynchronizationContext, IDisposable
     {
@@ -40,15 +38,13 @@ namespace LT.Tests
     }
 
     /// <summary>
-    /// A fresh client cache in a temporary data directory, made from the install cache or from
-    /// Resources/LTClientCache.sql, holding what a sync brings for one game (venue, league, group,
-    /// both teams with players and line-ups, team officials, a referee, livestream interface, the
-    /// action texts), a login of the cache, and that game selected as the program selects it.
+    /// A fresh client cache in a temporary directory with what a sync brings for one game, a login,
+    /// and that game selected as the program selects it.
     /// </summary>
     public class CacheFixture : IDisposable
     {
         public const int GameId = 4711;
-        // Teams of the sync server stand-in's seed, so that its roster of the team can be read.
+        // Teams of the sync server stand-in's seed, so that their rosters can be read.
         public const int TeamHeimId = 201;
         public const int TeamGastId = 202;
 
@@ -96,8 +92,8 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// Adds a game as a sync brings it: today 19:30, both teams, three players of each team in
-        /// the line-up, one official per team, the first referee and the timekeeper.
+        /// Adds a game as a sync brings it: today 19:30, three players and an official per team,
+        /// SR1 and ZN1.
         /// </summary>
         public void AddSyncedGame(int DORLERIXSpielId)
         {
@@ -115,8 +111,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// Another synced game, selected and loaded as the menu does, for tests that change a game;
-        /// the shared game stays the selected one of the cache and of the program.
+        /// Another synced game, loaded as the menu does; the shared game stays the selected one.
         /// </summary>
         internal vSpiel NewGame()
         {
@@ -129,7 +124,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// The same game read again from the cache, as after a restart of the program.
+        /// The game read again from the cache, as after a restart.
         /// </summary>
         internal vSpiel Reload(vSpiel Game)
         {
@@ -152,8 +147,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// The install cache of the build when there is one beside the tests; otherwise the schema
-        /// script of the client is run statement by statement.
+        /// The build's install cache if there is one beside the tests, else the client's schema script.
         /// </summary>
         internal static void createCache(string Target)
         {
@@ -185,8 +179,8 @@ namespace LT.Tests
         private static SyncServerFixture _Server;
 
         /// <summary>
-        /// Points the program at the sync server stand-in (started on first use, stopped with the
-        /// collection) and sets it online, until the returned scope ends.
+        /// The program online against the sync server stand-in (started on first use, stopped with
+        /// the collection) until the returned scope ends.
         /// </summary>
         internal static SyncServerFixture.OnlineScope GoOnline()
         {

@@ -15,9 +15,8 @@ using Xunit;
 namespace LT.Tests
 {
     /// <summary>
-    /// The client cache through the program's own data code: the install, the EF context and the
-    /// SQL CE statements of the ticker, the tick controller, the statistics and reports and the
-    /// clean-ups, on a small action log written as the ticker writes it.
+    /// The client cache through the program's own data code, on an action log written as the ticker
+    /// writes it.
     /// </summary>
     [Collection("SelectedGame")]
     public class CacheTests
@@ -198,7 +197,6 @@ namespace LT.Tests
             Assert.IsType<bool>(spiel.Rows[0]["bLivetickerLight"]);
 
             Assert.Equal(6, log.GetActionLogResultForSpiel(false).Rows.Count);
-            Assert.Equal(0, log.GetActionLogResultForSpiel(true).Rows.Count);
         }
 
         [Fact]

@@ -1,12 +1,10 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LT.Client;
 using LT.Client.Data;
 using LT.Client.LiveTicker;
-using LT.Client.LTSettings;
 using LT.Client.Windows.Forms;
 using LT.Controls.Form;
 using Xunit;
@@ -15,8 +13,7 @@ using static LT.Tests.UI;
 namespace LT.Tests
 {
     /// <summary>
-    /// The match clock (LT.Controls.Form.DigitalDisplay), driven through its own tick path with a
-    /// time source that the test moves forward.
+    /// The match clock (DigitalDisplay) on a time source that the test moves forward.
     /// </summary>
     public class ControlsTests
     {
@@ -120,7 +117,7 @@ namespace LT.Tests
     }
 
     /// <summary>
-    /// The ticker's clock control over the selected game of the "SelectedGame" collection.
+    /// The ticker's clock control over the selected game.
     /// </summary>
     [Collection("SelectedGame")]
     public class TickerControlsTests

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -14,6 +13,7 @@ using LT.Client.LiveTicker;
 using LT.Interface.LiveStream;
 using LT.Interface.LiveStream.Model;
 using Xunit;
+using static LT.Tests.UI;
 
 namespace LT.Tests
 {
@@ -45,8 +45,7 @@ namespace LT.Tests
     }
 
     /// <summary>
-    /// The controller tests need a selected game (Program.ObjectModel.SelectedGame with a logged-in
-    /// user) whose livestream settings enable tenant 10, provided by the "SelectedGame" collection.
+    /// The livestream tests over the selected game, whose livestream settings enable tenant 10.
     /// </summary>
     [Collection("SelectedGame")]
     public class LiveStreamTests : IClassFixture<LiveStreamServerFixture>
@@ -70,8 +69,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// Starts a stand-in of stubs/ from its build output and waits until it takes connections
-        /// on Port.
+        /// Starts a stand-in of stubs/ and waits until it takes connections on Port.
         /// </summary>
         internal static Process StartStandIn(string Name, int Port, string Arguments)
         {
@@ -144,8 +142,8 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// A ticker closed and opened again: a change of the livestream state, raised on a client's
-        /// thread, reaches the open ticker and no longer the closed one.
+        /// A livestream state change, raised on a client's thread, reaches the reopened ticker and
+        /// not the closed one.
         /// </summary>
         [Fact]
         public void ReopenedTicker_FollowsTheLivestreamState()
@@ -158,14 +156,10 @@ namespace LT.Tests
                 var ticker = open();
                 var changed = Task.Run(() => typeof(LiveStreamController).GetMethod("_LiveStreamClientController_OnConnectionStateChanged", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(Program.LiveStreamDataServiceController, new object[] { (int)InterfaceTenant.LT_DravavoApi, false }));
-                for (int i = 0; i < 500 && !changed.IsCompleted; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                WaitFor(() => changed.IsCompleted, 100);
                 Assert.True(changed.Status == TaskStatus.RanToCompletion, changed.Exception?.ToString());
-                var image = (PictureBox)typeof(frmLiveTicker).GetField("imgLiveStream", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ticker);
-                var toolTip = (ToolTip)typeof(frmLiveTicker).GetField("m_ToolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ticker);
+                var image = Ctl<PictureBox>(ticker, "imgLiveStream");
+                var toolTip = Ctl<ToolTip>(ticker, "m_ToolTip");
                 Assert.Equal(ResManager.Instance.GetText("txt0280"), toolTip.GetToolTip(image));
                 ticker.Close();
             }

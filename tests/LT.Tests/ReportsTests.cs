@@ -13,8 +13,7 @@ using LT.Client.LiveTicker;
 namespace LT.Tests
 {
     /// <summary>
-    /// The PDF reports of the Reports menu, made through Factory.CreateReport for a synced game
-    /// with a saved line-up and an action log written as the ticker writes it.
+    /// The PDF reports of the Reports menu (Factory.CreateReport) for a ticked game.
     /// </summary>
     [Collection("SelectedGame")]
     public class ReportsTests
@@ -52,7 +51,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// The strings the pages of a PDF show, one a line, read from the page content streams.
+        /// The strings the pages of a PDF show, one a line.
         /// </summary>
         private static string textOf(byte[] Pdf)
         {

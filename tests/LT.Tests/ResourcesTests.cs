@@ -10,8 +10,7 @@ using Xunit;
 namespace LT.Tests
 {
     /// <summary>
-    /// The forms built with their embedded resources (icons, images, image lists) and the interface
-    /// texts read from Resources/lan_LT.resources beside the program.
+    /// The forms built with their embedded resources, and the texts of Resources/lan_LT.resources.
     /// </summary>
     [Collection("SelectedGame")]
     public class ResourcesTests

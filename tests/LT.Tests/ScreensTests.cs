@@ -12,8 +12,7 @@ using static LT.Tests.UI;
 namespace LT.Tests
 {
     /// <summary>
-    /// The screens that the menu and the team settings open, each built as its caller builds it,
-    /// over the cache with the synced, selected game of the "SelectedGame" collection.
+    /// The screens of the menu and the team settings, each built as its caller builds it.
     /// </summary>
     [Collection("SelectedGame")]
     public class ScreensTests
@@ -176,7 +175,7 @@ namespace LT.Tests
             DataRow picked = null;
             f.OnPlayerSelected += (s, e) => { DataTable copy = ((DataRowView)s).Row.Table.Clone(); copy.ImportRow(((DataRowView)s).Row); picked = copy.Rows[0]; };
             using var posting = new PostToForm(f);
-            DialogResult result = ShowDialog(f, () =>
+            ShowDialog(f, () =>
             {
                 DataGridView grid = Ctl<DataGridView>(f, "DGKaderliste");
                 WaitFor(() => grid.Enabled && grid.Rows.Count > 0);

@@ -12,8 +12,7 @@ using static LT.Tests.UI;
 namespace LT.Tests
 {
     /// <summary>
-    /// The start as Program.Main runs it, the language switch of the menu and the remote command
-    /// poll, over the cache of the "SelectedGame" collection.
+    /// The start as Program.Main runs it, the menu's language switch and the remote command poll.
     /// </summary>
     [Collection("SelectedGame")]
     public class StartTests

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using LT.Client;
 using LT.Client.Data;
 using LT.Client.SyncClient;
@@ -15,8 +14,8 @@ using Xunit;
 namespace LT.Tests
 {
     /// <summary>
-    /// The sync server stand-in (stubs/SyncServer) on a free loopback port, over its seed in a
-    /// temporary data folder whose SQLite database the tests read back.
+    /// The sync server stand-in (stubs/SyncServer) on a free loopback port, with its SQLite database
+    /// in a temporary folder.
     /// </summary>
     public class SyncServerFixture : IDisposable
     {
@@ -79,8 +78,8 @@ namespace LT.Tests
     }
 
     /// <summary>
-    /// The client's calls to the sync service and the cache download, against the stand-in, each
-    /// test over a cache of its own (the shared one of the collection stays as it is).
+    /// The client's sync service calls and cache download against the stand-in, each test over a
+    /// cache of its own.
     /// </summary>
     [Collection("SelectedGame")]
     public class SyncTests : IDisposable

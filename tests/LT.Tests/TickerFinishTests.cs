@@ -14,8 +14,8 @@ using static LT.Tests.UI;
 namespace LT.Tests
 {
     /// <summary>
-    /// The ticker's history, corrections, finishing and upload against the sync server stand-in
-    /// (fresh per test), for its game 3001, held in the cache as a sync brings it.
+    /// The ticker's history, corrections, finishing and upload against a fresh sync server stand-in,
+    /// for its game 3001.
     /// </summary>
     [Collection("SelectedGame")]
     public class TickerFinishTests : IDisposable
@@ -49,8 +49,7 @@ namespace LT.Tests
                 for (int lan = 1; lan <= 4; lan++)
                     _Cache.Exec("insert into tblActionLogText (lcActionId, LanId, TextKurz, TextLang, TextLiveTicker) values (@p0, @p1, @p0, @p0, @p0)", action, lan);
             }
-            // The game is synced afresh for each test, and the program goes online against the
-            // stand-in as after a login.
+            // The game is synced afresh; the program goes online as after a login.
             foreach (string table in new[] { "lc_CurrentActionLog", "lc_UpdateServerActionLog", "lc_LTController", "lc_CurrentSpielPhasen", "lc_CurrentSpielTeamSpieler", "lc_CurrentSpielTeamStaff", "lc_CurrentSpielFunktionaere", "lc_CurrentSpiel",
                                                  "tblTeamSpielerEinsatz", "tblTeamStaffEinsatz", "tblEinsatzFunktionaer", "tblSpielLivestreamInterface", "tblSpiel" })
                 _Cache.Exec("delete from " + table + " where DORLERIXSpielId = @p0", ServerGameId);
@@ -86,7 +85,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// The ticker as the menu opens it (Live ticker), with its history loaded.
+        /// The ticker as the menu opens it, with its history loaded.
         /// </summary>
         private frmLiveTicker OpenTicker()
         {

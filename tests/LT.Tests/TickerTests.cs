@@ -15,9 +15,7 @@ using static LT.Tests.UI;
 namespace LT.Tests
 {
     /// <summary>
-    /// The live ticker (frmLiveTicker) as the menu opens it, over a freshly synced game of the
-    /// cache, driven as a user clicks: the goalkeepers are set, the clock is started by a click on
-    /// its display, an action button is pressed and a player or official clicked.
+    /// The live ticker as the menu opens it over a new synced game, driven as a user clicks.
     /// </summary>
     [Collection("SelectedGame")]
     public class TickerTests
@@ -30,8 +28,7 @@ namespace LT.Tests
         }
 
         /// <summary>
-        /// A ticker over a new game, selected as the menu selects it; Dispose closes the ticker and
-        /// selects the shared game again.
+        /// A ticker over a new game; Dispose closes it and selects the shared game again.
         /// </summary>
         private sealed class Ticker : IDisposable
         {

@@ -3,15 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using LT.Client;
 using LT.Client.Data;
-using LT.Client.SyncClient;
 using Xunit;
 using static LT.Library.Helper;
 
 namespace LT.Tests
 {
     /// <summary>
-    /// The selected game (vSpiel) on a cache holding synced games: each test takes a game of its
-    /// own, selected and loaded as the menu does it.
+    /// The selected game (vSpiel): each test takes a synced game of its own.
     /// </summary>
     [Collection("SelectedGame")]
     public class VSpielTests
