@@ -175,7 +175,7 @@ namespace LT.Client
             if (toolStrip1.InvokeRequired)
             {
                 Action<bool> d = InvokeIsOnline;
-                this.Invoke(d, new object[] { value });
+                toolStrip1.Invoke(d, new object[] { value });
             }
             else
             {

@@ -227,6 +227,18 @@ namespace LT.Library
             control.BackColor = BackColor;
         }
 
+        /// <summary>
+        /// The number typed into the field, within its bounds, taken into its Value first (Mono
+        /// leaves a typed number out of Value until Tab or Return).
+        /// </summary>
+        public static decimal GetTypedValue(NumericUpDown num)
+        {
+            decimal typed;
+            if (decimal.TryParse(num.Text, out typed))
+                num.Value = Math.Max(num.Minimum, Math.Min(num.Maximum, typed));
+            return num.Value;
+        }
+
         public enum SpielStatus
         {
             Bereit = 1,

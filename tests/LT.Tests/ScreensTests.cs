@@ -204,11 +204,12 @@ namespace LT.Tests
             {
                 Ctl<TextBox>(f, "txtName").Text = "Handmann";
                 Ctl<TextBox>(f, "txtVorname").Text = "Hans";
-                Ctl<NumericUpDown>(f, "numDressNr").Value = 77;
+                Ctl<NumericUpDown>(f, "numDressNr").Text = "77";
                 Ctl<Button>(f, "btnSave").PerformClick();
             });
 
             Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(77, Convert.ToInt32(online.Server.Query("SELECT sDressNr FROM tblTeamSpieler JOIN tblSpielerManuell ON ManuellSpielerId = DORLERIXSpielerId WHERE strName = @p0", "Handmann").Rows[0][0]));
             using (LTClientContext ctx = Objects.GetNewDataContext())
             {
                 Assert.Contains(ctx.tblSpielerManuell.ToList(), x => x.strName == "Handmann" && x.strVorname == "Hans");

@@ -84,7 +84,7 @@ namespace LT.Client.LTSettings
             dtKader.Columns.Add("GeburtGruendung", typeof(DateTime));
             dtKader.Columns.Add("WurfHand", typeof(string));
             dtKader.Columns.Add("DressNr", typeof(int));
-            dtKader.Rows.Add(0, txtName.Text.Trim(), txtVorname.Text.Trim(), dtpGeburt.Value.Date, "", (int)numDressNr.Value);
+            dtKader.Rows.Add(0, txtName.Text.Trim(), txtVorname.Text.Trim(), dtpGeburt.Value.Date, "", (int)Helper.GetTypedValue(numDressNr));
 
             this.Cursor = Cursors.WaitCursor;
             Program.ObjectModel.ManageManuellSpieler(dtKader, TeamId, _GastSpielerModus);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LT.Client.Data;
 using LT.Client.SyncClient;
+using LT.Library;
 
 namespace LT.Client.LTSettings
 {
@@ -241,7 +242,7 @@ namespace LT.Client.LTSettings
 
             #region Spiel SaveChanges
             int infoId = drpInfo.SelectedValue is int ? (int)drpInfo.SelectedValue : 0;
-            m_SelectedSpiel.Spiel.Zuschauer = (int)numZuschauer.Value;
+            m_SelectedSpiel.Spiel.Zuschauer = (int)Helper.GetTypedValue(numZuschauer);
             m_SelectedSpiel.Spiel.SpielInfoWebId = infoId > 0 ? (int?)infoId : null;
             m_SelectedSpiel.Spiel.SpielInfoWeb = infoId > 0 ? drpInfo.Text : null;
             m_SelectedSpiel.SaveLC(m_SelectedSpiel.Spiel, null);

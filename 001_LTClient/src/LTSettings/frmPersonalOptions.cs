@@ -203,7 +203,7 @@ namespace LT.Client.LTSettings
         public void InvokeIsOnline(Control InvokeControl, bool value)
         {
             // The connection event may fire on another thread, so the call is marshalled back
-            // through the form's Invoke with the same arguments.
+            // through the control's Invoke with the same arguments.
             if (InvokeControl.InvokeRequired)
             {
                 var d = new Action<Control, bool>(InvokeIsOnline);

@@ -131,8 +131,8 @@ namespace LT.Client.LTSettings
         /// <param name="value"></param>
         public void InvokeIsOnline(Control InvokeControl, bool value)
         {
-            // Re-enters itself through the form's Invoke, so the else branch always runs on the UI
-            // thread.
+            // Re-enters itself through the control's Invoke, so the else branch always runs on the
+            // UI thread.
             if (InvokeControl.InvokeRequired)
             {
                 Action<Control, bool> d = new Action<Control, bool>(InvokeIsOnline);

@@ -143,7 +143,7 @@ namespace LT.Client.LiveTicker {
             if (this.radSpiel.Checked) {
                 this.SpielFinished = true;
             } else if (this.radVerlaengerung.Checked) {
-                bSave = this.numAnzVerlaengerung.Value > 0;
+                bSave = Helper.GetTypedValue(this.numAnzVerlaengerung) > 0;
                 if (bSave) {
                     Helper.SetControlBackColor(this.numAnzVerlaengerung, Color.White);
                     bSave = int.TryParse(this.txtAnzHZProVerlaengerung.Text, out result);

@@ -539,10 +539,10 @@ namespace LT.Client.LiveTicker
 
         void setSubStatusText(String Text)
         {
-            if (lblSyncProgress.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 Action<String> actionDelegate = setSubStatusText;
-                lblSyncProgress.Invoke(actionDelegate, new object[] { Text });
+                this.Invoke(actionDelegate, new object[] { Text });
                 return;
             }
 
