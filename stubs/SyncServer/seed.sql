@@ -188,6 +188,10 @@ INSERT INTO tblSpieler (DORLERIXPersonId, DORLERIXSpielerId, DORLERIXLizenzNr, s
 -- licence states of the roster (the others: gender 'M', licence valid, the table's defaults)
 UPDATE tblSpieler SET strStatusLizenz_de = 'Lizenz gesperrt', strStatusLizenz_fr = 'Licence suspendue' WHERE DORLERIXSpielerId IN (4012, 4030);
 UPDATE tblSpieler SET strStatusLizenz_de = 'Lizenz beantragt', strStatusLizenz_fr = 'Licence demandée' WHERE DORLERIXSpielerId IN (4020, 4065);
+-- HV Rheinau (205), a team the register does not manage, keeps its players by hand (tblSpielerManuell)
+INSERT INTO tblSpielerManuell (ManuellSpielerId, strName, strVorname, sdtGeburtGruendung, strWurfhand_de, strWurfhand_fr)
+SELECT DORLERIXSpielerId, strName, strVorname, sdtGeburtGruendung, strWurfhand_de, strWurfhand_fr FROM tblSpieler WHERE DORLERIXSpielerId BETWEEN 4049 AND 4060;
+DELETE FROM tblSpieler WHERE DORLERIXSpielerId BETWEEN 4049 AND 4060;
 INSERT INTO tblTeamSpieler (DORLERIXTeamId, DORLERIXSpielerId, sPositionId, sDressNr, bStammKader) VALUES
 (201, 4001, 1, 1, 1),
 (201, 4002, 1, 12, 1),

@@ -133,9 +133,14 @@ namespace LT.Tests
                 f.Show();
 
                 // Columns: 0 player id, 1 shirt number, 4 ticked (Einsatz).
-                DataGridViewRow[] rows = Ctl<DataGridView>(f, "dGHeim").Rows.Cast<DataGridViewRow>().ToArray();
+                DataGridView grid = Ctl<DataGridView>(f, "dGHeim");
+                DataGridViewRow[] rows = grid.Rows.Cast<DataGridViewRow>().ToArray();
                 rows.Single(r => (int)r.Cells[0].Value == CacheFixture.TeamHeimId * 10 + 1).Cells[1].Value = 77;
-                rows.Single(r => (int)r.Cells[0].Value == CacheFixture.TeamHeimId * 10 + 2).Cells[4].Value = false;
+                // The first row, current since the opening, unticked as a click does: an edit of the current cell.
+                int unticked = (int)rows[0].Cells[0].Value;
+                grid.CurrentCell = rows[0].Cells[4];
+                grid.BeginEdit(false);
+                grid.CurrentCell.Value = false;
                 Ctl<Button>(f, "btnSaveAndClose").PerformClick();
 
                 Assert.True(saved);
@@ -144,7 +149,7 @@ namespace LT.Tests
                 {
                     var heim = ctx.lc_CurrentSpielTeamSpieler.Where(x => x.DORLERIXSpielId == game.DORLERIXSpielId && x.DORLERIXTeamId == CacheFixture.TeamHeimId).ToList();
                     Assert.Equal(77, heim.Single(x => x.DORLERIXSpielerId == CacheFixture.TeamHeimId * 10 + 1).sDressNr);
-                    Assert.DoesNotContain(heim, x => x.DORLERIXSpielerId == CacheFixture.TeamHeimId * 10 + 2);
+                    Assert.DoesNotContain(heim, x => x.DORLERIXSpielerId == unticked);
                 }
             }
             finally

@@ -650,6 +650,10 @@ namespace LT.Client.LTSettings
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // Mono keeps the last tick of the row that is current in a grid as a proposed value until
+            // the row is left; ending the grids' current edits puts it into the rows read below.
+            BindingContext[_dtHeim.DefaultView].EndCurrentEdit();
+            BindingContext[_dtGast.DefaultView].EndCurrentEdit();
             var spielerHeim = SyncSpielerFromDataTable(_dtHeim, "Einsatz=1", m_SelectedSpiel.TeamHeimId);
             var spielerGast = SyncSpielerFromDataTable(_dtGast, "Einsatz=1", m_SelectedSpiel.TeamGastId);
             List<string> ErrorMessages = new List<string>();
