@@ -628,9 +628,10 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 		int playerStaffId = PlayerStaffId;
 		// The entity is fetched again from the selected game by player and team id. If none is
 		// found, the row keeps its old penalty and MTO state.
-		m_SpielerEinsatzEntity = Program.ObjectModel.SelectedGame.Spieler.Where((vSpieler x) => x.DORLERIXSpielerId == playerStaffId && x.DORLERIXTeamId == m_ParentTeam.m_iTeamId).FirstOrDefault();
-		if (m_SpielerEinsatzEntity != null)
+		vSpieler spieler = Program.ObjectModel.SelectedGame.Spieler.Where((vSpieler x) => x.DORLERIXSpielerId == playerStaffId && x.DORLERIXTeamId == m_ParentTeam.m_iTeamId).FirstOrDefault();
+		if (spieler != null)
 		{
+			m_SpielerEinsatzEntity = spieler;
 			// Team 2min entries of the old penalty object are removed from the team panel before
 			// the reload creates new ones with their own entry ids.
 			List<Guid> list = (from x in m_StrafenObject.Zeit2min
