@@ -556,27 +556,27 @@ namespace LT.Client.Data
         private void addToStarfenObject(DataRow r, ref vSpielerStrafen vs, string StrafePersonText)
         {
             //Verwarnung
-            if (r["bVerwarnung"] != System.DBNull.Value)
+            if ((r["bVerwarnung"] as bool?) == true)
             {
                 vs.ZeitGelb = (int)r["iSecondsTotal"];
             }
             //2 Min
-            else if (r["b2Min"] != System.DBNull.Value)
+            else if ((r["b2Min"] as bool?) == true)
             {
                 vs.Add2min((int)r["iSecondsTotal"], StrafePersonText, false);
             }
             //2+2 Min
-            else if (r["b2Min2"] != System.DBNull.Value)
+            else if ((r["b2Min2"] as bool?) == true)
             {
                 vs.Add2min((int)r["iSecondsTotal"], StrafePersonText, true);
             }
             // DmB DoB
-            else if (r["bDmB"] != System.DBNull.Value || r["bDoB"] != System.DBNull.Value)
+            else if ((r["bDmB"] as bool?) == true || (r["bDoB"] as bool?) == true)
             {
                 // A disqualification also adds a suspension time. The flag passed on records
                 // whether it came with a report (DmB) or without one (DoB).
                 vs.Add2min((int)r["iSecondsTotal"], StrafePersonText, false); //für die disq gibt es auch eine strafzeit
-                vs.SetDirectDisqualification((int)r["iSecondsTotal"], r["bDmB"] != System.DBNull.Value);//entweder mit Spielbericht, oder ohne
+                vs.SetDirectDisqualification((int)r["iSecondsTotal"], (r["bDmB"] as bool?) == true);//entweder mit Spielbericht, oder ohne
             }
         }
 
@@ -684,11 +684,11 @@ namespace LT.Client.Data
                             if (returnValue.Length == 1)
                             {
                                 var sumRow = returnValue[0];
-                                if (r["bVerwarnung"] != System.DBNull.Value)
+                                if ((r["bVerwarnung"] as bool?) == true)
                                 {
                                     sumRow["sVerwarnungZeit"] = Helper.GetTimeStringFromSeconds((int)r["iSecondsTotal"]);
                                 }
-                                else if (r["b2Min"] != System.DBNull.Value || r["b2min2"] != System.DBNull.Value)
+                                else if ((r["b2Min"] as bool?) == true || (r["b2min2"] as bool?) == true)
                                 {
                                     // Up to four suspension slots are filled in time order. A 2+2
                                     // takes two adjacent slots at the same time. A 2+2 in slot 4
@@ -698,7 +698,7 @@ namespace LT.Client.Data
                                         if (sumRow["s2MinZeit" + i.ToString()] == System.DBNull.Value || sumRow["s2MinZeit" + i.ToString()].ToString() == "")
                                         {
                                             sumRow["s2MinZeit" + i.ToString()] = Helper.GetTimeStringFromSeconds((int)r["iSecondsTotal"]);
-                                            if (r["b2min2"] == System.DBNull.Value)
+                                            if ((r["b2min2"] as bool?) != true)
                                                 break;
                                             else
                                             {
@@ -711,13 +711,13 @@ namespace LT.Client.Data
                                     
                                     
                                 }
-                                else if (r["bDmB"] != System.DBNull.Value || r["bDoB"] != System.DBNull.Value)
+                                else if ((r["bDmB"] as bool?) == true || (r["bDoB"] as bool?) == true)
                                 {
                                     sumRow["sDisqZeit"] = Helper.GetTimeStringFromSeconds((int)r["iSecondsTotal"]);
                                 }
                                 // The bIsDmB flag is applied after the branch chain, so it is set
                                 // even when the row also set another penalty.
-                                if (r["bDmB"] != System.DBNull.Value)
+                                if ((r["bDmB"] as bool?) == true)
                                 {
                                     sumRow["bIsDmB"] = true;
                                 }
