@@ -167,9 +167,10 @@ namespace LT.Client.Data
                 {
                     using (System.IO.MemoryStream ms = new System.IO.MemoryStream(LCLogin.ImageData))
                     {
-                        // FromStream is called inside the using block, so the stream is disposed
-                        // after the image has been created from it.
-                        image = (System.Drawing.Bitmap)System.Drawing.Bitmap.FromStream(ms);
+                        // FromStream is called inside the using block and the result is copied into
+                        // a new bitmap, so the image no longer needs the stream once it is disposed.
+                        using (System.Drawing.Image loaded = System.Drawing.Image.FromStream(ms))
+                            image = new System.Drawing.Bitmap(loaded);
                     }
                 }
                 return Helper.ClipToCircle(image);
