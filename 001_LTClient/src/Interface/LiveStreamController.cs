@@ -165,19 +165,25 @@ namespace LT.Client.Interface
                     if (!this._isInReInit)
                     {
                         this._isInReInit = true;
-                        this.loadClients();
-                        this.GameId = Program.ObjectModel.SelectedGameId.Value;
-                        // The event store is restarted with just the header event. The full set is
-                        // rebuilt later by relaodCompleteEvents during SendComplete.
-                        this._Events = new ConcurrentDictionary<Guid, ILiveTickerEvent>();
-                        this._HeaderEvent = LiveStreamDataFactoryHeader.GetEvent(Program.ObjectModel.SelectedGame);
-                        this._Events.TryAdd(Guid.NewGuid(), this._HeaderEvent);
-                        this._isInit = true;
-                        // A full resend happens only for a game whose IsInit is set. Otherwise
-                        // only events added afterwards will be sent.
-                        if (Program.ObjectModel.SelectedGame.IsInit)
-                            await this.SendComplete();
-                        this._isInReInit = false;
+                        try
+                        {
+                            this.loadClients();
+                            this.GameId = Program.ObjectModel.SelectedGameId.Value;
+                            // The event store is restarted with just the header event. The full set is
+                            // rebuilt later by relaodCompleteEvents during SendComplete.
+                            this._Events = new ConcurrentDictionary<Guid, ILiveTickerEvent>();
+                            this._HeaderEvent = LiveStreamDataFactoryHeader.GetEvent(Program.ObjectModel.SelectedGame);
+                            this._Events.TryAdd(Guid.NewGuid(), this._HeaderEvent);
+                            this._isInit = true;
+                            // A full resend happens only for a game whose IsInit is set. Otherwise
+                            // only events added afterwards will be sent.
+                            if (Program.ObjectModel.SelectedGame.IsInit)
+                                await this.SendComplete();
+                        }
+                        finally
+                        {
+                            this._isInReInit = false;
+                        }
                     }
                     else
                     {
