@@ -112,6 +112,7 @@ namespace LT.Client
                     serverUser.LoginGuid != login.LoginId ||
                     serverUser.Log_Livestream != login.LCLogin.LogLivestream ||
                     serverUser.MatchuhrModus != login.LCLogin.MatchUhrModus ||
+                    serverUser.VenueIdFilterJoinedString != login.LCLogin.VenueIdFilterJoinedString ||
                     !serverUser.LTSettingsExists);
         }
 
