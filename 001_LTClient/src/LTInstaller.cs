@@ -363,6 +363,7 @@ namespace LT.Client
                 {
                     if (fiConfig.Exists)
                     {
+                        System.IO.File.Delete(System.IO.Path.Combine(fiThisAssembliAssembly.DirectoryName, "LT.Client.exe.config"));
                         fiConfig.MoveTo(System.IO.Path.Combine(fiThisAssembliAssembly.DirectoryName, "LT.Client.exe.config"));
                     }
                 }
