@@ -118,6 +118,8 @@ namespace LT.Client.LTSettings
 		{
 			// RunWorkerCompleted fires even when DoWork threw. In that case _dtFunktionaere may
 			// still be null.
+			if (e.Error != null)
+				return;
 			setDataSource(null);
 			this.DGKaderliste.Enabled = true;
 			this.txtSearchString.Enabled = true;
@@ -139,7 +141,7 @@ namespace LT.Client.LTSettings
 						Name = x.Name,
 						Verband = x.OrgShort,
 						Vorname = x.Vorname,
-						GeburtGruendung = x.Geburt.Value,
+						GeburtGruendung = x.Geburt.GetValueOrDefault(),
 						FunktionaerFullNameDGUseOnly = x.FullName,
 						DORLERIXFunktion = x.DORLERIXFunktion,
 						DORLERIXFunktionaerId = x.DORLERIXFunktionaerId,
