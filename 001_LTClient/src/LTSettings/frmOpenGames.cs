@@ -326,7 +326,7 @@ namespace LT.Client.LTSettings
                 setLoadingText(true);
                 _NextGamesSelected = new List<int>();
                 lvGNextGames.Enabled = false;
-                _GamesToSync = Program.ObjectModel.getSyncedGames()?.Select(x => x.DORLERIXSpielId).ToList();
+                _GamesToSync = Program.ObjectModel.getSyncedGames()?.Select(x => x.DORLERIXSpielId).ToList() ?? new List<Int32>();
                 var iVenue = (int)drpVenue.SelectedValue;
                 var venueIds = m_LoggedInUser.FavoriteVenueIdList.ToList();
                 // The selected venue goes first and Distinct keeps the first occurrence. With
@@ -649,7 +649,7 @@ namespace LT.Client.LTSettings
         private void btnOffline_Click(object sender, EventArgs e)
         {
             // The Tag holds a string until a sync ends. Only the value true raises OnSynchronized.
-            if (btnOffline.Tag!=null && (bool)btnOffline.Tag)
+            if (btnOffline.Tag is bool && (bool)btnOffline.Tag)
             {
                 if (OnSynchronized != null)
                 {
