@@ -226,11 +226,23 @@ namespace LT.Tests
         {
             var login = Program.ObjectModel.LoggedInUser.LCLogin;
             int modeBefore = login.MatchUhrModus;
+            using var online = CacheFixture.GoOnline();
             var f = new frmPersonalSettings();
             try
             {
                 DialogResult result = ShowDialog(f, () =>
                 {
+                    // A wrong old password is told, and the dialog stays open to type it again.
+                    TextBox oldPassword = Ctl<TextBox>(f, "txtPasswordOld");
+                    oldPassword.Text = "falsch";
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        WaitFor(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"));
+                        Application.OpenForms.Cast<Form>().First(x => x.GetType().Name == "MessageBoxForm").Close();
+                    }));
+                    Ctl<Button>(f, "btnSaveAndClose").PerformClick();
+                    Assert.Equal(DialogResult.None, f.DialogResult);
+                    oldPassword.Text = "";
                     ComboBox mode = Ctl<ComboBox>(f, "drpMatchUhr");
                     mode.SelectedIndex = (mode.SelectedIndex + 1) % mode.Items.Count;
                     Ctl<Button>(f, "btnSaveAndClose").PerformClick();

@@ -181,10 +181,12 @@ namespace LT.Client.LTSettings
                 if (!string.Equals(_passwHashedOld, m_LoggedInUser.PasswordHashed))
                 {
                     MessageBox.Show(this, ResManager.Instance.GetText("txt0085"), ResManager.Instance.GetText("txt0083"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
                 else if (txtPasswordNew1.Text.Length < 3 || txtPasswordNew2.Text.Length < 3)
                 {
                     MessageBox.Show(this, ResManager.Instance.GetText("txt0090"), ResManager.Instance.GetText("txt0083"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
                 else
                 {
@@ -195,6 +197,7 @@ namespace LT.Client.LTSettings
                     else
                     {
                         MessageBox.Show(this, ResManager.Instance.GetText("txt0089"), ResManager.Instance.GetText("txt0083"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
                 }
             }
@@ -253,6 +256,7 @@ namespace LT.Client.LTSettings
             }
             else
             {
+                MessageBox.Show(this, _errors, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtPasswordNew1.Text = "";
                 txtPasswordNew2.Text = "";
                 txtPasswordOld.Text = "";
