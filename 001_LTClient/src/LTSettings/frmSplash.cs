@@ -492,7 +492,7 @@ namespace LT.Client.LTSettings
             {
                 this.updateSyncProgress(0, ResManager.Instance.GetText("txt0206") + ": " + ex.Message);
                 Thread.Sleep(3000);
-                this.syncDB();
+                this.Invoke(new MethodInvoker(this.syncDB));
             }
         }
 
@@ -599,10 +599,13 @@ namespace LT.Client.LTSettings
                         if (System.Windows.Forms.MessageBox.Show(ResManager.Instance.GetText("txt0239"), ResManager.Instance.GetText("txt0004"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             m_oModel.ResetClientDataBase();
+                            _ResyncAttemps = 0;
                         }
                         else
                             e.Result = true;
                     }
+                    else
+                        e.Result = true;
                 }
                 else
                     e.Result = true;
