@@ -441,7 +441,7 @@ namespace LT.Client.LiveTicker {
             // 
             // colDORLERIXIdGast
             // 
-            this.colDORLERIXIdGast.DataPropertyName = "SpielerId";
+            this.colDORLERIXIdGast.DataPropertyName = "DORLERIXSpielerId";
             this.colDORLERIXIdGast.HeaderText = "";
             this.colDORLERIXIdGast.Name = "colDORLERIXIdGast";
             this.colDORLERIXIdGast.ReadOnly = true;
