@@ -301,10 +301,6 @@ namespace LT.Client.LiveTicker
 
             if (!save)
             {
-                // Set once any action is stored, so closing the dialog reports OK even after later
-                // failed saves.
-                ActionAdded = true;
-
                 //in Sek. umrechnen
                 SecondsNew = SecondsNew - SecondsOld;
 
@@ -339,6 +335,10 @@ namespace LT.Client.LiveTicker
                                                                                         m_SelectedSpiel.LC_ActiveSpielPhase.PhaseTypeId, m_SelectedSpiel.LC_ActiveSpielPhase.PhaseId, m_SelectedSpiel.LC_ActiveSpielPhase.iCurrentSegment, tsElapsed.Ticks, currentgoalyResult, currentSpielResult);
                     }
 
+                    // Set once any action is stored, so closing the dialog reports OK even after later
+                    // failed saves.
+                    ActionAdded = true;
+
                     // Sequence ids 8 and 9 cause the goal statistics to be reset and listeners to
                     // be told to rebuild them.
                     if (new int[] { 8, 9 }.Contains(Helper.GetActionButtonSequenceIdFromActionLCID(m_sSelActionLCId)))
@@ -357,9 +357,10 @@ namespace LT.Client.LiveTicker
                     if (OnDataSaved != null)
                         OnDataSaved(this, null);
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(this, ex.Message, ResManager.Instance.GetText("txt0165"),
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
