@@ -261,7 +261,7 @@ namespace LT.Client.LiveTicker
                 }
                 else
                 {
-                    DialogResult = DialogResult.OK;
+                    DialogResult = DialogResult.None;
                 }
             }
             else
