@@ -9,6 +9,7 @@ using LT.Client.LiveTicker;
 using LT.Client.LTSettings;
 using LT.Client.Windows.Forms;
 using LT.Controls.Form;
+using LT.Library;
 using Xunit;
 using static LT.Tests.UI;
 
@@ -149,6 +150,16 @@ namespace LT.Tests
                 Assert.StartsWith("02:0", timer.Text);
                 Assert.Contains(t.Game.ActionLogManager.GetActionLogForSpielerLC(t.Away.m_iTeamId, player.PlayerStaffId), x => x.b2Min == true);
                 Assert.Equal(64, (int)t.TicksToSend().Single(x => (long)x["EntryId"] == player.LastActionEntryId)["ActionID"]);
+
+                // Two suspensions and a disqualification with report entered as corrections for an
+                // official: the second box shows the disqualification.
+                ucTeamStaff official = t.Home.m_StaffCollection[0];
+                var phase = t.Game.LC_ActiveSpielPhase;
+                foreach (string action in new[] { "b2Min", "b2Min", "bDmB" })
+                    t.Game.ActionLogManager.DoAction(Helper.GetActionButtonSequenceIdFromActionLCID(action), official.PlayerStaffId, t.Home.m_iTeamId, -1,
+                        phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, TimeSpan.FromSeconds(30).Ticks);
+                official.SyncActionLog(30);
+                Assert.EndsWith(ResManager.Instance.GetText("txt0272"), Ctl<Button>(official, "btn2min2").Text);
 
                 // The clock stopped and set on: the penalty runs to its second 120, then out.
                 t.ClickClock();

@@ -313,9 +313,10 @@ namespace LT.Client.LiveTicker
         /// </summary>
         public void SyncActionLog(int TotalElapsedSeconds)
         {
-            this.m_LCTeamStaffEntity = Program.ObjectModel.SelectedGame.LC_TeamStaff.Where(x => x.StaffId == this.PlayerStaffId && x.DORLERIXTeamId == this.m_ParentTeam.m_iTeamId).FirstOrDefault();
-            if (this.m_LCTeamStaffEntity != null)
+            var reloadedEntity = Program.ObjectModel.SelectedGame.LC_TeamStaff.Where(x => x.StaffId == this.PlayerStaffId && x.DORLERIXTeamId == this.m_ParentTeam.m_iTeamId).FirstOrDefault();
+            if (reloadedEntity != null)
             {
+                this.m_LCTeamStaffEntity = reloadedEntity;
                 // 2min
                 var _2minEntries = this.m_StrafenObject.Zeit2min.Where(x => x.Is2MinForTeam == true).Select(x => x.EntryId).ToList();
                 if (_2minEntries.Count > 0)
@@ -361,6 +362,7 @@ namespace LT.Client.LiveTicker
             // below, but no box shows it.
             for (int i = 0; i < this.m_StrafenObject.Zeit2min.Count; i++)
             {
+                btn = null;
                 switch (i)
                 {
                     case 0:
@@ -381,8 +383,8 @@ namespace LT.Client.LiveTicker
             if (this.m_StrafenObject.IsDirektDisqualifikation && this.m_StrafenObject.Anzahl2min > 0)
             {
                 // The direct-disqualification text overwrites the box of the last suspension
-                // added. Anzahl2min must therefore be 1 or 2 to index this two-element array.
-                Button dd_btn = this.L2MinButtons[this.m_StrafenObject.Anzahl2min - 1];
+                // shown. The index is capped to this two-element array.
+                Button dd_btn = this.L2MinButtons[Math.Min(this.m_StrafenObject.Anzahl2min, this.L2MinButtons.Length) - 1];
                 dd_btn.Width = 48;
                 dd_btn.Text = this.m_StrafenObject.ZeitDirektDisqualifikationText + System.Environment.NewLine + ((this.m_StrafenObject.IsDmB) ? ResManager.Instance.GetText("txt0272") : ResManager.Instance.GetText("txt0271"));
             }
