@@ -292,7 +292,19 @@ namespace LT.Client
                 LT.Client.SyncServer.LiveTickerControllerCheck cCheck = e.Result;
                 checkLiveTickerControllerStatus(cCheck);
             }
-            catch { }
+            catch
+            {
+                _cLoaded = false;
+                this.IsOpen = false;
+                try
+                {
+                    if (LiveTickerControllerVerfiyLoadCompleted != null)
+                    {
+                        LiveTickerControllerVerfiyLoadCompleted(this, null);
+                    }
+                }
+                catch { }
+            }
         }
 
         void m_LTServiceClient_SendTickCompleted(object sender, LT.Client.SyncServer.SendTickCompletedEventArgs e)
