@@ -713,7 +713,7 @@ namespace LT.Client
                         m_oModel.SelectedGame.LigaCupShort + " - " +
                         m_oModel.SelectedGame.TeamHeimName + " vs " +
                         m_oModel.SelectedGame.TeamGastName);
-                setLTMenu(m_oModel.SelectedGame.Spiel.bFinished ?? false);
+                setLTMenu(m_oModel.SelectedGame.Spiel?.bFinished ?? false);
 
                 // Reloads the live ticker controller for the selected game.
                 Program.ObjectModel.LiveTickerController.ReloadLTController(true);
@@ -870,7 +870,7 @@ namespace LT.Client
                 {
                     if (t.Tag != null && ((int)(t.Tag) == (m_oModel.SelectedGameId ?? -1)))
                     {
-                        if (m_oModel.SelectedGame.Spiel.bFinished.GetValueOrDefault())
+                        if (m_oModel.SelectedGame.Spiel?.bFinished ?? false)
                             t.Image = Properties.Resources.tSLiveTicker_Abschluss;
                         else
                             t.Image = Properties.Resources.LT48;
@@ -920,7 +920,7 @@ namespace LT.Client
             }
 
             // A fixed game cannot be edited, whatever the branch above set.
-            if (m_oModel.SelectedGame.Spiel.bFixed.GetValueOrDefault())
+            if (m_oModel.SelectedGame.Spiel?.bFixed ?? false)
             {
                 tSSettings.Enabled = false;
 
@@ -950,7 +950,7 @@ namespace LT.Client
             setAllSubMenusEnabled(tSReport, false);
             if (m_oModel.SelectedGame != null)
             {
-                if (m_oModel.SelectedGame.Spiel.bFinished.GetValueOrDefault())
+                if (m_oModel.SelectedGame.Spiel?.bFinished ?? false)
                 {
                     setAllSubMenusEnabled(tSReport, true);
                 }
