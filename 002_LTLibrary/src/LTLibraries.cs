@@ -39,7 +39,7 @@ namespace LT.Library
             if (r.Passed)
             {
                 // Result blocks the calling thread until the ping completes or times out.
-                ret.Add(getIpPing("google.ch", ServiceTimeoutSeconds).Result);
+                ret.Add(Task.Run(() => getIpPing("google.ch", ServiceTimeoutSeconds)).Result);
 
                 // ServiceEndpointDnsName must be an absolute URI such as a full address with
                 // scheme, otherwise the Uri constructor throws and the exception escapes this
@@ -51,7 +51,7 @@ namespace LT.Library
 
                 if (r.Passed)
                 {
-                    ret.Add(getIpPing(u.Host, ServiceTimeoutSeconds).Result);
+                    ret.Add(Task.Run(() => getIpPing(u.Host, ServiceTimeoutSeconds)).Result);
 
                 }
 
@@ -435,9 +435,9 @@ namespace LT.Library
                 // ThrowFormatException.
                 int tmp = int.Parse(s_tmp[s_tmp.Length - 1 - i]);
 
-                // Values above 59 are clamped to 59 unless ThrowFormatException is set; this also
-                // applies to the leftmost segment.
-                if (tmp > 59)
+                // Values above 59 are clamped to 59 unless ThrowFormatException is set; the
+                // leftmost segment is not limited.
+                if (tmp > 59 && i < s_tmp.Length - 1)
                 {
                     tmp = 59;
                     if (ThrowFormatException)
@@ -714,9 +714,9 @@ namespace LT.Library
                     {
                         double SourceRatio = Convert.ToDouble(((double)originalImage.Width) / ((double)originalImage.Height));
 
-                        // For wide sources the height shrinks: a target of 100x100 with a 2:1
-                        // source draws 100x50 at y 25.
-                        if (SourceRatio > 1)
+                        // For sources wider than the target the height shrinks: a target of
+                        // 100x100 with a 2:1 source draws 100x50 at y 25.
+                        if (SourceRatio > widthRatio)
                         {
                             h_dest = (int)Math.Floor(w_dest / SourceRatio);
                             destY = (targetHeight - h_dest) / 2;

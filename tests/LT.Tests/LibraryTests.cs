@@ -82,8 +82,9 @@ namespace LT.Tests
             Assert.Equal("05", Helper.GetTimeStringFromSeconds(125, "s"));
             Assert.Equal("02", Helper.GetTimeStringFromSeconds(125, "M"));
             Assert.Equal(3723, Helper.GetSecondsFromTimeString("1:02:03", null, false));
-            Assert.Equal(59 * 60 + 59, Helper.GetSecondsFromTimeString("75:80", 2, false));
-            Assert.Throws<ArgumentException>(() => Helper.GetSecondsFromTimeString("75:00", 2, true));
+            Assert.Equal(75 * 60 + 59, Helper.GetSecondsFromTimeString("75:80", 2, false));
+            Assert.Throws<ArgumentException>(() => Helper.GetSecondsFromTimeString("75:80", 2, true));
+            Assert.Equal(3600, Helper.GetSecondsFromTimeString(Helper.GetTimeStringFromSeconds(3600), 2, true));
             Assert.Throws<ArgumentException>(() => Helper.GetSecondsFromTimeString("12", 2, false));
             Assert.Throws<FormatException>(() => Helper.GetSecondsFromTimeString("a:10", 2, false));
         }
