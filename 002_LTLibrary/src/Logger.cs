@@ -146,6 +146,7 @@ namespace LT.Library
         {
             try
             {
+                FNLogfile.Refresh();
                 if (FNLogfile.Exists)
                 {
                     if (MaxLogfileSize > 0 && FNLogfile.Length > MaxLogfileSize)
@@ -173,7 +174,7 @@ namespace LT.Library
         {
             try
             {
-                if (FNLogfile == null && (DoLog)) FNLogfile = new FileInfo(LogFileAndPath);
+                if (FNLogfile == null) FNLogfile = new FileInfo(LogFileAndPath);
                 if (!FNLogfile.Directory.Exists) FNLogfile.Directory.Create();
             }
             catch
