@@ -100,26 +100,35 @@ namespace LT.Library.Net
 				return;
 			}
 
-			// Get Content-Length header
-			string s = response.Headers["Content-Length"];
-			if (s != null) 
+			try
 			{
-				state.dataLength		= Convert.ToInt32(s);
-				state.dataBufferFast	= new byte[state.dataLength];
+				// Get Content-Length header
+				string s = response.Headers["Content-Length"];
+				if (s != null) 
+				{
+					state.dataLength		= Convert.ToInt32(s);
+					state.dataBufferFast	= new byte[state.dataLength];
                             
-			} 
-			else 
-			{
-				state.useFastBuffers	= false;
-				state.dataBufferSlow	= new ArrayList(BUFFER_SIZE);
-			}
+				} 
+				else 
+				{
+					state.useFastBuffers	= false;
+					state.dataBufferSlow	= new ArrayList(BUFFER_SIZE);
+				}
 
-			// Start reading data from the response stream
-			Stream responseStream	= response.GetResponseStream();	// responseStream is what is read
-			state.ResponseStream	= responseStream;				// store with state for read
+				// Start reading data from the response stream
+				Stream responseStream	= response.GetResponseStream();	// responseStream is what is read
+				state.ResponseStream	= responseStream;				// store with state for read
 		
-			// start reads from the network.
-			IAsyncResult ar2 = responseStream.BeginRead(state.BufferRead, 0, BUFFER_SIZE, new AsyncCallback(ReadCallBack), state);
+				// start reads from the network.
+				IAsyncResult ar2 = responseStream.BeginRead(state.BufferRead, 0, BUFFER_SIZE, new AsyncCallback(ReadCallBack), state);
+			}
+			catch (Exception ex)
+			{
+				// pass it along
+				state.Exception = ex;
+				allDone.Set();					// and bail out
+			}
 		}
 
 		// Read some data from the stream
@@ -129,36 +138,45 @@ namespace LT.Library.Net
 			DownloadInfo state		= (DownloadInfo)asyncResult.AsyncState;
 			Stream responseStream	= state.ResponseStream;
 
-			// Read and write the buffer
-			int read = responseStream.EndRead(asyncResult);
-
-			if (read > 0) 
+			try
 			{
-				// We were able to read the buffer. Write it out.
-				if (state.useFastBuffers)	// if size known
+				// Read and write the buffer
+				int read = responseStream.EndRead(asyncResult);
+
+				if (read > 0) 
 				{
-					Array.Copy(state.BufferRead, 0, state.dataBufferFast, state.bytesProcessed, read);
+					// We were able to read the buffer. Write it out.
+					if (state.useFastBuffers)	// if size known
+					{
+						Array.Copy(state.BufferRead, 0, state.dataBufferFast, state.bytesProcessed, read);
+					}
+					else 
+					{
+						// don't know total length, so use add to buffer
+						for (int i=0; i<read; i++) 
+							state.dataBufferSlow.Add(state.BufferRead[i]);
+					}
+
+					state.bytesProcessed += read;			// total so far
+
+					if (state.ProgressCallback != null) 
+						state.ProgressCallback(state.bytesProcessed, state.dataLength);
+
+					// and wait for the next chunk
+					IAsyncResult ar = responseStream.BeginRead(state.BufferRead, 0, BUFFER_SIZE, new AsyncCallback(ReadCallBack), state);
 				}
-				else 
+				else
 				{
-					// don't know total length, so use add to buffer
-					for (int i=0; i<read; i++) 
-						state.dataBufferSlow.Add(state.BufferRead[i]);
+					// No more data
+					responseStream.Close();				// assume EOF
+					allDone.Set();						// wake up download() for completion
 				}
-
-				state.bytesProcessed += read;			// total so far
-
-				if (state.ProgressCallback != null) 
-					state.ProgressCallback(state.bytesProcessed, state.dataLength);
-
-				// and wait for the next chunk
-				IAsyncResult ar = responseStream.BeginRead(state.BufferRead, 0, BUFFER_SIZE, new AsyncCallback(ReadCallBack), state);
 			}
-			else
+			catch (Exception ex)
 			{
-				// No more data
-				responseStream.Close();				// assume EOF
-				allDone.Set();						// wake up download() for completion
+				// pass it along
+				state.Exception = ex;
+				allDone.Set();						// and bail out
 			}
 		}
 	}
