@@ -36,12 +36,13 @@ namespace LT.Library
         public static void CopyProperties<TSource, TDestination>(TSource Source, TDestination Destination)
         {
             PropertyInfo[] DestProps = typeof(TDestination).GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            PropertyInfo[] SourceProps = typeof(TSource).GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
             foreach (var prop in DestProps)
             {
                 try
                 {
-                    prop.SetValue(Destination, prop.GetValue(Source, null), null);
+                    prop.SetValue(Destination, SourceProps.First(x => x.Name == prop.Name).GetValue(Source, null), null);
                 }
                 catch
                 { }
