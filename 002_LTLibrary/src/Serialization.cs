@@ -121,7 +121,7 @@ namespace LT.Library
             {
                 XmlSerializer sr = new XmlSerializer(model.GetType());
                 sr.Serialize(ms, model);
-                return ms.GetBuffer();
+                return ms.ToArray();
             }
 
         }
