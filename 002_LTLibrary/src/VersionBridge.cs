@@ -22,7 +22,7 @@ namespace LT.Library
 
         public static string GetVersionAsString(Version Version)
         {
-            string versionString = Version.Major.ToString().PadLeft(2, '0') + Version.Minor.ToString().PadLeft(2, '0') + Version.Build.ToString().PadLeft(2, '0') + Version.MajorRevision.ToString().PadLeft(2, '0');
+            string versionString = Version.Major.ToString().PadLeft(2, '0') + Version.Minor.ToString().PadLeft(2, '0') + Version.Build.ToString().PadLeft(2, '0') + Version.Revision.ToString().PadLeft(2, '0');
             return versionString;
         }
 
