@@ -151,15 +151,19 @@ namespace LT.Tests
                 Assert.Contains(t.Game.ActionLogManager.GetActionLogForSpielerLC(t.Away.m_iTeamId, player.PlayerStaffId), x => x.b2Min == true);
                 Assert.Equal(64, (int)t.TicksToSend().Single(x => (long)x["EntryId"] == player.LastActionEntryId)["ActionID"]);
 
-                // Two suspensions and a disqualification with report entered as corrections for an
-                // official: the second box shows the disqualification.
-                ucTeamStaff official = t.Home.m_StaffCollection[0];
+                // More suspensions than boxes, then a disqualification with report, entered as
+                // corrections: the last box shows the disqualification.
                 var phase = t.Game.LC_ActiveSpielPhase;
-                foreach (string action in new[] { "b2Min", "b2Min", "bDmB" })
-                    t.Game.ActionLogManager.DoAction(Helper.GetActionButtonSequenceIdFromActionLCID(action), official.PlayerStaffId, t.Home.m_iTeamId, -1,
-                        phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, TimeSpan.FromSeconds(30).Ticks);
+                ucTeamStaff official = t.Home.m_StaffCollection[0];
+                ucPlayer field = t.FieldPlayer(t.Home, 2);
+                foreach (var (id, actions) in new[] { (official.PlayerStaffId, "b2Min,b2Min,bDmB"), (field.PlayerStaffId, "b2Min,b2Min,b2Min,bDmB") })
+                    foreach (string action in actions.Split(','))
+                        t.Game.ActionLogManager.DoAction(Helper.GetActionButtonSequenceIdFromActionLCID(action), id, t.Home.m_iTeamId, -1,
+                            phase.PhaseTypeId, phase.PhaseId, phase.iCurrentSegment, TimeSpan.FromSeconds(30).Ticks);
                 official.SyncActionLog(30);
+                field.SyncActionLog(30);
                 Assert.EndsWith(ResManager.Instance.GetText("txt0272"), Ctl<Button>(official, "btn2min2").Text);
+                Assert.EndsWith(ResManager.Instance.GetText("txt0272"), Ctl<Button>(field, "btn2min3").Text);
 
                 // The clock stopped and set on: the penalty runs to its second 120, then out.
                 t.ClickClock();

@@ -679,6 +679,7 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 		Button button = null;
 		for (int i = 0; i < m_StrafenObject.Zeit2min.Count; i++)
 		{
+			button = null;
 			switch (i)
 			{
 			case 0:
@@ -699,9 +700,9 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 		}
 		if (m_StrafenObject.IsDirektDisqualifikation && m_StrafenObject.Anzahl2min > 0)
 		{
-			// The direct-disqualification text reuses the slot of the last 2min (Anzahl2min - 1),
-			// so with Anzahl2min 0 this is skipped to avoid index -1.
-			Button obj2 = L2MinButtons[m_StrafenObject.Anzahl2min - 1];
+			// The direct-disqualification text reuses the slot of the last 2min shown (Anzahl2min - 1,
+			// capped to the three boxes), so with Anzahl2min 0 this is skipped to avoid index -1.
+			Button obj2 = L2MinButtons[Math.Min(m_StrafenObject.Anzahl2min, L2MinButtons.Length) - 1];
 			obj2.Width = 48;
 			obj2.Text = m_StrafenObject.ZeitDirektDisqualifikationText + Environment.NewLine + (m_StrafenObject.IsDmB ? ResManager.Instance.GetText("txt0272") : ResManager.Instance.GetText("txt0271"));
 		}
