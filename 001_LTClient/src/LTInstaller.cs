@@ -216,11 +216,11 @@ namespace LT.Client
                 try
                 {
                     FileInfo fiThisAssembliAssembly = new System.IO.FileInfo(Context.Parameters["assemblypath"].ToString());
-                    var fifaFofuFile = new System.IO.FileInfo(fiThisAssembliAssembly.DirectoryName + @"\LT.Client.exe.config.720");
+                    var fiConfig = new System.IO.FileInfo(fiThisAssembliAssembly.DirectoryName + @"\LT.Client.exe.config.720");
                     // The renamed old config is no longer needed once installation has completed.
-                    if (fifaFofuFile.Exists)
+                    if (fiConfig.Exists)
                     {
-                        fifaFofuFile.Delete();
+                        fiConfig.Delete();
                     }
                 }
                 catch (Exception ex)
