@@ -215,26 +215,26 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 		m_bControlEnabled = Enabled;
 		if (Enabled)
 		{
-			// While a 2min runs, the listed action ids lock this row. 1026 is not in this list, so
-			// an MTO can still be recorded.
+			// While a 2min runs, the listed action ids lock this row (3 and 5 are the 7m miss and
+			// save). MedicalTO is not in this list, so an MTO can still be recorded.
 			if (m_StrafenObject.Is2minActive(TotalSeconds))
 			{
 				switch (ActionId)
 				{
-				case 512:
-				case 1:
-				case 2:
+				case (int)ActionButtonTyp.Torwart:
+				case (int)ActionButtonTyp.Penalty:
+				case (int)ActionButtonTyp.Fehler:
 				case 3:
-				case 4:
+				case (int)ActionButtonTyp.Parade:
 				case 5:
-				case 8:
-				case 9:
-				case 16:
-				case 32:
-				case 1027:
+				case (int)ActionButtonTyp.Tor:
+				case (int)ActionButtonTyp.Tor7m:
+				case (int)ActionButtonTyp.Technischer_Fehler:
+				case (int)ActionButtonTyp.Verwarnung:
+				case (int)ActionButtonTyp.Zeitstrafe2p2:
 					m_bControlEnabled = false;
 					break;
-				case 1026:
+				case (int)ActionButtonTyp.MedicalTO:
 					m_bControlEnabled = Enabled;
 					break;
 				default:
@@ -245,30 +245,30 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 			}
 			else
 			{
-				// With no active 2min, the TW button is enabled only for ActionId 1.
+				// With no active 2min, the TW button is enabled only for a 7m (Penalty).
 				btnTW.Enabled = false;
-				if (ActionId == 1)
+				if (ActionId == (int)ActionButtonTyp.Penalty)
 				{
 					btnTW.Enabled = true;
 				}
 			}
-			// A pending MTO attack count locks the row for the listed ids, including 1026. This
+			// A pending MTO attack count locks the row for the listed ids, including MedicalTO. This
 			// can override the value chosen in the 2min switch above.
 			if (m_MTOObject.HasRemainAngriff)
 			{
 				switch (ActionId)
 				{
-				case 512:
-				case 1:
-				case 2:
+				case (int)ActionButtonTyp.Torwart:
+				case (int)ActionButtonTyp.Penalty:
+				case (int)ActionButtonTyp.Fehler:
 				case 3:
-				case 4:
+				case (int)ActionButtonTyp.Parade:
 				case 5:
-				case 8:
-				case 9:
-				case 16:
-				case 1026:
-				case 1027:
+				case (int)ActionButtonTyp.Tor:
+				case (int)ActionButtonTyp.Tor7m:
+				case (int)ActionButtonTyp.Technischer_Fehler:
+				case (int)ActionButtonTyp.MedicalTO:
+				case (int)ActionButtonTyp.Zeitstrafe2p2:
 					m_bControlEnabled = false;
 					break;
 				default:
@@ -302,9 +302,9 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 			}
 			return;
 		}
-		// A disqualified player gets the name button back only for action 64, while a 2min is
-		// still active, with fewer than 4 of them and no direct disqualification.
-		if (!m_StrafenObject.IsDirektDisqualifikation && m_StrafenObject.Is2minActive(TotalSeconds) && m_StrafenObject.Anzahl2min < 4 && ActionId == 64)
+		// A disqualified player gets the name button back only for a 2min (Zeitstrafe), while a
+		// 2min is still active, with fewer than 4 of them and no direct disqualification.
+		if (!m_StrafenObject.IsDirektDisqualifikation && m_StrafenObject.Is2minActive(TotalSeconds) && m_StrafenObject.Anzahl2min < 4 && ActionId == (int)ActionButtonTyp.Zeitstrafe)
 		{
 			m_bControlEnabled = true;
 			btnName.Enabled = true;
@@ -459,54 +459,55 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 
 	public int DoAction(int ActionButtonSequence, int TotalSeconds)
 	{
-		int num = ActionButtonSequence;
-		bool flag = false;
-		// A 32 request after GelbErhalten or any recorded 2min is turned into 64, so it runs the
-		// 64 branch below. The returned num tells the caller which action was actually applied.
-		if (num == 32)
+		int retAction = ActionButtonSequence;
+		bool is2minAllreadyRaised = false;
+		// A warning after GelbErhalten or any recorded 2min is turned into a 2min, so it runs the
+		// 2min branch below. The returned retAction tells the caller which action was actually
+		// applied.
+		if (retAction == (int)ActionButtonTyp.Verwarnung)
 		{
 			if (m_StrafenObject.GelbErhalten || m_StrafenObject.Anzahl2min > 0)
 			{
-				num = 64;
+				retAction = (int)ActionButtonTyp.Zeitstrafe;
 			}
 			else
 			{
 				m_StrafenObject.ZeitGelb = TotalSeconds;
 			}
 		}
-		if (num == 64)
+		if (retAction == (int)ActionButtonTyp.Zeitstrafe)
 		{
-			flag = true;
+			is2minAllreadyRaised = true;
 			set2min(TotalSeconds);
 		}
-		// flag is set only by the 64 branch, so one call never records both a 64 and a 128/1025
-		// penalty.
-		if ((num == 128 || num == 1025) && !flag)
+		// is2minAllreadyRaised is set only by the 2min branch, so one call never records both a
+		// 2min and a DoB/DmB penalty.
+		if ((retAction == (int)ActionButtonTyp.DoB || retAction == (int)ActionButtonTyp.DmB) && !is2minAllreadyRaised)
 		{
-			// The second argument is true only for 1025. Both codes also add a 2min entry through
+			// The second argument is true only for DmB. Both codes also add a 2min entry through
 			// set2min.
-			m_StrafenObject.SetDirectDisqualification(TotalSeconds, num != 128);
+			m_StrafenObject.SetDirectDisqualification(TotalSeconds, retAction != (int)ActionButtonTyp.DoB);
 			set2min(TotalSeconds);
 		}
-		if (num == 1027)
+		if (retAction == (int)ActionButtonTyp.Zeitstrafe2p2)
 		{
 			set2min(TotalSeconds, Is2p2: true);
 		}
-		if (num == 8)
+		if (retAction == (int)ActionButtonTyp.Tor)
 		{
 			m_SpielerEinsatzEntity.AnzFeldTore++;
 		}
-		if (num == 9)
+		if (retAction == (int)ActionButtonTyp.Tor7m)
 		{
 			m_SpielerEinsatzEntity.Anz7mTore++;
 		}
-		if (num == 16)
+		if (retAction == (int)ActionButtonTyp.Technischer_Fehler)
 		{
 			m_SpielerEinsatzEntity.AnzTF++;
 		}
-		if (num == 1024)
+		if (retAction == (int)ActionButtonTyp.TopScorer)
 		{
-			// Pressing 1024 on the current top scorer clears the mark. Otherwise the team resets
+			// Pressing TopScorer on the current top scorer clears the mark. Otherwise the team resets
 			// the previous top scorer before this row is marked.
 			if (m_ParentTeam.SelectedTopScorerId == m_SpielerEinsatzEntity.DORLERIXSpielerId)
 			{
@@ -517,11 +518,11 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 			{
 				m_ParentTeam.ResetTopScorer(this, TotalSeconds);
 				IsTopScorer = true;
-				Color color = (BackColor = Color.FromArgb(0, 255, 255));
-				_backColor = color;
+				BackColor = _TPColor;
+				_backColor = _TPColor;
 			}
 		}
-		if (num == 512)
+		if (retAction == (int)ActionButtonTyp.Torwart)
 		{
 			IsTW = !IsTW;
 			// A new goalkeeper becomes the default only when the team has none yet. Leaving the
@@ -536,26 +537,26 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 			}
 			m_ParentTeam.ResetTW(this, TotalSeconds, false, false);
 		}
-		if (num == 1026)
+		if (retAction == (int)ActionButtonTyp.MedicalTO)
 		{
 			setMTO(TotalSeconds);
 		}
 		// The penalty state is copied onto the entity before SaveLCData, so the saved statistics
 		// match what ReValidate then draws.
-		bool num2 = m_StrafenObject.IsDisqualifiziert(TotalSeconds);
+		bool isDisqualifiziert = m_StrafenObject.IsDisqualifiziert(TotalSeconds);
 		m_SpielerEinsatzEntity.bVerwarnung = m_StrafenObject.ZeitGelb.HasValue;
 		m_SpielerEinsatzEntity.Anz2min = m_StrafenObject.Anzahl2min;
-		m_SpielerEinsatzEntity.bDisqualifikation = num2;
-		m_bIsClickEnabled = !num2;
-		m_bIsTWClickEnabled = !num2;
+		m_SpielerEinsatzEntity.bDisqualifikation = isDisqualifiziert;
+		m_bIsClickEnabled = !isDisqualifiziert;
+		m_bIsTWClickEnabled = !isDisqualifiziert;
 		SaveLCData();
 		ReValidate(TotalSeconds);
-		return num;
+		return retAction;
 	}
 
 	public void DoSpecialAction(int ActionButtonSequence, int TotalSeconds)
 	{
-		if (ActionButtonSequence == 1028)
+		if (ActionButtonSequence == (int)ActionButtonTyp.Angriff)
 		{
 			// An attack time earlier than the last MTO is ignored, but Recalculate still runs.
 			if (m_MTOObject.LastMTO.GetValueOrDefault() <= TotalSeconds)
@@ -702,9 +703,9 @@ internal class ucPlayer : Panel, IPlayerStaffControl
 		{
 			// The direct-disqualification text reuses the slot of the last 2min shown (Anzahl2min - 1,
 			// capped to the three boxes), so with Anzahl2min 0 this is skipped to avoid index -1.
-			Button obj2 = L2MinButtons[Math.Min(m_StrafenObject.Anzahl2min, L2MinButtons.Length) - 1];
-			obj2.Width = 48;
-			obj2.Text = m_StrafenObject.ZeitDirektDisqualifikationText + Environment.NewLine + (m_StrafenObject.IsDmB ? ResManager.Instance.GetText("txt0272") : ResManager.Instance.GetText("txt0271"));
+			Button dd_btn = L2MinButtons[Math.Min(m_StrafenObject.Anzahl2min, L2MinButtons.Length) - 1];
+			dd_btn.Width = 48;
+			dd_btn.Text = m_StrafenObject.ZeitDirektDisqualifikationText + Environment.NewLine + (m_StrafenObject.IsDmB ? ResManager.Instance.GetText("txt0272") : ResManager.Instance.GetText("txt0271"));
 		}
 		if (m_StrafenObject.IsDisqualifiziert(TotalSeconds))
 		{
