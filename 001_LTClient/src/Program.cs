@@ -328,16 +328,16 @@ namespace LT.Client
 
         private static string convertDiagToBase64(List<DiagnosticResult> results)
         {
-            Dictionary<string, bool> DiagnosticsString  = new Dictionary<string, bool>();
+            Dictionary<string, bool> diagnosticResults  = new Dictionary<string, bool>();
 
             foreach (var item in results)
             {
                 // The key is Type_Host. Two results with the same pair make Add throw, and the
                 // silent catch around the diagnostics then skips all logging for that round.
-                DiagnosticsString.Add(string.Format("{0}_{1}", item.Type, item.Host), item.Passed);
+                diagnosticResults.Add(string.Format("{0}_{1}", item.Type, item.Host), item.Passed);
             }
 
-            return LT.Library.Serialization.SerializeBase64(DiagnosticsString);
+            return LT.Library.Serialization.SerializeBase64(diagnosticResults);
         }
 
         private static void monitorLTCommand()

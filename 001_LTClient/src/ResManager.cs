@@ -250,7 +250,7 @@ namespace LT.Client
                     {
                         // Compares the lower-cased type name, so only these exact types are
                         // translated; subclasses with other names are skipped.
-                        string ltype = c.GetType().UnderlyingSystemType.Name.ToString().ToLower();
+                        string ltype = c.GetType().UnderlyingSystemType.Name.ToLower();
                         if (ltype == "textbox" || ltype == "label" || ltype == "image" || ltype == "toolstripdropdownbutton" || ltype == "button")
                         {
                             c.Text = GetText(c.Tag.ToString());

@@ -669,7 +669,7 @@ namespace LT.Client
                     // phase stays null and the outer catch returns false.
                     phase = m_oModel.SelectedGame.SpielPhasen.OrderByDescending(x => x.PhaseId).FirstOrDefault();
                 }
-                DataTable dtGesteStart = Data.ActionLogManagerStatic.GetSpielverlaufForLTController(
+                DataTable dtTicksToSend = Data.ActionLogManagerStatic.GetSpielverlaufForLTController(
                     m_oModel.SelectedGame.DORLERIXSpielId,
                     phase.PhaseId,
                     phase.iCurrentSegment,
@@ -677,7 +677,7 @@ namespace LT.Client
                     TickerType,
                     OnlyMissing);
                 String resultList = "";
-                foreach (DataRow row in dtGesteStart.Rows)
+                foreach (DataRow row in dtTicksToSend.Rows)
                 {
                     if (m_oModel.CheckSyncServiceClientInFaultState("Send-Missing: SyncServiceClient is in Fault state, abort SEND"))
                     {

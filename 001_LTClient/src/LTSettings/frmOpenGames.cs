@@ -339,8 +339,8 @@ namespace LT.Client.LTSettings
                 // changes. The local login filter is saved only if the server call succeeds.
                 if (!m_LoggedInUser.FavoriteVenueIdList.SequenceEqual(venueIds))
                 {
-                    string VNR;
-                    if ( Program.ObjectModel.sendVenueFavoritesIds(venueIds, out VNR))
+                    string errorMessage;
+                    if ( Program.ObjectModel.sendVenueFavoritesIds(venueIds, out errorMessage))
                     {
                         m_LoggedInUser.LCLogin.VenueIdFilterJoinedString = String.Join(",", venueIds);
                         Program.ObjectModel.SaveLoggedInUser(false);

@@ -118,13 +118,13 @@ namespace LT.Client.LTSettings
             drpMatchUhr.SelectedValue = m_LoggedInUser.LCLogin.MatchUhrModus;
 
             // load Live Ticker Versions
-            var dtLiveTickerUhr = Helper.GetLivetickerLightSettingDataTable(true);
-            foreach (DataRow row in dtLiveTickerUhr.Rows)
+            var dtLiveTickerMode = Helper.GetLivetickerLightSettingDataTable(true);
+            foreach (DataRow row in dtLiveTickerMode.Rows)
             {
                 row[1] = ResManager.Instance.GetText(row[1].ToString());
             }
             // Source
-            drpLivetickerMode.DataSource = dtLiveTickerUhr.DefaultView; 
+            drpLivetickerMode.DataSource = dtLiveTickerMode.DefaultView; 
             drpLivetickerMode.ValueMember = "Id";
             drpLivetickerMode.DisplayMember = "Text";
             drpLivetickerMode.SelectedValue = m_LoggedInUser.LCLogin.LiveTickerLightSetting;

@@ -893,8 +893,8 @@ namespace LT.Client.LTSettings
             venues = venues.Distinct().ToList();
             if (!m_oModel.LoggedInUser.FavoriteVenueIdList.SequenceEqual(venues))
             {
-                string XmlSimulation;
-                bool bSuccess = m_oModel.sendVenueFavoritesIds(venues, out XmlSimulation);
+                string errorMessage;
+                bool bSuccess = m_oModel.sendVenueFavoritesIds(venues, out errorMessage);
                 if (bSuccess)
                 {
                     m_oModel.LoggedInUser.LCLogin.VenueIdFilterJoinedString = string.Join(",", venues);

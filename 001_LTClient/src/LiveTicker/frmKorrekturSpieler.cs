@@ -539,9 +539,9 @@ namespace LT.Client.LiveTicker
                 // owner cannot be switched to a player.
                 if ((int)(r.DataBoundItem as DataRowView)["DORLERIXSpielerId"] == -1) //TW-Teamfehler
                 {
-                    DataTable exc = m_dtSpieler.Clone();
-                    exc.Rows.Add(getTeamRow(exc));
-                    ((DataGridViewComboBoxCell)r.Cells[1]).DataSource = exc;
+                    DataTable teamRowTable = m_dtSpieler.Clone();
+                    teamRowTable.Rows.Add(getTeamRow(teamRowTable));
+                    ((DataGridViewComboBoxCell)r.Cells[1]).DataSource = teamRowTable;
                     r.Cells[1].ReadOnly = true;
                 }
             }

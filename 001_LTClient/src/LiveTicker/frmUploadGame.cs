@@ -279,7 +279,7 @@ namespace LT.Client.LiveTicker
         {
             updateSyncProgress(20, "txt0215", false);
 
-            //1. NACHHER: Upload SpielEvents
+            //Upload SpielEvents
             try
             {
                 // This lock is held only around the tick upload.

@@ -160,7 +160,7 @@ namespace LT.Client.Reports.PDF
 				}
 				/// 16 Spielertabelle
 
-				int i7mTorTot = 0, i7mParadeTot = 0, i7mFehlerTot = 0, iFeldTorTot = 0, iFeldParadeTot = 0, iFeldFehlerTot = 0, iTaTot = 0;
+				int i7mTorTot = 0, i7mParadeTot = 0, i7mFehlerTot = 0, iFeldTorTot = 0, iFeldParadeTot = 0, iFeldFehlerTot = 0, iTFTot = 0;
 				int iVerwarnungTot = 0, i2minTot = 0, iDisqTot = 0;
 				// Only the first 16 players, by surname and then first name, fit in the player
 				// table. Players past 16 add nothing to the totals below.
@@ -174,7 +174,7 @@ namespace LT.Client.Reports.PDF
 					 int iFeldTor = 0;
 					 int iFeldParade = 0;
 					 int iFeldFehler = 0;
-					 int iTa = 0;
+					 int iTF = 0;
 
 					 int iFeldTot = iFeldFehler + iFeldParade + iFeldTor;
 					 int i7mTot = i7mFehler + i7mParade + i7mTor;
@@ -191,14 +191,14 @@ namespace LT.Client.Reports.PDF
 					 // cells print blank.
 					 if (answer.Length == 1)
 					 {
-						  DataRow ag = answer[0];
-						  i7mTor = ag["i7mTor"] != DBNull.Value ? (int)ag["i7mTor"] : 0;
-						  i7mParade = ag["i7mParade"] != DBNull.Value ? (int)ag["i7mParade"] : 0;
-						  i7mFehler = ag["i7mFehler"] != DBNull.Value ? (int)ag["i7mFehler"] : 0;
-						  iFeldTor = ag["iFeldTor"] != DBNull.Value ? (int)ag["iFeldTor"] : 0;
-						  iFeldParade = ag["iFeldParade"] != DBNull.Value ? (int)ag["iFeldParade"] : 0;
-						  iFeldFehler = ag["iFeldFehler"] != DBNull.Value ? (int)ag["iFeldFehler"] : 0;
-						  iTa = ag["iTF"] != DBNull.Value ? (int)ag["iTF"] : 0;
+						  DataRow summaryRow = answer[0];
+						  i7mTor = summaryRow["i7mTor"] != DBNull.Value ? (int)summaryRow["i7mTor"] : 0;
+						  i7mParade = summaryRow["i7mParade"] != DBNull.Value ? (int)summaryRow["i7mParade"] : 0;
+						  i7mFehler = summaryRow["i7mFehler"] != DBNull.Value ? (int)summaryRow["i7mFehler"] : 0;
+						  iFeldTor = summaryRow["iFeldTor"] != DBNull.Value ? (int)summaryRow["iFeldTor"] : 0;
+						  iFeldParade = summaryRow["iFeldParade"] != DBNull.Value ? (int)summaryRow["iFeldParade"] : 0;
+						  iFeldFehler = summaryRow["iFeldFehler"] != DBNull.Value ? (int)summaryRow["iFeldFehler"] : 0;
+						  iTF = summaryRow["iTF"] != DBNull.Value ? (int)summaryRow["iTF"] : 0;
 
 						  iFeldTot = iFeldFehler + iFeldParade + iFeldTor;
 						  i7mTot = i7mFehler + i7mParade + i7mTor;
@@ -211,21 +211,21 @@ namespace LT.Client.Reports.PDF
 						  iFeldFehlerTot += iFeldFehler;
 						  iFeldParadeTot += iFeldParade;
 						  iFeldTorTot += iFeldTor;
-						  iTaTot += iTa;
-						  iVerwarnungTot += ag["iVerwarnung"] != DBNull.Value ? (int)ag["iVerwarnung"] : 0;
-						  i2minTot += ag["i2min"] != DBNull.Value ? (int)ag["i2min"] : 0;
-						  iDisqTot += ag["iDisq"] != DBNull.Value ? (int)ag["iDisq"] : 0;
+						  iTFTot += iTF;
+						  iVerwarnungTot += summaryRow["iVerwarnung"] != DBNull.Value ? (int)summaryRow["iVerwarnung"] : 0;
+						  i2minTot += summaryRow["i2min"] != DBNull.Value ? (int)summaryRow["i2min"] : 0;
+						  iDisqTot += summaryRow["iDisq"] != DBNull.Value ? (int)summaryRow["iDisq"] : 0;
 
 
-						  sVerwarnungZeit = ag["sVerwarnungZeit"] != DBNull.Value ? ag["sVerwarnungZeit"].ToString() : "";
-						  s2Min1Zeit = ag["s2MinZeit1"] != DBNull.Value ? ag["s2MinZeit1"].ToString() : "";
-						  s2Min2Zeit = ag["s2MinZeit2"] != DBNull.Value ? ag["s2MinZeit2"].ToString() : "";
-						  s2Min3Zeit = ag["s2MinZeit3"] != DBNull.Value ? ag["s2MinZeit3"].ToString() : "";
-						  s2Min4Zeit = ag["s2MinZeit4"] != DBNull.Value ? ag["s2MinZeit4"].ToString() : ""; ;
-						  sDisqZeit = ag["sDisqZeit"] != DBNull.Value ? ag["sDisqZeit"].ToString() : "";
+						  sVerwarnungZeit = summaryRow["sVerwarnungZeit"] != DBNull.Value ? summaryRow["sVerwarnungZeit"].ToString() : "";
+						  s2Min1Zeit = summaryRow["s2MinZeit1"] != DBNull.Value ? summaryRow["s2MinZeit1"].ToString() : "";
+						  s2Min2Zeit = summaryRow["s2MinZeit2"] != DBNull.Value ? summaryRow["s2MinZeit2"].ToString() : "";
+						  s2Min3Zeit = summaryRow["s2MinZeit3"] != DBNull.Value ? summaryRow["s2MinZeit3"].ToString() : "";
+						  s2Min4Zeit = summaryRow["s2MinZeit4"] != DBNull.Value ? summaryRow["s2MinZeit4"].ToString() : ""; ;
+						  sDisqZeit = summaryRow["sDisqZeit"] != DBNull.Value ? summaryRow["sDisqZeit"].ToString() : "";
 						  // bIsDmB is cast without a DBNull check, so the summary must always fill
 						  // it when a row exists.
-						  bDisqIsDmB = (bool)ag["bIsDmB"];
+						  bDisqIsDmB = (bool)summaryRow["bIsDmB"];
 					 }
 
 
@@ -238,7 +238,7 @@ namespace LT.Client.Reports.PDF
 					 // goals from 4 attempts gives 3 / 0.04 = 75. Convert.ToInt32 rounds half to
 					 // even, so 62.5 prints as 62.
 					 writeText(274f, y, iTotal > 0 ? Convert.ToInt32((double)iTorTot / (Convert.ToDouble(iTotal) / 100)).ToString() : "", "Helvetica", 8f, cb);
-					 writeText(310f, y, iTa > 0 ? iTa.ToString() : "", "Helvetica", 8f, cb);
+					 writeText(310f, y, iTF > 0 ? iTF.ToString() : "", "Helvetica", 8f, cb);
 
 
 					 writeText(340f, y, sVerwarnungZeit, "Helvetica", 8f, cb);
@@ -289,7 +289,7 @@ namespace LT.Client.Reports.PDF
 				catch
 				{
 				}
-				writeText(310, y, iTaTot.ToString(), "Helvetica", 8f, cb);
+				writeText(310, y, iTFTot.ToString(), "Helvetica", 8f, cb);
 
 				writeText(344, y, iVerwarnungTot.ToString(), "Helvetica", 8f, cb);
 				writeText(482, y, i2minTot.ToString(), "Helvetica", 8f, cb);
@@ -305,11 +305,11 @@ namespace LT.Client.Reports.PDF
 					 DataRow[] answerTW = dtSummaryForTW.Select("DORLERIXTeamId = " + (IsHeim ? m_oGame.TeamHeimId : m_oGame.TeamGastId) + " and DORLERIXSpielerId = " + item.DORLERIXSpielerId);
 					 if (answerTW.Length == 1)
 					 {
-						  DataRow ag = answerTW[0];
-						  int i7mTor = ag["i7mTor"] != DBNull.Value ? (int)ag["i7mTor"] : 0;
-						  int iFeldTor = ag["iFeldTor"] != DBNull.Value ? (int)ag["iFeldTor"] : 0;
-						  int i7mParade = ag["i7mParade"] != DBNull.Value ? (int)ag["i7mParade"] : 0;
-						  int iFeldParade = ag["iFeldParade"] != DBNull.Value ? (int)ag["iFeldParade"] : 0;
+						  DataRow summaryRow = answerTW[0];
+						  int i7mTor = summaryRow["i7mTor"] != DBNull.Value ? (int)summaryRow["i7mTor"] : 0;
+						  int iFeldTor = summaryRow["iFeldTor"] != DBNull.Value ? (int)summaryRow["iFeldTor"] : 0;
+						  int i7mParade = summaryRow["i7mParade"] != DBNull.Value ? (int)summaryRow["i7mParade"] : 0;
+						  int iFeldParade = summaryRow["iFeldParade"] != DBNull.Value ? (int)summaryRow["iFeldParade"] : 0;
 						  int iAll = i7mTor + iFeldTor + i7mParade + iFeldParade;
 						  int iParadeAll = i7mParade + iFeldParade;
 
@@ -401,7 +401,7 @@ namespace LT.Client.Reports.PDF
 					 // 58 maximum rows per page
 
 					 int currRow = 0;
-					 PdfPTable discTable = new PdfPTable(11);
+					 PdfPTable verlaufTable = new PdfPTable(11);
 					 bool tableWritten = false;
 
 					 foreach (var entry in entries)
@@ -410,7 +410,7 @@ namespace LT.Client.Reports.PDF
 						  // page's batch.
 						  if (currRow == 0)
 						  {
-								discTable = getVerlaufTable(oDocument);
+								verlaufTable = getVerlaufTable(oDocument);
 								tableWritten = false;
 						  }
 						  // Only goals, penalties, warnings, disqualifications and timeouts listed
@@ -418,7 +418,7 @@ namespace LT.Client.Reports.PDF
 						  // do not count toward the 58.
 						  if(_spielVerlaufActionLCIDS.Contains(entry.ActionLCID))
 						  {
-								writeVerlaufRow(discTable, entry);
+								writeVerlaufRow(verlaufTable, entry);
 								currRow++;
 						  }
 						  if (currRow == 58)
@@ -427,7 +427,7 @@ namespace LT.Client.Reports.PDF
 								currRow = 0;
 								// The table is drawn at a fixed spot, 20 from the left and 142
 								// below the top. On A4 (842 high) that puts its top at 700.
-								discTable.WriteSelectedRows(0, -1, 20, (oDocument.PageSize.Height - 142), cb);
+								verlaufTable.WriteSelectedRows(0, -1, 20, (oDocument.PageSize.Height - 142), cb);
 								tableWritten = true;
 						  }
 					 }
@@ -435,7 +435,7 @@ namespace LT.Client.Reports.PDF
 					 if (!tableWritten)
 					 {
 						  oDocument.NewPage();
-						  discTable.WriteSelectedRows(0, -1, 20, (oDocument.PageSize.Height - 142), cb);
+						  verlaufTable.WriteSelectedRows(0, -1, 20, (oDocument.PageSize.Height - 142), cb);
 					 }
 				}
 		  }
@@ -446,12 +446,12 @@ namespace LT.Client.Reports.PDF
 				// The 11 columns are laid out as: a blank edge, three home columns, score, time,
 				// score, three guest columns, and a blank edge. Every row must add exactly 11
 				// cells or the following rows shift.
-				PdfPTable discTable = new PdfPTable(11);
-				discTable.HorizontalAlignment = Element.ALIGN_CENTER;
-				discTable.TotalWidth = oDocument.PageSize.Width - 40;
+				PdfPTable verlaufTable = new PdfPTable(11);
+				verlaufTable.HorizontalAlignment = Element.ALIGN_CENTER;
+				verlaufTable.TotalWidth = oDocument.PageSize.Width - 40;
 				//fix the absolute width of the table
 
-				discTable.SetWidths(new float[] { 10f, 8, 45, 20, 7, 10, 7, 20, 45, 8, 10 });
+				verlaufTable.SetWidths(new float[] { 10f, 8, 45, 20, 7, 10, 7, 20, 45, 8, 10 });
 
 				//create Table Cells for the table header
 			
@@ -460,18 +460,18 @@ namespace LT.Client.Reports.PDF
 				cell.Colspan = 5;
 				cell.BackgroundColor = grey;
 				cell.HorizontalAlignment = 2;
-				discTable.AddCell(cell);
+				verlaufTable.AddCell(cell);
 
 				cell = new PdfPCell();
 				cell.Border = 0;
-				discTable.AddCell(cell);
+				verlaufTable.AddCell(cell);
 
 				cell = new PdfPCell(new Phrase(m_oGame.TeamGastName, _spielVerlaufTeamNameFont));
 				cell.Colspan = 5;
 				cell.BackgroundColor = grey;
 				cell.HorizontalAlignment = 0;
-				discTable.AddCell(cell);
-				return discTable;
+				verlaufTable.AddCell(cell);
+				return verlaufTable;
 		  }
 
 		  private static void writeVerlaufRow(PdfPTable _table, vSpielverlaufEntry entry)

@@ -179,13 +179,13 @@ namespace LT.Client.Reports.PDF
         /// </summary>
         private static void writeHDDetails(PdfContentByte cb, bool HeimTeam)
         {
-            float lc = 140;
-            float ok = 564;
+            float gameNumberX = 140;
+            float gameNumberY = 564;
 
             #region Header
 
             // Spielnummber
-            writeText(lc, ok, m_oGame.SpielNummer.ToString(), "Helvetica", 10, cb);
+            writeText(gameNumberX, gameNumberY, m_oGame.SpielNummer.ToString(), "Helvetica", 10, cb);
             // Liga
             writeText(215, 564, m_oGame.LigaCupLong + " (" + m_oGame.LigaCupShort + ")", "Helvetica", 10, cb);
             // Datum
