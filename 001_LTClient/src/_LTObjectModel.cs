@@ -351,10 +351,10 @@ namespace LT.Client
             {
                 try
                 {
-                    string arc;
-                    // The returned arc text is discarded. Local settings are already saved above,
-                    // so a failed upload leaves only the server out of date.
-                    m_SyncServiceClient.SetLTLoginSettings(out arc, m_LoggedInUser.GetAsLoginEntityForSync());
+                    string serverMessage;
+                    // The returned serverMessage text is discarded. Local settings are already
+                    // saved above, so a failed upload leaves only the server out of date.
+                    m_SyncServiceClient.SetLTLoginSettings(out serverMessage, m_LoggedInUser.GetAsLoginEntityForSync());
                 }
                 catch { } // this is just a silent standard operation on the background 
             }
@@ -752,8 +752,8 @@ namespace LT.Client
                             {
                                 try
                                 {
-                                    string arc;
-                                    m_SyncServiceClient.SetLTLoginSettings(out arc, m_LoggedInUser.GetAsLoginEntityForSync());
+                                    string serverMessage;
+                                    m_SyncServiceClient.SetLTLoginSettings(out serverMessage, m_LoggedInUser.GetAsLoginEntityForSync());
                                 }
                                 catch { }
                             }
@@ -1362,7 +1362,7 @@ namespace LT.Client
                                                             m_SelectedGame.Spiel.SpielInfoWeb ?? "",
                                                             m_SelectedGame.Spiel.AnlassLong ?? "",
                                                             m_SelectedGame.Spiel.AnlassShort ?? "",
-                                                            m_SelectedGame.Spiel.iLiveTickerLightSetting == 2);
+                                                            m_SelectedGame.Spiel.iLiveTickerLightSetting == (int)ELiveTickerLightSetting.yesTickerLTGeneratesPDF);
                 }
             }
             catch { }
@@ -1624,9 +1624,9 @@ namespace LT.Client
         {
             try
             {
-                string arc;
-                var res = m_SyncServiceClient.SetVenueIdFilter(out arc, LoggedInUser.LoginId, VenueIdList.ToArray());
-                ErrorMessage = arc;
+                string serverMessage;
+                var res = m_SyncServiceClient.SetVenueIdFilter(out serverMessage, LoggedInUser.LoginId, VenueIdList.ToArray());
+                ErrorMessage = serverMessage;
                 // A null server result counts as success.
                 return res ?? true;
             }

@@ -865,10 +865,10 @@ namespace LT.Client.Data
                             {
                                 lastOrActivePhase = m_ParentGame.SpielPhasen.OrderByDescending(x => x.PhaseId).FirstOrDefault();
                             }
-                            // Phase type 1 in segment 1 means the report was opened after the
-                            // first period. The current score is then taken as the intermediate
-                            // result.
-                            if (lastOrActivePhase.PhaseTypeId == 1 && lastOrActivePhase.iCurrentSegment == 1)
+                            // Phase type Regulaere_Spielzeit in segment 1 means the report was
+                            // opened after the first period. The current score is then taken as the
+                            // intermediate result.
+                            if (lastOrActivePhase.PhaseTypeId == (int)Helper.SpielPhase.Regulaere_Spielzeit && lastOrActivePhase.iCurrentSegment == 1)
                             {
                                 //Nur, wenn nach 1. Drittel direkt in den Spielbericht gegangen wird, soll das Resultat als Ende vorausgesetzt werden
                                 summaryRow["iToreAZR"] = m_ParentGame.ToreHeim;
@@ -882,16 +882,17 @@ namespace LT.Client.Data
                                 try
                                 {
                                     // Otherwise the intermediate result is the first "|"-separated
-                                    // value of the first type-1 phase. Parse errors leave 0.
-                                    var anz3er = m_ParentGame.SpielPhasen.Where(x => x.PhaseTypeId == 1).Select(x => new { ToreHeim = x.iToreHeim, ToreGast = x.iToreGast }).FirstOrDefault();
-                                    if (anz3er != null)
+                                    // value of the first Regulaere_Spielzeit phase. Parse errors
+                                    // leave 0.
+                                    var firstRegularPhase = m_ParentGame.SpielPhasen.Where(x => x.PhaseTypeId == (int)Helper.SpielPhase.Regulaere_Spielzeit).Select(x => new { ToreHeim = x.iToreHeim, ToreGast = x.iToreGast }).FirstOrDefault();
+                                    if (firstRegularPhase != null)
                                     {
-                                        string[] sToreHeim = anz3er.ToreHeim.Split(new string[] { "|" }, StringSplitOptions.None);
+                                        string[] sToreHeim = firstRegularPhase.ToreHeim.Split(new string[] { "|" }, StringSplitOptions.None);
                                         if (sToreHeim.Length > 0)
                                         {
                                             summaryRow["iToreAZR"] = (int)int.Parse(sToreHeim[0]);
                                         }
-                                        sToreHeim = anz3er.ToreGast.Split(new string[] { "|" }, StringSplitOptions.None);
+                                        sToreHeim = firstRegularPhase.ToreGast.Split(new string[] { "|" }, StringSplitOptions.None);
                                         if (sToreHeim.Length > 0)
                                         {
                                             summaryRow["iToreBZR"] = (int)int.Parse(sToreHeim[0]);
@@ -999,7 +1000,7 @@ namespace LT.Client.Data
 
         internal List<vAction> GetTimeoutForTeam(int TeamId)
         {
-            var l = LC_CurrentActionLog.Where(x => x.bTO == true && x.DORLERIXTeamId == TeamId && x.DORLERIXSpielId == m_ParentGame.DORLERIXSpielId && x.iSpielPhaseTypeId == 1).OrderBy(x => x.iSpielPhaseId).ThenBy(x => x.iSpielPhaseSegmentId).ThenBy(x => x.iSecondsTotal).Select(x => new vAction()
+            var l = LC_CurrentActionLog.Where(x => x.bTO == true && x.DORLERIXTeamId == TeamId && x.DORLERIXSpielId == m_ParentGame.DORLERIXSpielId && x.iSpielPhaseTypeId == (int)Helper.SpielPhase.Regulaere_Spielzeit).OrderBy(x => x.iSpielPhaseId).ThenBy(x => x.iSpielPhaseSegmentId).ThenBy(x => x.iSecondsTotal).Select(x => new vAction()
             {
                 SpielPhaseId = x.iSpielPhaseId ?? 0,
                 SpielSegementId = x.iSpielPhaseSegmentId ?? 0,
@@ -1391,9 +1392,9 @@ namespace LT.Client.Data
 
         internal long DoAction(int ActionButtonSequence, int? DORLERIXSpielerId, int DORLERIXTeamId, int? VVSTWId, int SpielPhaseTypeId, int SpielPhaseId, int SpielPhaseSegmentId, Int64 ElapsedTicks)
         {
-            // Sequences 8 and 9 are field and 7m goals. The team total is raised before the entry
-            // is written, so the stored ToreHeim and ToreGast already include this goal.
-            if (ActionButtonSequence == 8 || ActionButtonSequence == 9)
+            // Sequences Tor and Tor7m are field and 7m goals. The team total is raised before the
+            // entry is written, so the stored ToreHeim and ToreGast already include this goal.
+            if (ActionButtonSequence == (int)ActionButtonTyp.Tor || ActionButtonSequence == (int)ActionButtonTyp.Tor7m)
             {
                 m_ParentGame.AddTorToTotal(DORLERIXTeamId);
             }
@@ -1432,58 +1433,58 @@ namespace LT.Client.Data
                         // empty action id.
                         switch (SequenceId)
                         {
-                            case 2:
+                            case (int)ActionButtonTyp.Fehler:
                                 if (bTor)
                                     SpielerAction.b7mFehler = true;
                                 else
                                     SpielerAction.bFeldFehler = true;
                                 SpielerAction.DORLERIXTorhueterId = VVSTWId;
                                 break;
-                            case 4:
+                            case (int)ActionButtonTyp.Parade:
                                 if (bTor)
                                     SpielerAction.b7mParade = true;
                                 else
                                     SpielerAction.bFeldParade = true;
                                 SpielerAction.DORLERIXTorhueterId = VVSTWId;
                                 break;
-                            case 8:
+                            case (int)ActionButtonTyp.Tor:
                                 if (bTor)
                                     SpielerAction.b7mTor = true;
                                 else
                                     SpielerAction.bFeldTor = true;
                                 SpielerAction.DORLERIXTorhueterId = VVSTWId;
                                 break;
-                            case 16:
+                            case (int)ActionButtonTyp.Technischer_Fehler:
                                 SpielerAction.bTF = true;
                                 break;
-                            case 32:
+                            case (int)ActionButtonTyp.Verwarnung:
                                 SpielerAction.bVerwarnung = true;
                                 break;
-                            case 64:
+                            case (int)ActionButtonTyp.Zeitstrafe:
                                 SpielerAction.b2Min = true;
                                 break;
-                            case 128:
+                            case (int)ActionButtonTyp.DoB:
                                 SpielerAction.bDoB = true;
                                 break;
-                            case 256:
+                            case (int)ActionButtonTyp.TimeOut:
                                 SpielerAction.bTO = true;
                                 break;
-                            case 1025:
+                            case (int)ActionButtonTyp.DmB:
                                 SpielerAction.bDmB = true;
                                 break;
-                            case 1026:
+                            case (int)ActionButtonTyp.MedicalTO:
                                 SpielerAction.bMTO = true;
                                 break;
-                            case 1027:
+                            case (int)ActionButtonTyp.Zeitstrafe2p2:
                                 SpielerAction.b2min2 = true;
                                 break;
-                            case 1028:
+                            case (int)ActionButtonTyp.Angriff:
                                 SpielerAction.bAngriff = true;
                                 break;
-                            case 1029:
+                            case (int)ActionButtonTyp.EmptyGoalOn:
                                 SpielerAction.bEGOn = true;
                                 break;
-                            case 1030:
+                            case (int)ActionButtonTyp.EmptyGoalOff:
                                 SpielerAction.bEGOff = true;
                                 break;
                         }

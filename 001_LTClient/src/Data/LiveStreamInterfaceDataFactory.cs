@@ -159,11 +159,11 @@ namespace LT.Client.Data
         {
             switch (PhaseTypeId)
             {
-                case 1:
+                case (int)LT.Library.Helper.SpielPhase.Regulaere_Spielzeit:
                     return "Regular";
-                case 2:
+                case (int)LT.Library.Helper.SpielPhase.Verlaegerung:
                     return "Overtime";
-                case 3:
+                case (int)LT.Library.Helper.SpielPhase.Penalty:
                     return "Shootout";
                 default:
                     return "";

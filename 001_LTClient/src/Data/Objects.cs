@@ -298,7 +298,7 @@ namespace LT.Client.Data
                 List<vFunktionaere> funks = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.SR1Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "SR")).Select(
                         iPerson => new vFunktionaere
                         {
-                            Funktion = 1,
+                            Funktion = (int)DORLERIXFunktion.SR1,
                             DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                             GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                             Name = iPerson.iPerson.strName,
@@ -313,7 +313,7 @@ namespace LT.Client.Data
                 List<vFunktionaere> found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.SR2Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "SR")).Select(
                     iPerson => new vFunktionaere
                     {
-                        Funktion = 2,
+                        Funktion = (int)DORLERIXFunktion.SR2,
                         DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                         GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                         Name = iPerson.iPerson.strName,
@@ -328,7 +328,7 @@ namespace LT.Client.Data
                 found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.Insp1Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "Insp")).Select(
                     iPerson => new vFunktionaere
                     {
-                        Funktion = 3,
+                        Funktion = (int)DORLERIXFunktion.Insp1,
                         DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                         GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                         Name = iPerson.iPerson.strName,
@@ -343,7 +343,7 @@ namespace LT.Client.Data
                 found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.Insp2Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "Insp")).Select(
                     iPerson => new vFunktionaere
                     {
-                        Funktion = 4,
+                        Funktion = (int)DORLERIXFunktion.Insp2,
                         DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                         GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                         Name = iPerson.iPerson.strName,
@@ -358,7 +358,7 @@ namespace LT.Client.Data
                 found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.Del1Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "Del")).Select(
                     iPerson => new vFunktionaere
                     {
-                        Funktion = 5,
+                        Funktion = (int)DORLERIXFunktion.Del1,
                         DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                         GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                         Name = iPerson.iPerson.strName,
@@ -373,7 +373,7 @@ namespace LT.Client.Data
                 found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.Del2Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "Del")).Select(
                     iPerson => new vFunktionaere
                     {
-                        Funktion = 6,
+                        Funktion = (int)DORLERIXFunktion.Del2,
                         DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                         GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                         Name = iPerson.iPerson.strName,
@@ -388,7 +388,7 @@ namespace LT.Client.Data
                 found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.ZN1Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "ZN")).Select(
                     iPerson => new vFunktionaere
                     {
-                        Funktion = 7,
+                        Funktion = (int)DORLERIXFunktion.ZN1,
                         DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                         GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                         Name = iPerson.iPerson.strName,
@@ -403,7 +403,7 @@ namespace LT.Client.Data
                 found = context.tblEinsatzFunktionaer.Join(context.tblFunktionaer, iEinsatzFunk => iEinsatzFunk.ZN2Id, iPerson => iPerson.DORLERIXFunktionaerId, (iEinsatzFunk, iPerson) => new { iEinsatzFunk, iPerson }).Where(joined => (joined.iEinsatzFunk.DORLERIXSpielId == DORLERIXSpielId && joined.iPerson.DORLERIXFunktion == "ZN")).Select(
                     iPerson => new vFunktionaere
                     {
-                        Funktion = 8,
+                        Funktion = (int)DORLERIXFunktion.ZN2,
                         DORLERIXFunktion = iPerson.iPerson.DORLERIXFunktion,
                         GeburtGruendung = (DateTime)iPerson.iPerson.sdtGeburtGruendung,
                         Name = iPerson.iPerson.strName,

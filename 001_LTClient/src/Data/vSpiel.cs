@@ -613,8 +613,8 @@ namespace LT.Client.Data
         #region Livestream
 
         /// <summary>
-        /// The address of the own livestream service (tenant 10) is the one last used, kept in the
-        /// registry; the other tenants take theirs from the configuration.
+        /// The address of the own livestream service (tenant LT_DravavoApi) is the one last used, kept
+        /// in the registry; the other tenants take theirs from the configuration.
         /// </summary>
         internal List<vLivestreamSetting> LivestreamSettings
         {
@@ -626,7 +626,7 @@ namespace LT.Client.Data
                     address = RegistryHelper.GetAsObjectFromRegistry<LT.Client.Interface.DravavoApiServerAddressConfiguration>(Microsoft.Win32.Registry.CurrentUser, Program.RegKeyLiveStreamSetting)?.CurrentServerAddressPort;
                 }
                 catch { }
-                return m_LivestreamSettings.Select(x => vLivestreamSetting.GetLivestreamSetting(x, x.InterfaceTenantId == 10 ? address : null)).ToList();
+                return m_LivestreamSettings.Select(x => vLivestreamSetting.GetLivestreamSetting(x, x.InterfaceTenantId == (int)LT.Interface.LiveStream.InterfaceTenant.LT_DravavoApi ? address : null)).ToList();
             }
         }
 

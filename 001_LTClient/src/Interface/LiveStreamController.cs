@@ -201,13 +201,13 @@ namespace LT.Client.Interface
             => GetLastUsedAddressForTenant((int)Tenant);
         internal string GetLastUsedAddressForTenant(int TenantId)
         {
-            // Tenant 10 is LT_DravavoApi, whose address comes from the registry configuration. 99
+            // Tenant LT_DravavoApi's address comes from the registry configuration. MediaLogger
             // reads the MediaLogger url for the current environment. Any other id returns an empty
             // string, which is used only in log text.
             switch (TenantId)
             {
-                case 10: return this.DravavoApiServerConfiguration?.CurrentServerAddressPort;
-                case 99: return InterfaceTenant.MediaLogger.GetTenantApiConfigValue(LiveStreamInterfaceTenantSetting.CurrentLivestreamEnvironment, "url");
+                case (int)InterfaceTenant.LT_DravavoApi: return this.DravavoApiServerConfiguration?.CurrentServerAddressPort;
+                case (int)InterfaceTenant.MediaLogger: return InterfaceTenant.MediaLogger.GetTenantApiConfigValue(LiveStreamInterfaceTenantSetting.CurrentLivestreamEnvironment, "url");
                 default: return "";
             }
         }
@@ -246,10 +246,10 @@ namespace LT.Client.Interface
             dbConfig?.ForEach(y =>
             {
                 LiveStreamInterfaceTenantSetting def = null;
-                // Tenant 10 takes its address from the registry configuration. All other tenants
-                // are loaded only when the game's default setting has bRED set; otherwise they are
-                // skipped entirely and stay out of InterfaceTenantSettings.
-                if (y.InterfaceTenantId == 10)
+                // Tenant LT_DravavoApi takes its address from the registry configuration. All other
+                // tenants are loaded only when the game's default setting has bRED set; otherwise
+                // they are skipped entirely and stay out of InterfaceTenantSettings.
+                if (y.InterfaceTenantId == (int)InterfaceTenant.LT_DravavoApi)
                 {
                     def = LiveStreamInterfaceTenantSetting.GetDefinition(InterfaceTenant.LT_DravavoApi, y.Enabled, this.DravavoApiServerConfiguration?.CurrentServerAddressPort, y.LogAPIRequestAndResponse);
                 }

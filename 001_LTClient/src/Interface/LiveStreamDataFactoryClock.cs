@@ -106,8 +106,8 @@ namespace LT.Client.Interface
         }
 
         /// <summary>
-        /// Builds a display label for the active phase: half number for type 1, overtime and half
-        /// for type 2, "7m" for type 3, empty otherwise or without an active phase.
+        /// Builds a display label for the active phase: half number for Regulaere_Spielzeit, overtime
+        /// and half for Verlaegerung, "7m" for Penalty, empty otherwise or without an active phase.
         /// </summary>
         internal static string GetTimeFrameDescDirty(LTClientContext ctx, vSpiel Spiel)
         {
@@ -116,14 +116,14 @@ namespace LT.Client.Interface
                 string sDescriptor = "";
                 switch (Spiel.LC_ActiveSpielPhase.PhaseTypeId)
                 {
-                    case 1:
+                    case (int)LT.Library.Helper.SpielPhase.Regulaere_Spielzeit:
                         sDescriptor = string.Format("{0}. HZ", Spiel.LC_ActiveSpielPhase.iCurrentSegment.ToString()); break;
-                    case 2:
-                        // The overtime number is the count of finished type 2 phases of this game
-                        // plus one, e.g. one finished overtime gives "2. V".
-                        int iOverTimeFirstHf = ctx.lc_CurrentSpielPhasen.Where(x => x.DORLERIXSpielId == Spiel.DORLERIXSpielId && x.bPhaseFinished == true && x.PhaseTypeId == 2).ToList().Count + 1;
-                        sDescriptor = string.Format("{0}. V - {1}. HZ", iOverTimeFirstHf.ToString(), Spiel.LC_ActiveSpielPhase.iCurrentSegment.ToString()); break;
-                    case 3:
+                    case (int)LT.Library.Helper.SpielPhase.Verlaegerung:
+                        // The overtime number is the count of finished Verlaegerung phases of this
+                        // game plus one, e.g. one finished overtime gives "2. V".
+                        int iOverTimeNumber = ctx.lc_CurrentSpielPhasen.Where(x => x.DORLERIXSpielId == Spiel.DORLERIXSpielId && x.bPhaseFinished == true && x.PhaseTypeId == (int)LT.Library.Helper.SpielPhase.Verlaegerung).ToList().Count + 1;
+                        sDescriptor = string.Format("{0}. V - {1}. HZ", iOverTimeNumber.ToString(), Spiel.LC_ActiveSpielPhase.iCurrentSegment.ToString()); break;
+                    case (int)LT.Library.Helper.SpielPhase.Penalty:
                         sDescriptor = "7m"; break;
                 }
                 return sDescriptor;

@@ -222,7 +222,7 @@ namespace LT.Client.LiveTicker
             ArrayList xPhaseType = new ArrayList();
             iSelDrpIndex = 0;
 
-            if (m_SelectedSpiel.Spiel.iLiveTickerLightSetting == 2)
+            if (m_SelectedSpiel.Spiel.iLiveTickerLightSetting == (int)ELiveTickerLightSetting.yesTickerLTGeneratesPDF)
             {
                 colAnzTFGast.Visible = false;
                 colTFHeim.Visible = false;
@@ -249,11 +249,11 @@ namespace LT.Client.LiveTicker
 
                         switch (sp.PhaseTypeId)
                         {
-                            case 1://Training
+                            case (int)Helper.SpielPhase.Regulaere_Spielzeit:
                                 dr[1] += ResManager.Instance.GetText("txt0161");
                                 break;
 
-                            case 2://Spiel
+                            case (int)Helper.SpielPhase.Verlaegerung:
                                 // The first game-type phase gets one label. Any later game-type
                                 // phase gets another, because xPhaseType only records a type after
                                 // that phase's segments have been added.
@@ -267,7 +267,7 @@ namespace LT.Client.LiveTicker
                                 }
                                 break;
 
-                            case 3://Pause
+                            case (int)Helper.SpielPhase.Penalty:
                                 dr[1] += ResManager.Instance.GetText("txt0134");
                                 break;
                         }

@@ -171,7 +171,7 @@ namespace LT.Client.LiveTicker
                 }
 
                 var _list = new List<ImageComboItem>();
-                GetActionsForEntityType(newEntityType, m_SelectedSpiel.Spiel.iLiveTickerLightSetting == 2).ForEach(x =>
+                GetActionsForEntityType(newEntityType, m_SelectedSpiel.Spiel.iLiveTickerLightSetting == (int)ELiveTickerLightSetting.yesTickerLTGeneratesPDF).ForEach(x =>
                 {
                     // A time-out already taken for this team in the current phase segment is left
                     // out; all other actions pass.
@@ -311,16 +311,16 @@ namespace LT.Client.LiveTicker
                 {
                     string ActionLCId = m_sSelActionLCId;
 
-                    var currentgoalyResult = 0;
-                    var currentSpielResult = 0;
+                    var toreHeim = 0;
+                    var toreGast = 0;
 
                     // The score at the action's time is read first so the new entry carries the
                     // result valid at that moment, not the current one.
                     m_SelectedSpiel.ActionLogManager.
-                        GetResultatForTime(int.Parse(tsElapsed.TotalSeconds.ToString()), out currentgoalyResult, out currentSpielResult);
+                        GetResultatForTime(SecondsNew, out toreHeim, out toreGast);
                     if (m_sSelActionLCId == "bTO")
                     {
-                        ActionEntryId = m_SelectedSpiel.ActionLogManager.DoSpecialAction(SelTeamId, m_SelectedSpiel.LC_ActiveSpielPhase.PhaseTypeId, m_SelectedSpiel.LC_ActiveSpielPhase.PhaseId, m_SelectedSpiel.LC_ActiveSpielPhase.iCurrentSegment, tsElapsed.Ticks, currentgoalyResult, currentSpielResult, -1, ActionButtonTyp.TimeOut);
+                        ActionEntryId = m_SelectedSpiel.ActionLogManager.DoSpecialAction(SelTeamId, m_SelectedSpiel.LC_ActiveSpielPhase.PhaseTypeId, m_SelectedSpiel.LC_ActiveSpielPhase.PhaseId, m_SelectedSpiel.LC_ActiveSpielPhase.iCurrentSegment, tsElapsed.Ticks, toreHeim, toreGast, -1, ActionButtonTyp.TimeOut);
                         // After a time-out is stored the list is rebuilt with force, so
                         // TimeOutDone is asked again and the time-out entry drops out once it is
                         // used up.
@@ -332,7 +332,7 @@ namespace LT.Client.LiveTicker
                         // as -1.
                         ActionEntryId = m_SelectedSpiel.ActionLogManager.DoAction(Helper.GetActionButtonSequenceIdFromActionLCID(m_sSelActionLCId),
                                                                                         m_iSelSpielerTeamId, SelTeamId, drpTorhueter.Enabled ? (int)drpTorhueter.SelectedValue : -1,
-                                                                                        m_SelectedSpiel.LC_ActiveSpielPhase.PhaseTypeId, m_SelectedSpiel.LC_ActiveSpielPhase.PhaseId, m_SelectedSpiel.LC_ActiveSpielPhase.iCurrentSegment, tsElapsed.Ticks, currentgoalyResult, currentSpielResult);
+                                                                                        m_SelectedSpiel.LC_ActiveSpielPhase.PhaseTypeId, m_SelectedSpiel.LC_ActiveSpielPhase.PhaseId, m_SelectedSpiel.LC_ActiveSpielPhase.iCurrentSegment, tsElapsed.Ticks, toreHeim, toreGast);
                     }
 
                     // Set once any action is stored, so closing the dialog reports OK even after later

@@ -138,8 +138,8 @@ namespace LT.Client.LiveTicker
         {
             this.m_ActionKeyMappings = Program.ObjectModel.LoggedInUser.GetLCLoginActionKeyboardMappings().Select(g => new ActionKeyMapping(g.KeyValue, g.Shift, g.Control, g.KeyDataId, g.ActionId, g.ActionLCID)).ToList();
 
-            this.ucActionButtons1.SetKeyMappingToolKit(this.m_ToolTip, this.m_ActionKeyMappings);
-            this.ucClock1.SetKeyMappingToolKit(this.m_ToolTip, this.m_ActionKeyMappings);
+            this.ucActionButtons1.SetKeyMappingToolTips(this.m_ToolTip, this.m_ActionKeyMappings);
+            this.ucClock1.SetKeyMappingToolTips(this.m_ToolTip, this.m_ActionKeyMappings);
         }
 
         internal ucPlayer GetPlayerByControlId(Guid ControlId)
@@ -409,13 +409,14 @@ namespace LT.Client.LiveTicker
             ActionKeyMapping actionKeyMapping = this.m_ActionKeyMappings.FirstOrDefault(y => y.KeyDataId != null && y.KeyDataId == KeyDataId);
             if (actionKeyMapping != null)
             {
-                // Action ids 8000 to 8021 go to the clock and 8040 opens the keyboard settings;
-                // all others go to the action buttons.
-                if (actionKeyMapping.ActionId >= 8000 && actionKeyMapping.ActionId <= 8021)
+                // Action ids ClockStart to ClockSecondDown go to the clock and
+                // ShowKeyboardMappingWindow opens the keyboard settings; all others go to the
+                // action buttons.
+                if (actionKeyMapping.ActionId >= (int)ActionButtonTyp.ClockStart && actionKeyMapping.ActionId <= (int)ActionButtonTyp.ClockSecondDown)
                 {
                     ucClock1.ProcessActionKey(actionKeyMapping.ActionId);
                 }
-                else if (actionKeyMapping.ActionId == 8040)
+                else if (actionKeyMapping.ActionId == (int)ActionButtonTyp.ShowKeyboardMappingWindow)
                 {
                     btnDefineKeyboardSettings_Click(btnDefineKeyboardSettings, EventArgs.Empty);
                 }
@@ -978,8 +979,6 @@ namespace LT.Client.LiveTicker
                         if (m_iActionButtonSequence == (int)ActionButtons.btnGelb)
                         {
                             //nix
-                            int anzGelbe = pControl.Anz2Min;
-                            anzGelbe.ToString();
                         }
 
                         // The goalkeeper in the event belongs to the team opposing the clicked

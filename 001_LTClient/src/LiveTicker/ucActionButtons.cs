@@ -55,9 +55,9 @@ namespace LT.Client.LiveTicker
             // to this list only when they are also added to m_ButtonList.
             List<Control> Smallbuttons = new List<Control>() { btn2min, btn2min2, btnDmB, btnDoB };
 
-            // Light setting 2 shows a reduced set, with a combined penalty-goal button instead of
-            // the penalty sub-buttons.
-            if (Program.ObjectModel.SelectedGame?.Spiel?.iLiveTickerLightSetting != 2)
+            // Light setting yesTickerLTGeneratesPDF shows a reduced set, with a combined
+            // penalty-goal button instead of the penalty sub-buttons.
+            if (Program.ObjectModel.SelectedGame?.Spiel?.iLiveTickerLightSetting != (int)ELiveTickerLightSetting.yesTickerLTGeneratesPDF)
             {
                 m_ButtonList.Add(btn7m, true);
                 m_ButtonList.Add(btnFehler, true);
@@ -149,10 +149,10 @@ namespace LT.Client.LiveTicker
                     // If a small button is last in the list, it stays alone on its row.
                     if (m_ButtonList.Count > (i + 1))
                     {
-                        // Despite its name, this is the x position of the right-hand partner. The
+                        // This is the x position of the right-hand partner. The
                         // partner is skipped by i++ so it is not placed again.
-                        int yValue = x + con.Width + iXMargin;
-                        ((Control)m_ButtonList.Keys.ElementAt(i + 1)).Location = new Point(yValue, y);
+                        int partnerX = x + con.Width + iXMargin;
+                        ((Control)m_ButtonList.Keys.ElementAt(i + 1)).Location = new Point(partnerX, y);
                         i++;
                     }
                 }
@@ -283,18 +283,18 @@ namespace LT.Client.LiveTicker
                 // Button wurde gelöscht
                 if (m_bBaseEnabled)
                 {
-                    // Unchecking type 1 also clears its sub-buttons. The sequence is set to 1 here
-                    // so that subtracting 1 below leaves 0.
-                    if (iBType == 1)
+                    // Unchecking type Penalty also clears its sub-buttons. The sequence is set to 1
+                    // here so that subtracting 1 below leaves 0.
+                    if (iBType == (int)ActionButtonTyp.Penalty)
                     {
                         set7mSubButtonsUnChecked();
                         m_iActionButtonSequence = 1;
                     }
 
                     // If a lower type is removed while a higher one is still counted, only the
-                    // group of types up to 16 is re-enabled.
+                    // group of types up to Technischer_Fehler is re-enabled.
                     if (iBType < m_iActionButtonSequence)
-                        setButtonEnabled(cButtons.Where(x => (int)x.ButtonType <= 16), true);
+                        setButtonEnabled(cButtons.Where(x => (int)x.ButtonType <= (int)ActionButtonTyp.Technischer_Fehler), true);
                     else
                         setButtonEnabled(Program.ObjectModel.SelectedGame.IsMTOEnabled ? cButtons : cButtons.Where(y => y.ButtonType != ActionButtonTyp.MedicalTO), true);
                     if (OnAction != null) OnAction(iBType, false);
@@ -311,18 +311,18 @@ namespace LT.Client.LiveTicker
             }
             else
             {
-                // Checking the penalty button disables only types above 16, so its sub-buttons
-                // stay usable.
+                // Checking the penalty button disables only types above Technischer_Fehler, so its
+                // sub-buttons stay usable.
                 if (bCtrl.ButtonType == ActionButtonTyp.Penalty)
-                    setButtonEnabled(cButtons.Where(x => (int)x.ButtonType > 16), false);
+                    setButtonEnabled(cButtons.Where(x => (int)x.ButtonType > (int)ActionButtonTyp.Technischer_Fehler), false);
                 else
                 {
                     setButtonEnabled(cButtons.Where(x => (int)x.ButtonType != iBType), false);
-                    if (iBType <= 16)
+                    if (iBType <= (int)ActionButtonTyp.Technischer_Fehler)
                     {
                         // With the penalty button already checked, it stays enabled and coloured
                         // so that it can still be unchecked after a sub-button is chosen.
-                        if (m_iActionButtonSequence == 1)
+                        if (m_iActionButtonSequence == (int)ActionButtonTyp.Penalty)
                         {
                             setButtonEnabled(btn7m, true);
                             btn7m.BackColor = btn7m.CheckedBackcolor;
@@ -336,7 +336,7 @@ namespace LT.Client.LiveTicker
 
             //Event Auslösen
             if (OnActionButtonClicked != null)
-                if ((bCtrl.CheckState != 0) || (m_iActionButtonSequence != 1))
+                if ((bCtrl.CheckState != 0) || (m_iActionButtonSequence != (int)ActionButtonTyp.Penalty))
                     OnActionButtonClicked(m_iActionButtonSequence, null);
 
             return;
@@ -345,12 +345,12 @@ namespace LT.Client.LiveTicker
         private void setButtonEnabled(IEnumerable<cActionButton> bList, bool Enabled)
         {
             foreach (cActionButton b in bList)
-                b.Enabled = (int)b.ButtonType != 0 ? Enabled : b.Enabled;
+                b.Enabled = (int)b.ButtonType != (int)ActionButtonTyp.None ? Enabled : b.Enabled;
         }
 
         private void setButtonEnabled(cActionButton button, bool Enabled)
         {
-            button.Enabled = (int)button.ButtonType != 0 ? Enabled : button.Enabled;
+            button.Enabled = (int)button.ButtonType != (int)ActionButtonTyp.None ? Enabled : button.Enabled;
         }
 
         private void set7mSubButtonsUnChecked()
@@ -381,7 +381,7 @@ namespace LT.Client.LiveTicker
         }
         #endregion
 
-        #region KeyToolkit
+        #region KeyToolTips
         private ILTActionButton GetActionButtonByActionId(int ActionId)
         {
             // Returns null when no visible-mode button has this type, so hotkeys for buttons
@@ -389,7 +389,7 @@ namespace LT.Client.LiveTicker
             return m_ButtonList.Keys.FirstOrDefault(y => (int)y.ActionButtonType == ActionId);
         }
 
-        internal void SetKeyMappingToolKit(ToolTip TTip, List<ActionKeyMapping> ConfiguredKeys)
+        internal void SetKeyMappingToolTips(ToolTip TTip, List<ActionKeyMapping> ConfiguredKeys)
         {
             // Clears all hotkey tooltips first, so keys that are no longer configured lose their
             // tooltip.

@@ -65,19 +65,19 @@ namespace LT.Client.LiveTicker
             digitalDisplay1.MinutesLowerBound = 0;
             digitalDisplay1.Seconds = 0;
             this.CurrentSegment = m_SelectedGame.LC_ActiveSpielPhase.iCurrentSegment;
-            // MatchUhrModus picks how time is shown. In mode 1, the lower bound in minutes comes
-            // from the time of finished phases and segments, so 2730 s gives 45. Modes 2 and 3
-            // only set the direction. Other values keep the current direction.
+            // MatchUhrModus picks how time is shown. In mode m_0_60, the lower bound in minutes
+            // comes from the time of finished phases and segments, so 2730 s gives 45. Modes m_0_30
+            // and m_30_0 only set the direction. Other values keep the current direction.
             switch (m_SelectedGame.Spiel.MatchUhrModus)
             {
-                case 1: //Matchuhr=Abgelaufene Spielzeit
-                    digitalDisplay1.MinutesLowerBound = Convert.ToInt32(m_SelectedGame.TotalElapsedSecondsOfFinishedSpielphasenAndSegment / 60);
+                case (int)MatchUhrAnzeige.m_0_60: //Matchuhr=Abgelaufene Spielzeit
+                    digitalDisplay1.MinutesLowerBound = m_SelectedGame.TotalElapsedSecondsOfFinishedSpielphasenAndSegment / 60;
                     digitalDisplay1.ClockDirection = ClockDirection.Up;
                     break;
-                case 2: //Matchuhr=Vorwärts
+                case (int)MatchUhrAnzeige.m_0_30: //Matchuhr=Vorwärts
                     digitalDisplay1.ClockDirection = ClockDirection.Up;
                     break;
-                case 3: //Matchuhr=Rückwärts
+                case (int)MatchUhrAnzeige.m_30_0: //Matchuhr=Rückwärts
                     digitalDisplay1.ClockDirection = ClockDirection.Down;
                     break;
                 default:
@@ -139,13 +139,13 @@ namespace LT.Client.LiveTicker
             //Spielphase
             switch (m_SelectedGame.LC_ActiveSpielPhase.PhaseTypeId)
             {
-                case 1:
+                case (int)SpielPhase.Regulaere_Spielzeit:
                     this.hzControl2.SpielphaseText = ResManager.Instance.GetText("txt0186");
                     break;
-                case 2:
+                case (int)SpielPhase.Verlaegerung:
                     this.hzControl2.SpielphaseText = ResManager.Instance.GetText("txt0133");
                     break;
-                case 3:
+                case (int)SpielPhase.Penalty:
                     this.hzControl2.SpielphaseText = ResManager.Instance.GetText("txt0144");
                     break;
             }
@@ -338,7 +338,7 @@ namespace LT.Client.LiveTicker
             }
         }
 
-        internal void SetKeyMappingToolKit(ToolTip TTip,List<ActionKeyMapping> ConfiguredKeys)
+        internal void SetKeyMappingToolTips(ToolTip TTip,List<ActionKeyMapping> ConfiguredKeys)
         {
             // Existing tooltips are cleared first so keys removed from the configuration no longer
             // appear.
@@ -353,10 +353,10 @@ namespace LT.Client.LiveTicker
                 }
             });
             // The ClockStart key has no button, so its tooltip goes on the display itself.
-            var hardRateButton= ConfiguredKeys.FirstOrDefault(b=>b.ActionId == (int)ActionButtonTyp.ClockStart);
-            if(hardRateButton != null)
+            var clockStartMapping= ConfiguredKeys.FirstOrDefault(b=>b.ActionId == (int)ActionButtonTyp.ClockStart);
+            if(clockStartMapping != null)
             {
-                TTip.SetToolTip(this.digitalDisplay1, hardRateButton.ToString());
+                TTip.SetToolTip(this.digitalDisplay1, clockStartMapping.ToString());
             }
         }
         #endregion 

@@ -615,14 +615,14 @@ internal void DefaultTWIsOut(ucPlayer goalKeeper, int TotalSeconds)
 {
     // Looks for the single keeper who is still in the game. With zero or several candidates the
     // method does nothing.
-    List<ucPlayer> ComTw = m_PlayerCollection.Where((ucPlayer y) => y.IsTW && !y.IsOutOfGame(TotalSeconds)).ToList();
-    if (ComTw.Count != 1)
+    List<ucPlayer> activeGoalkeepers = m_PlayerCollection.Where((ucPlayer y) => y.IsTW && !y.IsOutOfGame(TotalSeconds)).ToList();
+    if (activeGoalkeepers.Count != 1)
     {
         return;
     }
     // The candidate must differ from the keeper who went out. If the only remaining keeper is that
     // same control, nothing is reassigned.
-    ucPlayer ResetToTheTw = ComTw.FirstOrDefault((ucPlayer y) => y.ControlId != goalKeeper.ControlId);
+    ucPlayer ResetToTheTw = activeGoalkeepers.FirstOrDefault((ucPlayer y) => y.ControlId != goalKeeper.ControlId);
     if (ResetToTheTw == null || ResetToTheTw.IsOutOfGame(TotalSeconds))
     {
         return;
@@ -1128,22 +1128,22 @@ internal int Get2MinEndTimeforDisplay(int TotalEndTime)
 {
     int MatchUhrModus = m_SelectedSpiel.Spiel.MatchUhrModus;
     int TimeInSeconds = TotalEndTime;
-    // Converts an absolute end second into the clock reading for the match-clock mode. Mode 1
-    // shows running total time capped at the phase end. Mode 2 shows time within the segment. Mode
-    // 3 shows time counting down within the segment.
+    // Converts an absolute end second into the clock reading for the match-clock mode. Mode m_0_60
+    // shows running total time capped at the phase end. Mode m_0_30 shows time within the segment.
+    // Mode m_30_0 shows time counting down within the segment.
     switch (MatchUhrModus)
     {
-        case 1:
+        case (int)Helper.MatchUhrAnzeige.m_0_60:
             if (TimeInSeconds > m_SelectedSpiel.TotalMaxElapsedSecondsToActiveSpielphasen)
             {
                 TimeInSeconds = m_SelectedSpiel.TotalMaxElapsedSecondsToActiveSpielphasen;
             }
             break;
-        case 2:
+        case (int)Helper.MatchUhrAnzeige.m_0_30:
             TimeInSeconds -= m_SelectedSpiel.TotalElapsedSecondsOfFinishedSpielphasenAndSegment;
             if (m_SelectedSpiel.LC_ActiveSpielPhase.iCurrentSegment < m_SelectedSpiel.LC_ActiveSpielPhase.iAnzSegmente && TimeInSeconds > m_SelectedSpiel.LC_ActiveSpielPhase.iMinProSegment * 60)
             {
-                // Mode 2 example: with 30-minute segments, currently in segment 1 of 2, and a
+                // Mode m_0_30 example: with 30-minute segments, currently in segment 1 of 2, and a
                 // relative end of 1900s, the result is 1900 - 1800*1 = 100s into the next segment.
                 TimeInSeconds -= m_SelectedSpiel.LC_ActiveSpielPhase.iMinProSegment * 60 * m_SelectedSpiel.LC_ActiveSpielPhase.iCurrentSegment;
                 break;
@@ -1153,8 +1153,8 @@ internal int Get2MinEndTimeforDisplay(int TotalEndTime)
                 TimeInSeconds = m_SelectedSpiel.LC_ActiveSpielPhase.iMinProSegment * 60;
             }
             break;
-        case 3:
-            // Mode 3 example: 1800s segment and a relative end of 1700s gives 100s left on the
+        case (int)Helper.MatchUhrAnzeige.m_30_0:
+            // Mode m_30_0 example: 1800s segment and a relative end of 1700s gives 100s left on the
             // countdown. A negative result wraps into the next segment, so -120 becomes 1680.
             TimeInSeconds = m_SelectedSpiel.LC_ActiveSpielPhase.iMinProSegment * 60 - (TimeInSeconds - m_SelectedSpiel.TotalElapsedSecondsOfFinishedSpielphasenAndSegment);
             if (TimeInSeconds < 0)

@@ -111,7 +111,7 @@ namespace LT.Client.Reports.PDF
             writeText(iColGast, iRowY, iHalbzeitGast.ToString(), "Helvetica", 10, cb);
 
             // Regulär
-            vSpielphasenTore oST = aPhasenTore.Where(x => x.PhaseTypeId == 1 && x.GroupIndex == 0 && x.SpielPhase.bPhaseFinished ).OrderBy(x => x.Index).FirstOrDefault();
+            vSpielphasenTore oST = aPhasenTore.Where(x => x.PhaseTypeId == (int)Helper.SpielPhase.Regulaere_Spielzeit && x.GroupIndex == 0 && x.SpielPhase.bPhaseFinished ).OrderBy(x => x.Index).FirstOrDefault();
             if (oST != null)
             {
                 iRowY = 601;
@@ -119,7 +119,7 @@ namespace LT.Client.Reports.PDF
                 writeText(iColGast, iRowY, oST.TotalToreGast.ToString(), "Helvetica", 10, cb);
             }
 
-            oST = aPhasenTore.Where(x => x.PhaseTypeId == 2 && x.GroupIndex == 0 && x.SpielPhase.bPhaseFinished).OrderBy(x => x.Index ).FirstOrDefault();
+            oST = aPhasenTore.Where(x => x.PhaseTypeId == (int)Helper.SpielPhase.Verlaegerung && x.GroupIndex == 0 && x.SpielPhase.bPhaseFinished).OrderBy(x => x.Index ).FirstOrDefault();
             if (oST != null)
             {
                 iRowY = 575;
@@ -128,7 +128,7 @@ namespace LT.Client.Reports.PDF
             }
 
             oST = null;
-            oST = aPhasenTore.Where(x => x.PhaseTypeId == 2 && x.GroupIndex == 1 && x.SpielPhase.bPhaseFinished).OrderBy(x => x.Index ).FirstOrDefault();
+            oST = aPhasenTore.Where(x => x.PhaseTypeId == (int)Helper.SpielPhase.Verlaegerung && x.GroupIndex == 1 && x.SpielPhase.bPhaseFinished).OrderBy(x => x.Index ).FirstOrDefault();
             if (oST != null)
             {
                 iRowY = 550;
@@ -137,7 +137,7 @@ namespace LT.Client.Reports.PDF
             }
 
             oST = null;
-            oST = aPhasenTore.Where(x => x.PhaseTypeId == 3 && x.GroupIndex == 0 && x.SpielPhase.bPhaseFinished).OrderBy(x => x.Index).FirstOrDefault();
+            oST = aPhasenTore.Where(x => x.PhaseTypeId == (int)Helper.SpielPhase.Penalty && x.GroupIndex == 0 && x.SpielPhase.bPhaseFinished).OrderBy(x => x.Index).FirstOrDefault();
             if (oST != null)
             {
                 iRowY = 524;
@@ -296,25 +296,25 @@ namespace LT.Client.Reports.PDF
             // Funktionäre
             float fYFunk = 448; int iCol = 377;
             // If no official has this function, FirstOrDefault returns null, and the empty catch
-            // leaves the cell blank instead of failing the whole report. Functions 1, 2 and 5 fill
-            // three rows 22.6 units apart.
+            // leaves the cell blank instead of failing the whole report. Functions SR1, SR2 and
+            // Del1 fill three rows 22.6 units apart.
             try
             {
-                writeText(iCol, fYFunk, m_oGame.Funktionaere.Where(x => x.Funktion == 1).FirstOrDefault().FullName ?? "", "Helvetica", 8, cb);
+                writeText(iCol, fYFunk, m_oGame.Funktionaere.Where(x => x.Funktion == (int)DORLERIXFunktion.SR1).FirstOrDefault().FullName ?? "", "Helvetica", 8, cb);
             }
             catch { }
 
             fYFunk -= c_FunkionaerRowIncrement;
             try
             {
-                writeText(iCol, fYFunk, m_oGame.Funktionaere.Where(x => x.Funktion == 2).FirstOrDefault().FullName ?? "", "Helvetica", 8, cb);
+                writeText(iCol, fYFunk, m_oGame.Funktionaere.Where(x => x.Funktion == (int)DORLERIXFunktion.SR2).FirstOrDefault().FullName ?? "", "Helvetica", 8, cb);
             }
             catch { }
 
             fYFunk -= c_FunkionaerRowIncrement;
             try
             {
-                writeText(iCol, fYFunk, m_oGame.Funktionaere.Where(x => x.Funktion == 5).FirstOrDefault().FullName ?? "", "Helvetica", 8, cb);
+                writeText(iCol, fYFunk, m_oGame.Funktionaere.Where(x => x.Funktion == (int)DORLERIXFunktion.Del1).FirstOrDefault().FullName ?? "", "Helvetica", 8, cb);
             }
             catch { }
 
