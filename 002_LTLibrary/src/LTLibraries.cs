@@ -472,134 +472,134 @@ namespace LT.Library
         /// </summary>
         public static int GetActionButtonSequenceIdFromActionLCID(string ActionLCID)
         {
-            int i = -1;
+            int sequenceId = -1;
 
 
             switch (ActionLCID)
             {
                 case "b2min2":
-                    i = 1027;
+                    sequenceId = 1027;
                     break;
                 
                 case "b7mFehler":
-                    i = 3;
+                    sequenceId = 3;
                     break;
                 case "b7mParade":
-                    i = 5;
+                    sequenceId = 5;
                     break;
                 case "b7mTor":
-                    i = 9;
+                    sequenceId = 9;
                     break;
                 case "bAngriff":
-                    i = 1028;
+                    sequenceId = 1028;
                     break;
                 case "bDmB":
-                    i = 1025;
+                    sequenceId = 1025;
                     break;
                 case "bDoB":
-                    i = 128;
+                    sequenceId = 128;
                     break;
                 case "bEGOff":
-                    i = 1030;
+                    sequenceId = 1030;
                     break;
                 case "bEGOn":
-                    i = 1029;
+                    sequenceId = 1029;
                     break;
                 case "bFeldFehler":
-                    i = 2;
+                    sequenceId = 2;
                     break;
                 case "bFeldParade":
-                    i = 4;
+                    sequenceId = 4;
                     break;
                 case "bFeldTor":
-                    i = 8;
+                    sequenceId = 8;
                     break;
                 case "bMTO":
-                    i = 1026;
+                    sequenceId = 1026;
                     break;
                 case "bTF":
-                    i = 16;
+                    sequenceId = 16;
                     break;
                 case "bTO":
-                    i = 256;
+                    sequenceId = 256;
                     break;
 
                 case "bVerwarnung":
-                    i = 32;
+                    sequenceId = 32;
                     break;
                 case "b2Min":
-                    i = 64;
+                    sequenceId = 64;
                     break;
 
             }
 
-            return i;
+            return sequenceId;
         }
 
         public static string GetActionLCIDFromActionButtonSequence(int ButtonSequenceId)
         {
-            string i = "";
+            string actionLcid = "";
 
 
             switch (ButtonSequenceId)
             {
                 case 1027:
-                    i = "b2min2";
+                    actionLcid = "b2min2";
                     break;
                 case 3:
-                    i = "b7mFehler";
+                    actionLcid = "b7mFehler";
                     break;
                 case 5:
-                    i = "b7mParade";
+                    actionLcid = "b7mParade";
                     break;
                 case 9:
-                    i = "b7mTor";
+                    actionLcid = "b7mTor";
                     break;
                 case 1028:
-                    i = "bAngriff";
+                    actionLcid = "bAngriff";
                     break;
                 case 1025:
-                    i = "bDmB";
+                    actionLcid = "bDmB";
                     break;
                 case 128:
-                    i = "bDoB";
+                    actionLcid = "bDoB";
                     break;
                 case 1030:
-                    i = "bEGOff";
+                    actionLcid = "bEGOff";
                     break;
                 case 1029:
-                    i = "bEGOn";
+                    actionLcid = "bEGOn";
                     break;
                 case 2:
-                    i = "bFeldFehler";
+                    actionLcid = "bFeldFehler";
                     break;
                 case 4:
-                    i = "bFeldParade";
+                    actionLcid = "bFeldParade";
                     break;
                 case 8:
-                    i = "bFeldTor";
+                    actionLcid = "bFeldTor";
                     break;
                 case 1026:
-                    i = "bMTO";
+                    actionLcid = "bMTO";
                     break;
                 case 16:
                 // 17 is an extra id that also maps to "bTF"; the reverse lookup returns only 16.
                 case 17:
-                    i = "bTF";
+                    actionLcid = "bTF";
                     break;
                 case 256:
-                    i = "bTO";
+                    actionLcid = "bTO";
                     break;
                 case 32:
-                    i = "bVerwarnung";
+                    actionLcid = "bVerwarnung";
                     break;
                 case 64:
-                    i = "b2Min";
+                    actionLcid = "b2Min";
                     break;
 
             }
 
-            return i;
+            return actionLcid;
         }
 
         // Using mscorlib type constraint

@@ -233,7 +233,7 @@ namespace LT.Client.LTSettings
             }
 
 
-            foreach (vSpieler oSpieler in spielerAll.Select(x => x))
+            foreach (vSpieler oSpieler in spielerAll)
             {
 
                 // A player from the team list who is not yet in the table is added with the same
@@ -753,7 +753,7 @@ namespace LT.Client.LTSettings
 
                 try
                 {
-                    if (htDressNrs.ContainsKey((int)oSpieler.DressNr))
+                    if (htDressNrs.ContainsKey(oSpieler.DressNr))
                     {
                         RetVal = false;
                         sMessages.Add(oSpieler.FullName + ": " + ResManager.Instance.GetText("txt0125") + " -- " + htDressNrs[oSpieler.DressNr]);
@@ -765,7 +765,7 @@ namespace LT.Client.LTSettings
                         if (oSpieler.DressNr == 0)
                             throw new Exception();
 
-                        htDressNrs.Add(oSpieler.DressNr, oSpieler.DressNr.ToString() + " - " + oSpieler.FullName.ToString());
+                        htDressNrs.Add(oSpieler.DressNr, oSpieler.DressNr.ToString() + " - " + oSpieler.FullName);
                     }
                 }
                 catch
@@ -790,10 +790,10 @@ namespace LT.Client.LTSettings
                 var drv = (System.Data.DataRowView)oRow.DataBoundItem;
                 // Index 0 is DORLERIXSpielerId and index 4 is Einsatz, following the column order
                 // defined in loadTeams; changing that order breaks these casts.
-                int SpielerInMatchCenter = (int)drv[0];
+                int spielerId = (int)drv[0];
                 bool Einsatz = (bool)drv[4];
 
-                if ( Einsatz && m_SelectedSpiel.ActionLogManager.ContainsPlayer(SpielerInMatchCenter))
+                if ( Einsatz && m_SelectedSpiel.ActionLogManager.ContainsPlayer(spielerId))
                 {
                     oRow.Cells[4].ReadOnly = true;
                     oRow.Cells[4].Style.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);

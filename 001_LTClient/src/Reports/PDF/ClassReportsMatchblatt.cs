@@ -34,11 +34,11 @@ namespace LT.Client.Reports.PDF
             // next to the executable.
             m_sTempFileNameAndPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Resources\matchblatt.pdf");
 
-            System.IO.MemoryStream File = new System.IO.MemoryStream();
+            System.IO.MemoryStream pdfStream = new System.IO.MemoryStream();
 
             PdfReader reader = new PdfReader(m_sTempFileNameAndPath);
             Document document = new Document(PageSize.A4);
-            PdfWriter writer = PdfWriter.GetInstance(document, File);
+            PdfWriter writer = PdfWriter.GetInstance(document, pdfStream);
 
             var pageEvent = new PDFMatchblattPageEvent(selectedGame);
             writer.PageEvent = pageEvent;
@@ -58,17 +58,17 @@ namespace LT.Client.Reports.PDF
             // Closing the document runs OnCloseDocument, which writes the page total, and flushes
             // the writer; the bytes are read only after that.
             document.Close();
-            File.Close();
+            pdfStream.Close();
 
             // ToArray still works after the MemoryStream is closed, so the result is taken after
             // Close.
-            var Request = File.ToArray();
+            var pdfBytes = pdfStream.ToArray();
             reader.Close();
 
-            File.Dispose();
-            File = null;
+            pdfStream.Dispose();
+            pdfStream = null;
 
-            return Request;
+            return pdfBytes;
         }
 
         #region write Pdf Sheet
@@ -124,7 +124,7 @@ namespace LT.Client.Reports.PDF
                 _sy = y;
                 // Roles 1 to 3 take resource keys txt0328 to txt0330, built from this counter; row
                 // 0 uses txt0268.
-                var _iResArbeitZeit = 328;
+                var staffRoleTextNr = 328;
                 for (int z = 0; z < 4; z++)
                 {
                     if (z == 0) //Spielstatt/lokal
@@ -133,8 +133,8 @@ namespace LT.Client.Reports.PDF
                     {
                         // Forms the key by prefixing "txt0", which works only for three-digit
                         // numbers, giving e.g. "txt0328".
-                        writeText(228, _sy, ResManager.Instance.GetText("txt0" + _iResArbeitZeit.ToString()), "Helvetica", 8, cb);
-                        _iResArbeitZeit++;
+                        writeText(228, _sy, ResManager.Instance.GetText("txt0" + staffRoleTextNr.ToString()), "Helvetica", 8, cb);
+                        staffRoleTextNr++;
                     }
                     writeText(29f, _sy, ResManager.Instance.GetText(txt[z]), "Helvetica", 7, cb);
                     _sy = _sy - c_RowIncrement;
