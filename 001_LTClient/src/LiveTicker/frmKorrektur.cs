@@ -254,7 +254,7 @@ namespace LT.Client.LiveTicker
                                 break;
 
                             case (int)Helper.SpielPhase.Verlaegerung:
-                                // The first game-type phase gets one label. Any later game-type
+                                // The first overtime phase gets one label. Any later overtime
                                 // phase gets another, because xPhaseType only records a type after
                                 // that phase's segments have been added.
                                 if (xPhaseType.Contains(sp.PhaseTypeId))
