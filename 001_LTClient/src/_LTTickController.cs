@@ -294,16 +294,11 @@ namespace LT.Client
             }
             catch
             {
+                // A load that ended with a server or channel error counts as not loaded; the null
+                // check result only raises the verify event, so waiting callers hear back.
                 _cLoaded = false;
                 this.IsOpen = false;
-                try
-                {
-                    if (LiveTickerControllerVerfiyLoadCompleted != null)
-                    {
-                        LiveTickerControllerVerfiyLoadCompleted(this, null);
-                    }
-                }
-                catch { }
+                checkLiveTickerControllerStatus(null);
             }
         }
 
