@@ -235,11 +235,7 @@ namespace LT.Tests
                     // A wrong old password is told, and the dialog stays open to type it again.
                     TextBox oldPassword = Ctl<TextBox>(f, "txtPasswordOld");
                     oldPassword.Text = "falsch";
-                    f.BeginInvoke(new Action(() =>
-                    {
-                        WaitFor(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"));
-                        Application.OpenForms.Cast<Form>().First(x => x.GetType().Name == "MessageBoxForm").Close();
-                    }));
+                    f.BeginInvoke(new Action(() => { WaitFor(() => Message() != null); Message().Close(); }));
                     Ctl<Button>(f, "btnSaveAndClose").PerformClick();
                     Assert.Equal(DialogResult.None, f.DialogResult);
                     oldPassword.Text = "";

@@ -147,8 +147,6 @@ namespace LT.Tests
             }
         }
 
-        private static Form Message() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm");
-
         /// <summary>
         /// Runs Steps on the dialog T once the program has opened it modally; a failure closes it and is kept in _Failed.
         /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -15,6 +16,9 @@ namespace LT.Tests
         {
             return (T)Owner.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Owner);
         }
+
+        /// <summary>The message box the program shows, if one is open.</summary>
+        internal static Form Message() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm");
 
         /// <summary>
         /// Runs the message loop until Done, for at most Steps times 50 ms.
