@@ -131,6 +131,13 @@ namespace LT.Tests
                 DataRow tick = t.TicksToSend().Single(x => (long)x["EntryId"] == scorer.LastActionEntryId);
                 Assert.Equal(8, (int)tick["ActionID"]);
                 Assert.Equal(t.Away.SelectedGoalkeeperId, (int)tick["DORLERIXTorhueterId"]);
+
+                // Another game chosen: the open ticker, shown again as the menu does it, shows that game.
+                Program.ObjectModel.SetSelectedGame(_Fixture.NewGame().DORLERIXSpielId);
+                t.Form.ShowFormData();
+                WaitFor(() => t.History.Rows.Count == 0);
+                Assert.Equal(Program.ObjectModel.SelectedGame.DORLERIXSpielId, Ctl<vSpiel>(t.Form, "m_SelectedSpiel").DORLERIXSpielId);
+                Assert.Empty(t.History.Rows);
             }
         }
 

@@ -170,7 +170,7 @@ namespace LT.Client.LiveTicker
         {
             // Reloads only when the game has changed or a refresh is forced; key mappings and
             // goalkeeper blinking are updated on every call.
-            if (m_SelectedSpiel.DORLERIXSpielId != m_LastSelSpielId || ForceRefresh)
+            if (Program.ObjectModel.SelectedGame.DORLERIXSpielId != m_LastSelSpielId || ForceRefresh)
             {
                 // m_bInLoad makes reloadAndSendSpielStatusToServer send status, header and rosters
                 // once the ticker controller has finished loading.
