@@ -263,6 +263,9 @@ namespace LT.Tests
             {
                 using (var t = new Ticker(_Fixture))
                 {
+                    // The key set-up's button lies above the finish button, which covers it on a narrow screen.
+                    Control keys = Ctl<Button>(t.Form, "btnDefineKeyboardSettings");
+                    Assert.True(keys.Parent.Controls.GetChildIndex(keys) < keys.Parent.Controls.GetChildIndex(Ctl<Button>(t.Form, "btnFinishSegment")));
                     t.KickOff();
                     ucPlayer scorer = t.FieldPlayer(t.Home), player = t.FieldPlayer(t.Away);
 

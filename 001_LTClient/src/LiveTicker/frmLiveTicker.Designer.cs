@@ -357,9 +357,9 @@ namespace LT.Client.LiveTicker
             // grpActionButtons
             // 
             this.grpActionButtons.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.grpActionButtons.Controls.Add(this.btnDefineKeyboardSettings);
             this.grpActionButtons.Controls.Add(this.btnFinishSegment);
             this.grpActionButtons.Controls.Add(this.btnCorrection);
-            this.grpActionButtons.Controls.Add(this.btnDefineKeyboardSettings);
             this.grpActionButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.grpActionButtons.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
             this.grpActionButtons.ForeColor = System.Drawing.Color.Black;
