@@ -228,6 +228,8 @@ namespace LT.Tests
             frmKorrektur correction = null;
             int loaded = 0;
             string timeout = null;
+            bool asked = false;
+            int kept = 0;
             var closed = new List<Form>();
             try
             {
@@ -237,7 +239,19 @@ namespace LT.Tests
                     correction = dialog;
                     WaitFor(() => Ctl<DataGridView>(dialog, "dGHeim").Rows.Count == 3);
                     loaded = Ctl<DataGridView>(dialog, "dGHeim").Rows.Count;
-                    WhenOpen<frmKorrekturSpieler>(dialog, x => { closed.Add(x); var cell = Ctl<DataGridView>(x, "dGSpieler").Rows.Cast<DataGridViewRow>().Single(r => (int)((DataRowView)r.DataBoundItem)["DORLERIXSpielerId"] == -1).Cells[1]; timeout = cell.FormattedValue + (cell.ReadOnly ? " read-only" : ""); x.Close(); });
+                    WhenOpen<frmKorrekturSpieler>(dialog, x =>
+                    {
+                        closed.Add(x);
+                        var cell = Ctl<DataGridView>(x, "dGSpieler").Rows.Cast<DataGridViewRow>().Single(r => (int)((DataRowView)r.DataBoundItem)["DORLERIXSpielerId"] == -1).Cells[1];
+                        timeout = cell.FormattedValue + (cell.ReadOnly ? " read-only" : "");
+                        // A deleted row, then another player chosen: the user is asked, and "No" keeps the deletion.
+                        Invoke(x, "dGSpieler_CellContentClick", Ctl<DataGridView>(x, "dGSpieler"), new DataGridViewCellEventArgs(6, 0));
+                        x.BeginInvoke(new Action(() => { WaitFor(() => Message() != null, 40); asked = Message() != null; Message()?.Close(); }));
+                        Ctl<ComboBox>(x, "drpSpieler").SelectedValue = CacheFixture.TeamHeimId * 10 + 2;
+                        Invoke(x, "drpSpieler_SelectionChangeCommitted", null, EventArgs.Empty);
+                        kept = x.DeleteList.Count;
+                        x.Close();
+                    });
                     Invoke(dialog, "txtTeam_DoubleClick", Ctl<Label>(dialog, "txtHeimTeam"), EventArgs.Empty);
                     WhenOpen<frmKorrekturAddAction>(dialog, x => { closed.Add(x); x.Close(); });
                     Invoke(dialog, "btnAddAction_Click", Ctl<Button>(dialog, "btnAddHeimAction"), EventArgs.Empty);
@@ -254,6 +268,8 @@ namespace LT.Tests
             Assert.Equal(2, closed.Count);
             // The team's own rows (its timeout) show its name and are locked.
             Assert.Equal(game.TeamHeimName + " read-only", timeout);
+            Assert.True(asked);
+            Assert.Equal(1, kept);
             Assert.All(closed.Append(correction), x => Assert.True(x.IsDisposed));
         }
 

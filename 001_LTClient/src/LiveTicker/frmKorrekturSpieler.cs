@@ -391,6 +391,7 @@ namespace LT.Client.LiveTicker
                     DORLERIXTeamId = m_iSelTeamId
                 });
                 ((DataView)dGSpieler.DataSource).Delete(e.RowIndex);
+                UnsavedData = true;
                 btnSave.Enabled = true;
                 btnSaveAndClose.Enabled = true;
             }
