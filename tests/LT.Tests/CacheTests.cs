@@ -218,10 +218,10 @@ namespace LT.Tests
             Assert.Equal(e.Skip(2), ids(ActionLogManagerStatic.GetSpielverlaufForLTController(id, phase, 1, 0, TicksInSegmentType.Current_Segment)));
             Assert.Equal(2, game.ActionLogManager.GetActionLogResultForSpiel(true).Rows.Count);
 
-            // a sent goal removed, a sent 7m goal moved, an unsent 2 min deleted in the correction
+            // a sent goal removed; in the correction an unsent 2 min deleted (after it was edited) and a sent 7m goal moved
             Assert.True(game.ActionLogManager.RemoveActionLog(e[0]));
-            game.ActionLogManager.UpdateActionLogFromManualCorrection(new List<vActionLogManualEdit> { new vActionLogManualEdit { EntryId = e[1], Totelseconds_New = 130 } }, Gast);
             game.ActionLogManager.RemoveActionLogFromManualCorrection(new List<vActionLogManual> { new vActionLogManual { EntryId = e[2] } }, Heim);
+            game.ActionLogManager.UpdateActionLogFromManualCorrection(new List<vActionLogManualEdit> { new vActionLogManualEdit { EntryId = e[2], Totelseconds_New = 100 }, new vActionLogManualEdit { EntryId = e[1], Totelseconds_New = 130 } }, Gast);
             Assert.Equal(new[] { e[1], e[3], e[4], e[5] }, game.ActionLogManager.GetSpielverlauf(false).Select(x => x.EntryId));
 
             // right outer join: the removed entry comes without its log row

@@ -1271,8 +1271,7 @@ namespace LT.Client.Data
                         }
                         m_ParentGame.SaveLC(entry);
                     }
-                    // This line is reached even when entry is null.
-                    if (entry.bLT == true)
+                    if (entry?.bLT == true)
                     {
                         LT.Client.SyncClient.lc_UpdateServerActionLog LogEntryExisted = null;
                         LogEntryExisted = LC_UpdateServerActionLog.Where(x => x.EntryId == editEntry.EntryId && x.DORLERIXSpielId == m_DORLERIXSpielId).FirstOrDefault();
