@@ -242,10 +242,11 @@ namespace LT.Tests
                     WhenOpen<frmKorrekturSpieler>(dialog, x =>
                     {
                         closed.Add(x);
-                        var cell = Ctl<DataGridView>(x, "dGSpieler").Rows.Cast<DataGridViewRow>().Single(r => (int)((DataRowView)r.DataBoundItem)["DORLERIXSpielerId"] == -1).Cells[1];
+                        DataGridView grid = Ctl<DataGridView>(x, "dGSpieler");
+                        var cell = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)((DataRowView)r.DataBoundItem)["DORLERIXSpielerId"] == -1).Cells[1];
                         timeout = cell.FormattedValue + (cell.ReadOnly ? " read-only" : "");
                         // A deleted row, then another player chosen: the user is asked, and "No" keeps the deletion.
-                        Invoke(x, "dGSpieler_CellContentClick", Ctl<DataGridView>(x, "dGSpieler"), new DataGridViewCellEventArgs(6, 0));
+                        Invoke(x, "dGSpieler_CellContentClick", grid, new DataGridViewCellEventArgs(6, 0));
                         x.BeginInvoke(new Action(() => { WaitFor(() => Message() != null, 40); asked = Message() != null; Message()?.Close(); }));
                         Ctl<ComboBox>(x, "drpSpieler").SelectedValue = CacheFixture.TeamHeimId * 10 + 2;
                         Invoke(x, "drpSpieler_SelectionChangeCommitted", null, EventArgs.Empty);
